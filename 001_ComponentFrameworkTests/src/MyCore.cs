@@ -1,0 +1,33 @@
+using System;
+using ComponentFramework.Core;
+using ComponentFrameworkTests.Components;
+using RALVEVEX;
+
+namespace ComponentFrameworkTests {
+	internal class MyCore : ComponentFramework.Core.Core {
+		[STAThread]
+		private static void Main() {
+			System.Windows.Forms.Application.EnableVisualStyles();
+			System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+			// Visual styles and text rendering must be set before any form is created, so they
+			// come first, ahead of Run.
+			new MyCore().Run();
+		}
+
+		protected override void Initialize() {
+			ContentRoot = "Content";
+			Settings.WindowedForm.Text = "Reflective Floor";
+
+			// Radians are chosen here so the radian angles the components pass to rotation calls
+			// are read correctly.
+			Engine.SetAngleSystem(CONST_TV_ANGLE.TV_ANGLE_RADIAN);
+
+			CreateAndLoadComponent<ComponentFramework.Components.Keyboard>();
+			CreateAndLoadComponent<ComponentFramework.Components.Mouse>();
+
+			// The input components are created before the base call so they exist when the base
+			// initialization runs.
+			base.Initialize();
+		}
+	}
+}

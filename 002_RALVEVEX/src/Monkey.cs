@@ -1,0 +1,880 @@
+using System;
+
+namespace RALVEVEX
+{
+	/// <summary>
+	/// Values run 1 to 8, so zero is not a member; a zeroed field of this type matches no named
+	/// value.
+	/// </summary>
+	public enum CONST_TV_BLENDEX : int
+		{
+		TV_BLENDEX_ZERO = 1,
+		TV_BLENDEX_INVSRCCOLOR = 4,
+		TV_BLENDEX_INVDESTALPHA = 8,
+		TV_BLENDEX_DESTALPHA = 7,
+		TV_BLENDEX_INVSRCALPHA = 6,
+		TV_BLENDEX_SRCCOLOR = 3,
+		TV_BLENDEX_SRCALPHA = 5,
+		TV_BLENDEX_ONE = 2
+		};
+		
+	public enum CONST_TV_BLENDINGMODE : int
+		{
+		TV_BLEND_MULTIPLY = 5,
+		TV_BLEND_ADDALPHA = 4,
+		TV_BLEND_COLOR = 3,
+		TV_BLEND_ADD = 2,
+		TV_BLEND_ALPHA = 1,
+		TV_BLEND_NO = 0
+		};
+		
+	public enum CONST_TV_CLOUDMODE : int
+		{
+		TV_CLOUD_DEFAULT = 0,
+		TV_CLOUD_MOVE = 1
+		};
+		
+	public enum CONST_TV_COLORKEY : int
+		{
+		/// <summary>
+		/// Members hold 32-bit ARGB colors stored as signed ints, so any color with alpha 0xFF
+		/// comes out negative; white (0xFFFFFFFF) is -1 and black (0xFF000000) is -16777216. This
+		/// member is the only one not shaped like an opaque color and must not be treated as one.
+		/// </summary>
+		TV_COLORKEY_USE_ALPHA_CHANNEL = -327764,
+		TV_COLORKEY_CYAN = -16711681,
+		TV_COLORKEY_MAGENTA = -65281,
+		TV_COLORKEY_YELLOW = -256,
+		TV_COLORKEY_GREEN = -16711936,
+		TV_COLORKEY_RED = -65536,
+		TV_COLORKEY_BLUE = -16776961,
+		TV_COLORKEY_BLACK = -16777216,
+		TV_COLORKEY_WHITE = -1,
+		/// <summary>
+		/// Zero is the only non-color member; it is also the default of a fresh field of this type.
+		/// </summary>
+		TV_COLORKEY_NO = 0
+		};
+		
+	public enum CONST_TV_CUBEMAPFACE : int
+		{
+		TV_CUBEMAP_NEGATIVE_Z = 5,
+		TV_CUBEMAP_POSITIVE_Z = 4,
+		TV_CUBEMAP_NEGATIVE_Y = 3,
+		TV_CUBEMAP_POSITIVE_Y = 2,
+		TV_CUBEMAP_NEGATIVE_X = 1,
+		TV_CUBEMAP_POSITIVE_X = 0
+		};
+		
+	public enum CONST_TV_CULLING : int
+		{
+		TV_DOUBLESIDED = 1,
+		TV_BACK_CULL = 3,
+		TV_FRONT_CULL = 2
+		};
+		
+	public enum CONST_TV_CURVE : int
+		{
+		TV_CURVE_HIGH = 2,
+		TV_CURVE_NORMAL = 1,
+		TV_CURVE_LOW = 0
+		};
+		
+	public enum CONST_TV_DEPTHBUFFER : int
+		{
+		TV_WBUFFER = 2,
+		TV_ZBUFFER = 1
+		};
+		
+	public enum CONST_TV_DEPTHBUFFERFORMAT : int
+		{
+		TV_DEPTHBUFFER_32BITS = 4,
+		TV_DEPTHBUFFER_24BITS_8STENCILBITS = 3,
+		TV_DEPTHBUFFER_24BITS = 2,
+		TV_DEPTHBUFFER_16BITS = 1,
+		TV_DEPTHBUFFER_BESTBUFFER = 0
+		};
+		
+	public enum CONST_TV_DETAILMAP_MODE : int
+		{
+		TV_DETAILMAP_SUBTRACT = 10,
+		TV_DETAILMAP_MODULATE2X = 5,
+		TV_DETAILMAP_MODULATE = 4,
+		TV_DETAILMAP_ADDSIGNED = 8,
+		TV_DETAILMAP_ADD = 7
+		};
+		
+	public enum CONST_TV_EFFECT_TYPE : int
+		{
+		TV_RAMPFORCE = 2,
+		TV_PERIODIC = 3,
+		TV_HARDWARE = 255,
+		TV_CUSTOMFORCE = 5,
+		TV_CONSTANTFORCE = 1,
+		TV_CONDITION = 4,
+		TV_ALL = 0
+		};
+		
+	public enum CONST_TV_ELEMENTTYPE : int
+		{
+		TV_ELEMENT_SHORT4 = 7,
+		TV_ELEMENT_SHORT2 = 6,
+		TV_ELEMENT_BYTE4 = 5,
+		/// <summary>
+		/// Member names are case-sensitive, so the lower-case "long" in this name must be written
+		/// exactly as it stands by callers.
+		/// </summary>
+		TV_ELEMENT_longCOLOR = 4,
+		TV_ELEMENT_FLOAT4_HALF = 16,
+		TV_ELEMENT_FLOAT2_HALF = 15,
+		TV_ELEMENT_FLOAT4 = 3,
+		TV_ELEMENT_FLOAT3 = 2,
+		TV_ELEMENT_FLOAT2 = 1,
+		TV_ELEMENT_FLOAT1 = 0
+		};
+		
+	public enum CONST_TV_ELEMENTUSAGE : int
+		{
+		TV_ELEMENTUSAGE_SAMPLE = 13,
+		TV_ELEMENTUSAGE_DEPTH = 12,
+		TV_ELEMENTUSAGE_FOG = 11,
+		TV_ELEMENTUSAGE_POSITIONT = 9,
+		TV_ELEMENTUSAGE_TESSFACTOR = 8,
+		TV_ELEMENTUSAGE_POINTSPRITESIZE = 4,
+		TV_ELEMENTUSAGE_BLENDINDICES = 2,
+		TV_ELEMENTUSAGE_BLENDWEIGHT = 1,
+		TV_ELEMENTUSAGE_TEXCOORD7 = 22,
+		TV_ELEMENTUSAGE_TEXCOORD6 = 21,
+		TV_ELEMENTUSAGE_TEXCOORD5 = 20,
+		TV_ELEMENTUSAGE_TEXCOORD4 = 19,
+		TV_ELEMENTUSAGE_TEXCOORD3 = 18,
+		TV_ELEMENTUSAGE_TEXCOORD2 = 17,
+		TV_ELEMENTUSAGE_TEXCOORD1 = 16,
+		TV_ELEMENTUSAGE_TEXCOORD0 = 15,
+		TV_ELEMENTUSAGE_BINORMAL = 7,
+		TV_ELEMENTUSAGE_TANGENT = 6,
+		TV_ELEMENTUSAGE_SPECULAR = 25,
+		TV_ELEMENTUSAGE_DIFFUSE = 24,
+		TV_ELEMENTUSAGE_NORMAL = 3,
+		TV_ELEMENTUSAGE_POSITION = 0
+		};
+		
+	public enum CONST_TV_EMITTERMOVEMODE : int
+		{
+		TV_EMITTER_NOLERP = 1,
+		TV_EMITTER_LERP = 0
+		};
+		
+	public enum CONST_TV_EMITTERSHAPE : int
+		{
+		TV_EMITTERSHAPE_BOXSURFACE = 4,
+		TV_EMITTERSHAPE_SPHERESURFACE = 3,
+		TV_EMITTERSHAPE_BOXVOLUME = 2,
+		TV_EMITTERSHAPE_SPHEREVOLUME = 1,
+		TV_EMITTERSHAPE_POINT = 0
+		};
+		
+	public enum CONST_TV_EMITTERTYPE : int
+		{
+		TV_EMITTER_MINIMESH = 2,
+		TV_EMITTER_BILLBOARD = 1,
+		TV_EMITTER_POINTSPRITE = 0
+		};
+		
+	/// <summary>
+	/// This ordering differs from CONST_TV_CUBEMAPFACE: here negative faces are even and positive
+	/// faces odd, so the two enums cannot be cast into each other.
+	/// </summary>
+	public enum CONST_TV_ENVMAPFACE : int
+		{
+		TV_FACE_NEGATIVEZ = 4,
+		TV_FACE_POSITIVEZ = 5,
+		TV_FACE_NEGATIVEY = 2,
+		TV_FACE_POSITIVEY = 3,
+		TV_FACE_NEGATIVEX = 0,
+		TV_FACE_POSITIVEX = 1
+		};
+		
+	public enum CONST_TV_FLIP : int
+		{
+		TV_FLIP_XY = 3,
+		TV_FLIP_Y = 2,
+		TV_FLIP_X = 1,
+		TV_FLIP_NONE = 0
+		};
+		
+	public enum CONST_TV_FOG : int
+		{
+		TV_FOG_EXP2 = 2,
+		TV_FOG_EXP = 1,
+		TV_FOG_LINEAR = 3
+		};
+		
+	public enum CONST_TV_FOGTYPE : int
+		{
+		TV_FOGTYPE_VERTEX = 2,
+		TV_FOGTYPE_RANGE = 1,
+		TV_FOGTYPE_PIXEL = 0
+		};
+		
+	public enum CONST_TV_GAMECONTROLLERTYPE : int
+		{
+		TV_GAMECONTROLLERTYPE_SUPPLEMENTAL = 28,
+		TV_GAMECONTROLLERTYPE_REMOTE = 27,
+		TV_GAMECONTROLLERTYPE_SCREENPOINTER = 26,
+		TV_GAMECONTROLLERTYPE_DEVICECTRL = 25,
+		TV_GAMECONTROLLERTYPE_1STPERSON = 24,
+		TV_GAMECONTROLLERTYPE_FLIGHT = 23,
+		TV_GAMECONTROLLERTYPE_DRIVING = 22,
+		TV_GAMECONTROLLERTYPE_GAMEPAD = 21,
+		TV_GAMECONTROLLERTYPE_JOYSTICK = 20,
+		TV_GAMECONTROLLERTYPE_KEYBOARD = 19,
+		TV_GAMECONTROLLERTYPE_MOUSE = 18,
+		TV_GAMECONTROLLERTYPE_DEVICE = 17
+		};
+		
+	public enum CONST_TV_GAMMATYPE : int
+		{
+		TV_GAMMA_EXPONENTIAL = 2,
+		TV_GAMMA_LINEAR = 1
+		};
+		
+	public enum CONST_TV_IMAGEFORMAT : int
+		{
+		TV_IMAGE_TVT = 99,
+		TV_IMAGE_DXT5 = 12,
+		TV_IMAGE_DXT3 = 11,
+		TV_IMAGE_DXT1 = 10,
+		TV_IMAGE_HDR = 7,
+		TV_IMAGE_PNG = 3,
+		TV_IMAGE_JPG = 1,
+		TV_IMAGE_DDS = 4,
+		TV_IMAGE_BMP = 0
+		};
+		
+	public enum CONST_TV_JOYSTICK_DATAFORMAT : int
+		{
+		/// <summary>
+		/// Indentation differs from the rest of the file but the values are ordinary; only 3 and 4
+		/// are defined.
+		/// </summary>
+		TV_DIJoyStick2 = 4,
+        TV_DIJoyStick1 = 3
+		};
+		
+	/// <summary>
+	/// Several keys share one value, such as LEFT and LEFTARROW (203), PAGEUP and PRIOR (201),
+	/// PAGEDOWN and NEXT (209), CAPITAL and CAPSLOCK (58), and numpad names with MULTIPLY, ADD,
+	/// SUBTRACT, DECIMAL and DIVIDE. Enum.ToString and switch statements cannot tell such pairs
+	/// apart, and a switch with two aliases as separate cases does not compile.
+	/// </summary>
+	public enum CONST_TV_KEY : int
+		{
+		TV_KEY_NEXT = 209,
+		TV_KEY_N = 49,
+		TV_KEY_MYCOMPUTER = 235,
+		TV_KEY_MUTE = 160,
+		TV_KEY_MULTIPLY = 55,
+		TV_KEY_MINUS = 12,
+		TV_KEY_MEDIASTOP = 164,
+		TV_KEY_MEDIASELECT = 237,
+		TV_KEY_MAIL = 236,
+		TV_KEY_M = 50,
+		TV_KEY_LEFTWINDOWS = 219,
+		TV_KEY_LEFTSHIFT = 42,
+		TV_KEY_LEFTMENU = 56,
+		TV_KEY_LEFTARROW = 203,
+		TV_KEY_LEFT = 203,
+		TV_KEY_LEFTCONTROL = 29,
+		TV_KEY_LEFTBRACKET = 26,
+		/// <summary>
+		/// Same value as LEFTMENU (56); ALT_RIGHT likewise equals RIGHTMENU (184).
+		/// </summary>
+		TV_KEY_ALT_LEFT = 56,
+		TV_KEY_L = 38,
+		TV_KEY_KANJI = 148,
+		TV_KEY_KANA = 112,
+		TV_KEY_K = 37,
+		TV_KEY_J = 36,
+		TV_KEY_INSERT = 210,
+		TV_KEY_I = 23,
+		TV_KEY_HOME = 199,
+		TV_KEY_H = 35,
+		TV_KEY_GRAVE = 41,
+		TV_KEY_G = 34,
+		TV_KEY_F15 = 102,
+		TV_KEY_F14 = 101,
+		TV_KEY_F13 = 100,
+		TV_KEY_F12 = 88,
+		TV_KEY_F11 = 87,
+		TV_KEY_F10 = 68,
+		TV_KEY_F9 = 67,
+		TV_KEY_F8 = 66,
+		TV_KEY_F7 = 65,
+		TV_KEY_F6 = 64,
+		TV_KEY_F5 = 63,
+		TV_KEY_F4 = 62,
+		TV_KEY_F3 = 61,
+		TV_KEY_F2 = 60,
+		TV_KEY_F1 = 59,
+		TV_KEY_F = 33,
+		TV_KEY_ESCAPE = 1,
+		TV_KEY_EQUALS = 13,
+		TV_KEY_END = 207,
+		TV_KEY_E = 18,
+		TV_KEY_DOWNARROW = 208,
+		TV_KEY_DOWN = 208,
+		TV_KEY_DIVIDE = 181,
+		TV_KEY_DELETE = 211,
+		TV_KEY_DECIMAL = 83,
+		TV_KEY_D = 32,
+		TV_KEY_CONVERT = 121,
+		TV_KEY_COMMA = 51,
+		TV_KEY_COLON = 146,
+		/// <summary>
+		/// CIRCUMFLEX and PREVTRACK both hold 144, so a check for one also matches the other.
+		/// </summary>
+		TV_KEY_CIRCUMFLEX = 144,
+		TV_KEY_CAPSLOCK = 58,
+		TV_KEY_CAPITAL = 58,
+		TV_KEY_CALCULATOR = 161,
+		TV_KEY_C = 46,
+		TV_KEY_BACKSLASH = 43,
+		TV_KEY_BACKSPACE = 14,
+		TV_KEY_B = 48,
+		TV_KEY_AX = 150,
+		TV_KEY_AT = 145,
+		TV_KEY_APPS = 221,
+		TV_KEY_APOSTROPHE = 40,
+		TV_KEY_ADD = 78,
+		TV_KEY_ABNT_C2 = 126,
+		TV_KEY_ABNT_C1 = 115,
+		TV_KEY_A = 30,
+		TV_KEY_9 = 10,
+		TV_KEY_8 = 9,
+		TV_KEY_7 = 8,
+		TV_KEY_6 = 7,
+		TV_KEY_5 = 6,
+		TV_KEY_4 = 5,
+		TV_KEY_3 = 4,
+		TV_KEY_2 = 3,
+		TV_KEY_1 = 2,
+		TV_KEY_0 = 11,
+		TV_KEY_Z = 44,
+		TV_KEY_YEN = 125,
+		TV_KEY_Y = 21,
+		TV_KEY_X = 45,
+		TV_KEY_WEBSTOP = 232,
+		TV_KEY_WEBSEARCH = 229,
+		TV_KEY_WEBREFRESH = 231,
+		TV_KEY_WEBHOME = 178,
+		TV_KEY_WEBFORWARD = 233,
+		TV_KEY_WEBFAVORITES = 230,
+		TV_KEY_WEBBACK = 234,
+		TV_KEY_WAKE = 227,
+		TV_KEY_W = 17,
+		TV_KEY_VOLUMEUP = 176,
+		TV_KEY_VOLUMEDOWN = 174,
+		TV_KEY_V = 47,
+		TV_KEY_UPARROW = 200,
+		TV_KEY_UP = 200,
+		TV_KEY_UNLABELED = 151,
+		TV_KEY_UNDERLINE = 147,
+		TV_KEY_U = 22,
+		TV_KEY_TAB = 15,
+		TV_KEY_T = 20,
+		TV_KEY_SYSRQ = 183,
+		TV_KEY_SUBTRACT = 74,
+		TV_KEY_STOP = 149,
+		TV_KEY_SPACE = 57,
+		TV_KEY_SLEEP = 223,
+		TV_KEY_SLASH = 53,
+		TV_KEY_SEMICOLON = 39,
+		TV_KEY_SCROLL = 70,
+		TV_KEY_S = 31,
+		TV_KEY_RWIN = 220,
+		TV_KEY_RIGHTSHIFT = 54,
+		TV_KEY_RIGHTMENU = 184,
+		TV_KEY_RIGHTARROW = 205,
+		TV_KEY_RIGHT = 205,
+		TV_KEY_RETURN = 28,
+		TV_KEY_RIGHTCONTROL = 157,
+		TV_KEY_RIGHTBRACKET = 27,
+		TV_KEY_ALT_RIGHT = 184,
+		TV_KEY_R = 19,
+		TV_KEY_Q = 16,
+		TV_KEY_PRIOR = 201,
+		TV_KEY_PREVTRACK = 144,
+		TV_KEY_POWER = 222,
+		TV_KEY_PLAYPAUSE = 162,
+		TV_KEY_PAGEUP = 201,
+		TV_KEY_PAGEDOWN = 209,
+		TV_KEY_PERIOD = 52,
+		TV_KEY_PAUSE = 197,
+		TV_KEY_P = 25,
+		TV_KEY_OEM_102 = 86,
+		TV_KEY_O = 24,
+		TV_KEY_NUMPADSTAR = 55,
+		TV_KEY_NUMPADSLASH = 181,
+		TV_KEY_NUMPADPLUS = 78,
+		TV_KEY_NUMPADPERIOD = 83,
+		TV_KEY_NUMPADMINUS = 74,
+		TV_KEY_NUMPADEQUALS = 141,
+		TV_KEY_NUMPADENTER = 156,
+		TV_KEY_NUMPADCOMMA = 179,
+		TV_KEY_NUMPAD9 = 73,
+		TV_KEY_NUMPAD8 = 72,
+		TV_KEY_NUMPAD7 = 71,
+		TV_KEY_NUMPAD6 = 77,
+		TV_KEY_NUMPAD5 = 76,
+		TV_KEY_NUMPAD4 = 75,
+		TV_KEY_NUMPAD3 = 81,
+		TV_KEY_NUMPAD2 = 80,
+		TV_KEY_NUMPAD1 = 79,
+		TV_KEY_NUMPAD0 = 82,
+		TV_KEY_NUMLOCK = 69,
+		TV_KEY_NOCONVERT = 123,
+		TV_KEY_NEXTTRACK = 153
+		};
+		
+	public enum CONST_TV_LANDSAVE : int
+		{
+		TV_LANDSAVE_ALL = 2,
+		TV_LANDSAVE_NORMALHEIGHT = 1,
+		TV_LANDSAVE_HEIGHT = 0
+		};
+		
+	public enum CONST_TV_LANDSCAPEMODE : int
+		{
+		TV_LANDMODE_ADVANCEDLAND = 2,
+		TV_LANDMODE_SIMPLELAND = 1
+		};
+		
+	public enum CONST_TV_LANDSCAPE_AFFINE : int
+		{
+		TV_AFFINE_HIGH = 2,
+		TV_AFFINE_LOW = 1,
+		TV_AFFINE_NO = 0
+		};
+		
+	public enum CONST_TV_LANDSCAPE_HEIGHTMAP : int
+		{
+		TV_HEIGHTMAP_ALLBGR = 4,
+		TV_HEIGHTMAP_ALLRGB = 3,
+		TV_HEIGHTMAP_RED = 2,
+		TV_HEIGHTMAP_GREEN = 1,
+		TV_HEIGHTMAP_BLUE = 0
+		};
+		
+	public enum CONST_TV_LANDSCAPE_HOLETYPE : int
+		{
+		TV_HOLE_QUAD_INVISIBLE_WITH_COLLISION = 2,
+		TV_HOLE_QUAD_INVISIBLE_NO_COLLISION = 1,
+		TV_HOLE_NONE = 0
+		};
+		
+	/// <summary>
+	/// Smaller numbers are finer: ULTRA is 2 and LOWEST is 256, each step doubling, so members are
+	/// not listed in value order and a larger value means coarser terrain.
+	/// </summary>
+	public enum CONST_TV_LANDSCAPE_PRECISION : int
+		{
+		TV_PRECISION_ULTRA = 2,
+		TV_PRECISION_BEST = 4,
+		TV_PRECISION_AVERAGE = 16,
+		TV_PRECISION_HIGH = 8,
+		TV_PRECISION_LOW = 32,
+		TV_PRECISION_VERY_LOW = 64,
+		TV_PRECISION_ULTRA_LOW = 128,
+		TV_PRECISION_LOWEST = 256
+		};
+		
+	/// <summary>
+	/// Numbered layers 0 to 7 and named layers from 128 upward share one type, so a value between 8
+	/// and 127 names no layer.
+	/// </summary>
+	public enum CONST_TV_LAYER : int
+		{
+		TV_LAYER_EMISSIVE = 135,
+		TV_LAYER_SPECULARMAP = 134,
+		TV_LAYER_BUMPMAP = 133,
+		TV_LAYER_NORMALMAP = 132,
+		TV_LAYER_DETAILMAP = 131,
+		TV_LAYER_BASETEXTURE = 130,
+		TV_LAYER_HEIGHTMAP = 129,
+		TV_LAYER_LIGHTMAP = 128,
+		TV_LAYER_7 = 7,
+		TV_LAYER_6 = 6,
+		TV_LAYER_5 = 5,
+		TV_LAYER_4 = 4,
+		TV_LAYER_3 = 3,
+		TV_LAYER_2 = 2,
+		TV_LAYER_1 = 1,
+		TV_LAYER_0 = 0
+		};
+		
+	public enum CONST_TV_LAYERMODE : int
+		{
+		TV_LAYERMODE_DISABLE = 99,
+		TV_LAYERMODE_MODULATESELECTNEWALPHA = 5,
+		TV_LAYERMODE_MODULATESELECTCURRENTALPHA = 4,
+		TV_LAYERMODE_MODULATE2X = 3,
+		TV_LAYERMODE_ADDSIGNED = 2,
+		TV_LAYERMODE_ADD = 1,
+		TV_LAYERMODE_MODULATE = 0
+		};
+		
+	public enum CONST_TV_LICENSEMODE : int
+		{
+		TV_LICENSE_MULTIPRODUCT = 3,
+		TV_LICENSE_COMMERCIAL = 2,
+		TV_LICENSE_SHAREWARE = 1
+		};
+		
+	public enum CONST_TV_LIGHTINGMODE : int
+		{
+		TV_LIGHTING_PERVERTEX_PRT = 6,
+		TV_LIGHTING_OFFSETBUMPMAPPING_TANGENTSPACE = 5,
+		TV_LIGHTING_BUMPMAPPING_TANGENTSPACE = 4,
+		TV_LIGHTING_MANAGED = 2,
+		TV_LIGHTING_NORMAL = 1,
+		TV_LIGHTING_NONE = 0
+		};
+		
+	public enum CONST_TV_LIGHTSHADOW : int
+		{
+		TV_LIGHTSHADOW_PROJECTIVE_OBJECT = 3,
+		TV_LIGHTSHADOW_SHADOWMAP_GLOBAL = 2,
+		TV_LIGHTSHADOW_PROJECTIVE_GLOBAL = 1,
+		TV_LIGHTSHADOW_NONE = 0
+		};
+		
+	public enum CONST_TV_LIGHTTYPE : int
+		{
+		TV_LIGHT_SPOT = 2,
+		TV_LIGHT_POINT = 1,
+		TV_LIGHT_DIRECTIONAL = 3
+		};
+		
+	/// <summary>
+	/// Despite the Flags attribute, TEX1 to TEX4 hold the counts 1 to 4 rather than separate bits:
+	/// TEX3 equals TEX1 | TEX2, so OR-ing two of them produces a different count. Only the members
+	/// from 16 upward are single bits and combine freely with one count.
+	/// </summary>
+	[Flags]
+	public enum CONST_TV_MESHFORMAT : int
+		{
+		TV_MESHFORMAT_NOTEX = 256,
+		TV_MESHFORMAT_NOLIGHTING = 128,
+		TV_MESHFORMAT_SPECULAR = 64,
+		TV_MESHFORMAT_DIFFUSE = 32,
+		TV_MESHFORMAT_BUMPMAPINFO = 16,
+		TV_MESHFORMAT_TEX4 = 4,
+		TV_MESHFORMAT_TEX3 = 3,
+		TV_MESHFORMAT_TEX2 = 2,
+		TV_MESHFORMAT_TEX1 = 1,
+		/// <summary>
+		/// Zero under Flags means no bits set; HasFlag(TV_MESHFORMAT_SIMPLE) is true for every
+		/// value.
+		/// </summary>
+		TV_MESHFORMAT_SIMPLE = 0
+		};
+		
+	public enum CONST_TV_MESHTYPE : int
+		{
+		TV_MESH_AND_FRAME = 2,
+		TV_NORMAL_MESH = 0,
+		TV_ANIMATION_FRAME_NOMESH = 1
+		};
+		
+	public enum CONST_TV_MULTISAMPLE_TYPE : int
+		{
+		TV_MULTISAMPLE_16_SAMPLES = 16,
+		TV_MULTISAMPLE_15_SAMPLES = 15,
+		TV_MULTISAMPLE_14_SAMPLES = 14,
+		TV_MULTISAMPLE_13_SAMPLES = 13,
+		TV_MULTISAMPLE_12_SAMPLES = 12,
+		TV_MULTISAMPLE_11_SAMPLES = 11,
+		TV_MULTISAMPLE_10_SAMPLES = 10,
+		TV_MULTISAMPLE_9_SAMPLES = 9,
+		TV_MULTISAMPLE_8_SAMPLES = 8,
+		TV_MULTISAMPLE_7_SAMPLES = 7,
+		TV_MULTISAMPLE_6_SAMPLES = 6,
+		TV_MULTISAMPLE_5_SAMPLES = 5,
+		TV_MULTISAMPLE_4_SAMPLES = 4,
+		TV_MULTISAMPLE_3_SAMPLES = 3,
+		TV_MULTISAMPLE_2_SAMPLES = 2,
+		TV_MULTISAMPLE_NONE = 0
+		};
+		
+	public enum CONST_TV_NODETYPE : int
+		{
+		/// <summary>
+		/// NONE is 99 rather than 0, because 0 is used by NODE.
+		/// </summary>
+		TV_NODETYPE_NONE = 99,
+		TV_NODETYPE_PARTICLEEMITTER = 5,
+		TV_NODETYPE_LIGHT = 4,
+		TV_NODETYPE_CAMERA = 3,
+		TV_NODETYPE_ACTOR = 2,
+		TV_NODETYPE_MESH = 1,
+		TV_NODETYPE_NODE = 0
+		};
+		
+	public enum CONST_TV_OBJECT_TYPE : int
+		{
+		TV_OBJECT_NOCOLLISION = 256,
+		TV_OBJECT_ACTOR = 8,
+		TV_OBJECT_OCTREE = 4,
+		TV_OBJECT_LANDSCAPE = 2,
+		/// <summary>
+		/// OBJECT_ALL is 0 and the others from 1 to 8 are distinct bits, with NOCOLLISION at 256;
+		/// the type lacks the Flags attribute.
+		/// </summary>
+		TV_OBJECT_MESH = 1,
+		TV_OBJECT_ALL = 0
+		};
+		
+	public enum CONST_TV_PARTICLECHANGE : int
+		{
+		TV_CHANGE_NO = 3,
+		/// <summary>
+		/// Values start at 1; NO is 3, not 0, so a zeroed field matches no member.
+		/// </summary>
+		TV_CHANGE_COLOR = 2,
+		TV_CHANGE_ALPHA = 1
+		};
+		
+	[Flags]
+	public enum CONST_TV_PARTICLEEMITTER_KEYUSAGE : int
+		{
+		TV_EMITTER_KEYUSAGE_BOXSIZE = 128,
+		TV_EMITTER_KEYUSAGE_POWER = 64,
+		TV_EMITTER_KEYUSAGE_LIFETIME = 32,
+		TV_EMITTER_KEYUSAGE_SPEED = 16,
+		TV_EMITTER_KEYUSAGE_RADIUS = 8,
+		TV_EMITTER_KEYUSAGE_DEFAULTCOLOR = 4,
+		TV_EMITTER_KEYUSAGE_MAINDIRECTION = 2,
+		TV_EMITTER_KEYUSAGE_LOCALPOSITION = 1
+		};
+		
+	/// <summary>
+	/// TV_UPDATE_ACTIVE is 0, so HasFlag on it is always true and it cannot be tested as a bit; the
+	/// bounce and follow members from 16 upward are single bits.
+	/// </summary>
+	[Flags]
+	public enum CONST_TV_PARTICLEUPDATE : int
+		{
+		TV_UPDATE_BOUNCE_ON_CUSTOM_PLANE = 128,
+		TV_UPDATE_BOUNCE_ON_Y0_PLANE = 64,
+		TV_UPDATE_BOUNCE_ON_LANDSCAPE = 32,
+		TV_UPDATE_FOLLOW_LANDSCAPE = 16,
+		TV_UPDATE_RANDOM_GENERATOR = 8,
+		/// <summary>
+		/// GENERATOR (4) and RANDOM_GENERATOR (8) are separate bits and can be set together.
+		/// </summary>
+		TV_UPDATE_GENERATOR = 4,
+		TV_UPDATE_BOTH = 2,
+		TV_UPDATE_NON_ACTIVE = 1,
+		TV_UPDATE_ACTIVE = 0
+		};
+		
+	[Flags]
+	public enum CONST_TV_PARTICLE_KEYUSAGE : int
+		{
+		/// <summary>
+		/// The member name spells PARITCLE; callers must use this spelling.
+		/// </summary>
+		TV_PARITCLE_KEYUSAGE_ANGLE_Z = 8,
+		TV_PARTICLE_KEYUSAGE_SIZE = 4,
+		TV_PARTICLE_KEYUSAGE_COLOR = 2,
+		TV_PARTICLE_KEYUSAGE_ANGLE_XYZ = 1
+		};
+		
+	public enum CONST_TV_PARTICLE_PRESET : int
+		{
+		TV_PARTICLE_EXPLOSIONUP = 8,
+		TV_PARTICLE_EXPLOSION = 3
+		};
+		
+	public enum CONST_TV_PATHTYPE : int
+		{
+		TV_PATH_CATMULLROM = 4,
+		TV_PATH_SPLINE = 3,
+		TV_PATH_CUBICBEZIER = 2,
+		TV_PATH_QUADRATICBEZIER = 1,
+		TV_PATH_LINEAR = 0
+		};
+		
+	public enum CONST_TV_PHYSICSBODY_BOUNDING : int
+		{
+		TV_BODY_CONVEXHULL = 4,
+		TV_BODY_NONE = 3,
+		TV_BODY_CYLINDER = 2,
+		TV_BODY_SPHERE = 1,
+		TV_BODY_BOX = 0
+		};
+		
+	public enum CONST_TV_PHYSICS_FRICTION : int
+		{
+		TV_FRICTION_ADAPTIVE = 1,
+		TV_FRICTION_EXACT = 0
+		};
+		
+	public enum CONST_TV_PHYSICS_SOLVER : int
+		{
+		/// <summary>
+		/// The member named 5 passes holds 7 and the one named 10 passes holds 10, so the value is
+		/// not the pass count in both cases.
+		/// </summary>
+		TV_SOLVER_LINEAR_10_PASSES = 10,
+		TV_SOLVER_LINEAR_5_PASSES = 7,
+		TV_SOLVER_LINEAR = 2,
+		TV_SOLVER_ADAPTIVE = 1,
+		TV_SOLVER_EXACT = 0
+		};
+		
+	public enum CONST_TV_PRIMITIVETYPE : int
+		{
+		TV_POINTLIST = 1,
+		TV_LINESTRIP = 3,
+		TV_LINELIST = 2,
+		TV_TRIANGLELIST = 4,
+		TV_TRIANGLESTRIP = 5,
+		TV_TRIANGLEFAN = 6
+		};
+		
+	public enum CONST_TV_REFRESHMODE : int
+		{
+		TV_REFRESH_COPY = 3,
+		TV_REFRESH_FLIP = 2,
+		TV_REFRESH_DISCARD = 1
+		};
+		
+	public enum CONST_TV_RENDERMODE : int
+		{
+		TV_SOLID = 3,
+		TV_LINE = 2,
+		TV_POINT = 1
+		};
+		
+	public enum CONST_TV_RENDERSURFACEFORMAT : int
+		{
+		/// <summary>
+		/// 999 marks no format, separate from DEFAULT at 0.
+		/// </summary>
+		TV_TEXTUREFORMAT_NONE = 999,
+		TV_TEXTUREFORMAT_HDR_G16B16F = 112,
+		TV_TEXTUREFORMAT_HDR_G32B32F = 115,
+		TV_TEXTUREFORMAT_HDR_R32F = 114,
+		TV_TEXTUREFORMAT_HDR_FLOAT32 = 116,
+		TV_TEXTUREFORMAT_HDR_FLOAT16 = 113,
+		TV_TEXTUREFORMAT_R5G6B5 = 23,
+		TV_TEXTUREFORMAT_A4R4G4B4 = 26,
+		TV_TEXTUREFORMAT_X8R8G8B8 = 22,
+		TV_TEXTUREFORMAT_A8R8G8B8 = 21,
+		TV_TEXTUREFORMAT_DEFAULT = 0
+		};
+		
+	public enum CONST_TV_ROTATIONAXIS : int
+		{
+		TV_ROTATION_DIRECTXCOORDINATES = 1,
+		TV_ROTATION_OPENGLCOORDINATES = 0
+		};
+		
+	public enum CONST_TV_SHADEMODE : int
+		{
+		TV_SHADEMODE_PHONG = 3,
+		TV_SHADEMODE_GOURAUD = 2,
+		TV_SHADEMODE_FLAT = 1
+		};
+		
+	public enum CONST_TV_SHADERCONSTANTTYPE : int
+		{
+		TV_SHADERCONST_OTHER = 256,
+		TV_SHADERCONST_TIME = 22,
+		TV_SHADERCONST_PROJ = 21,
+		TV_SHADERCONST_VIEW = 20,
+		TV_SHADERCONST_VIEWPROJ = 19,
+		TV_SHADERCONST_WORLDVIEWPROJ = 18,
+		TV_SHADERCONST_WORLDVIEW = 17,
+		TV_SHADERCONST_WORLD = 16,
+		TV_SHADERCONST_MATRIX4x4 = 4,
+		TV_SHADERCONST_MATRIX3x4 = 3,
+		TV_SHADERCONST_MATRIX2x4 = 2,
+		TV_SHADERCONST_VECTOR4 = 1
+		};
+		
+	public enum CONST_TV_SHADERMODEL : int
+		{
+		TV_SHADERMODEL_BEST = 4,
+		TV_SHADERMODEL_3_0 = 3,
+		TV_SHADERMODEL_2_0 = 2,
+		TV_SHADERMODEL_1_1 = 1,
+		TV_SHADERMODEL_NOSHADER = 0
+		};
+		
+	public enum CONST_TV_SHADEROBJECT_TYPE : int
+		{
+		/// <summary>
+		/// 0x7fffffff is int.MaxValue; it sits outside the 0 to 6 object range and is not an object
+		/// kind.
+		/// </summary>
+		TV_SHADEROBJECT_FORCE_DWORD = 0x7fffffff,
+		TV_SHADEROBJECT_ATMOSPHERE = 6,
+		TV_SHADEROBJECT_PARTICLE = 5,
+		TV_SHADEROBJECT_MINIMESH = 4,
+		TV_SHADEROBJECT_LANDSCAPE = 3,
+		TV_SHADEROBJECT_ACTOR = 2,
+		TV_SHADEROBJECT_MESH = 1,
+		TV_SHADEROBJECT_ALL = 0
+		};
+		
+	public enum CONST_TV_SHADERPARAMETERTYPE : int
+		{
+		TV_SHADERPARAMETER_UNKNOWN = 7,
+		TV_SHADERPARAMETER_INTEGER = 6,
+		TV_SHADERPARAMETER_STRING = 5,
+		TV_SHADERPARAMETER_TEXTURE = 4,
+		TV_SHADERPARAMETER_MATRIX = 3,
+		/// <summary>
+		/// The lower-case "bool" in this name is part of the identifier and must be written this
+		/// way.
+		/// </summary>
+		TV_SHADERPARAMETER_bool = 2,
+		TV_SHADERPARAMETER_VECTOR = 1,
+		TV_SHADERPARAMETER_FLOAT = 0
+		};
+		
+	public enum CONST_TV_SUNMODE : int
+		{
+		TV_SUN_DEFAULT = 0,
+		TV_SUN_CHANGE_AMBIENT_LIGHT = 2,
+		TV_SUN_REALTIME_MOVING = 1
+		};
+		
+	public enum CONST_TV_TESTTYPE : int
+		{
+		TV_TESTTYPE_HITBOXES = 4,
+		TV_TESTTYPE_ACCURATETESTING = 3,
+		TV_TESTTYPE_BOUNDINGSPHERE = 2,
+		TV_TESTTYPE_BOUNDINGBOX = 1,
+		TV_TESTTYPE_DEFAULT = 0
+		};
+		
+	public enum CONST_TV_TEXGENRESOLUTION : int
+		{
+		/// <summary>
+		/// Each value equals its edge length in pixels, so casting to int gives the size directly;
+		/// all are powers of two from 16 to 2048.
+		/// </summary>
+		TV_TEXGEN_2048x2048 = 2048,
+		TV_TEXGEN_1024x1024 = 1024,
+		TV_TEXGEN_512x512 = 512,
+		TV_TEXGEN_256x256 = 256,
+		TV_TEXGEN_128x128 = 128,
+		TV_TEXGEN_64x64 = 64,
+		TV_TEXGEN_32x32 = 32,
+		TV_TEXGEN_16x16 = 16
+		};
+}

@@ -1,0 +1,540 @@
+namespace RALVEVEX
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Owns the native engine object; GetViewport, CreateViewport and GetCamera wrap engine-held
+	/// pointers in new managed objects.
+	/// </summary>
+	public class TVEngine
+	{
+		private unsafe CTVEngine* pEngine;
+
+		public unsafe TVEngine()
+		{
+			CTVEngine* temp1 = null;
+			bool flag = false;
+			try
+			{
+				// Allocates 4 bytes and constructs in place; if the constructor throws, the
+				// finally block frees the memory because the flag is still false.
+				if ((temp1 = (CTVEngine*)Module.@new(4U)) != null)
+				{
+					CTVEngine* newObj;
+					newObj = Module.sf(temp1);
+					flag = true;
+					pEngine = newObj;
+				}
+				else
+				{
+					pEngine = null;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					Module.delete((void*)temp1);
+				}
+			}
+		}
+
+		public unsafe void SetCorePointer(CTVEngine* pCore)
+		{
+			if (pEngine != null)
+			{
+				CTVEngine* temp2;
+				if ((temp2 = pEngine) != null)
+				{
+					// Destroys and frees the old engine before storing pCore; the caller hands its
+					// ownership over.
+					Module.sg(temp2);
+					Module.delete((void*)temp2);
+				}
+			}
+
+			pEngine = pCore;
+		}
+
+		public unsafe CTVEngine* GetCorePointer()
+		{
+			return pEngine;
+		}
+
+		public unsafe int GetIndex()
+		{
+			return *(int*)pEngine;
+		}
+
+		public unsafe void SetIndex(int iIndex)
+		{
+			*(int*)pEngine = iIndex;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DWindowed(IntPtr hWnd)
+		{
+			// The short overload enables TL by passing true.
+			return Module.sh(pEngine, (HWND__*)hWnd.ToPointer(), true);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DWindowed(IntPtr hWnd, [MarshalAs(UnmanagedType.U1)] bool bEnableTL)
+		{
+			return Module.sh(pEngine, (HWND__*)hWnd.ToPointer(), bEnableTL);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight)
+		{
+			// Defaults are 32 bpp, TnL on, vsync off, depth format 0, gamma 1.0 and no form
+			// handle.
+			return Module.si(pEngine, iWidth, iHeight, 32, true, false, 0, 1f, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, true, false, 0, 1f, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, false, 0, 1f, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, 0, 1f, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, 1f, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, float fGamma)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, float fGamma, IntPtr iOptionalFormHandle)
+		{
+			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, (HWND__*)iOptionalFormHandle.ToPointer());
+		}
+
+		public unsafe int RenderToScreen()
+		{
+			return Module.sj(pEngine);
+		}
+
+		public unsafe int Clear()
+		{
+			return Module.sk(pEngine, false);
+		}
+
+		public unsafe int Clear([MarshalAs(UnmanagedType.U1)] bool bOnlyZBuffer)
+		{
+			return Module.sk(pEngine, bOnlyZBuffer);
+		}
+
+		public unsafe int GetFPS()
+		{
+			return Module.sl(pEngine);
+		}
+
+		public unsafe void AddToLog(string text)
+		{
+			// The string is converted to a native copy and freed right after the call, so native
+			// code must not keep the pointer.
+			sbyte* temp0 = Module.ConvertStringToChar(text);
+			Module.sm(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe void SetViewport(TVViewport newViewport)
+		{
+			CTVViewport* temp0 = null;
+			// Passing null sets a null viewport in the engine.
+			if (newViewport != null)
+			{
+				temp0 = newViewport.GetCorePointer();
+			}
+
+			Module.sn(pEngine, temp0);
+		}
+
+		public unsafe TVViewport GetViewport()
+		{
+			CTVViewport* returnValue;
+			if ((returnValue = Module.so(pEngine)) == null)
+			{
+				return null;
+			}
+
+			// The new TVViewport first builds its own native viewport; SetCorePointer destroys it
+			// and adopts the engine's one.
+			TVViewport temp0 = new TVViewport();
+			temp0.SetCorePointer(returnValue);
+			return temp0;
+		}
+
+		public unsafe TVViewport CreateViewport(IntPtr newHwnd, string sViewportName)
+		{
+			sbyte* temp2 = Module.ConvertStringToChar(sViewportName);
+			// The name buffer is freed before the null check, so it is released whether or not
+			// creation succeeded.
+			CTVViewport* returnValue = Module.sp(pEngine, (HWND__*)newHwnd.ToPointer(), temp2);
+			if (temp2 != null)
+			{
+				Module.delete((void*)temp2);
+			}
+
+			if (returnValue == null)
+			{
+				return null;
+			}
+
+			TVViewport temp0 = new TVViewport();
+			temp0.SetCorePointer(returnValue);
+			return temp0;
+		}
+
+		public unsafe TVCamera GetCamera()
+		{
+			CTVCamera* returnValue;
+			if ((returnValue = Module.sq(pEngine)) == null)
+			{
+				return null;
+			}
+
+			TVCamera temp0 = new TVCamera();
+			temp0.SetCorePointer(returnValue);
+			return temp0;
+		}
+
+		public unsafe void SetCamera(TVCamera newCamera)
+		{
+			CTVCamera* temp0 = null;
+			if (newCamera != null)
+			{
+				temp0 = newCamera.GetCorePointer();
+			}
+
+			Module.sr(pEngine, temp0);
+		}
+
+		public unsafe float TimeElapsed()
+		{
+			return Module.ss(pEngine);
+		}
+
+		public unsafe float AccurateTimeElapsed()
+		{
+			return Module.st(pEngine);
+		}
+
+		public unsafe void SetSearchDirectory(string sSearchDirectory)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sSearchDirectory);
+			Module.su(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe int TickCount()
+		{
+			return Module.sw(pEngine);
+		}
+
+		public unsafe void SetAngleSystem(CONST_TV_ANGLE eAngleSystem)
+		{
+			Module.sy(pEngine, (int)eAngleSystem);
+		}
+
+		public unsafe void DisplayFPS([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			// Omitting the color passes 0.
+			Module.sz(pEngine, bEnable, 0);
+		}
+
+		public unsafe void DisplayFPS([MarshalAs(UnmanagedType.U1)] bool bEnable, int iColor)
+		{
+			Module.sz(pEngine, bEnable, iColor);
+		}
+
+		public unsafe void Screenshot(string sFilename, CONST_TV_IMAGEFORMAT eImageFormat)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sFilename);
+			Module.ta(pEngine, temp0, (int)eImageFormat);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchFullscreen(int iWidth, int iHeight)
+		{
+			// -1 for bpp and a handle of -1 mark those values as not given, unlike SwitchWindowed,
+			// which passes null for "no handle".
+			return Module.tb(pEngine, iWidth, iHeight, -1, 0, (HWND__*)(-1));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP)
+		{
+			return Module.tb(pEngine, iWidth, iHeight, iBPP, 0, (HWND__*)(-1));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat)
+		{
+			return Module.tb(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)(-1));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, IntPtr hOptionalNewHandle)
+		{
+			return Module.tb(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)hOptionalNewHandle.ToPointer());
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchWindowed()
+		{
+			// A null handle keeps the current window.
+			return Module.tc(pEngine, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SwitchWindowed(IntPtr hOptionalNewHandle)
+		{
+			return Module.tc(pEngine, (HWND__*)hOptionalNewHandle.ToPointer());
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool ResizeDevice()
+		{
+			return Module.td(pEngine);
+		}
+
+		public unsafe void SetDebugFile(string sDebugFile)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sDebugFile);
+			Module.te(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			// Shorter overloads pass false for every omitted output or minidump flag.
+			Module.tf(pEngine, bEnable, false, false, false);
+		}
+
+		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole)
+		{
+			Module.tf(pEngine, bEnable, bWriteToDebugConsole, false, false);
+		}
+
+		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole, [MarshalAs(UnmanagedType.U1)] bool bWriteToStdOut)
+		{
+			Module.tf(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, false);
+		}
+
+		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole, [MarshalAs(UnmanagedType.U1)] bool bWriteToStdOut, [MarshalAs(UnmanagedType.U1)] bool bEnableMiniDump)
+		{
+			Module.tf(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, bEnableMiniDump);
+		}
+
+		public unsafe void SetFPUPrecision([MarshalAs(UnmanagedType.U1)] bool bKeepDoublePrecision)
+		{
+			Module.tg(pEngine, bKeepDoublePrecision);
+		}
+
+		public unsafe void ShowWinCursor([MarshalAs(UnmanagedType.U1)] bool bShow)
+		{
+			Module.th(pEngine, bShow);
+		}
+
+		public unsafe void SetVSync([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			Module.ti(pEngine, bEnable);
+		}
+
+		public unsafe void SetAntialiasing([MarshalAs(UnmanagedType.U1)] bool bEnable, CONST_TV_MULTISAMPLE_TYPE eNumSamples)
+		{
+			Module.tj(pEngine, bEnable, (int)eNumSamples);
+		}
+
+		public unsafe void SetWatermarkParameters(CONST_TV_WATERMARKPLACE ePlace)
+		{
+			// The default watermark alpha is 0.8.
+			Module.tk(pEngine, (int)ePlace, 0.8f);
+		}
+
+		public unsafe void SetWatermarkParameters(CONST_TV_WATERMARKPLACE ePlace, float fAlpha)
+		{
+			Module.tk(pEngine, (int)ePlace, fAlpha);
+		}
+
+		public unsafe void ReleaseAll()
+		{
+			Module.tl(pEngine);
+		}
+
+		public unsafe void AllowMultithreading([MarshalAs(UnmanagedType.U1)] bool bAllow)
+		{
+			Module.tm(pEngine, bAllow);
+		}
+
+		public unsafe void SetInitAdapter(int iAdapter)
+		{
+			Module.tn(pEngine, iAdapter);
+		}
+
+		public unsafe int RenderToOtherHWND(IntPtr hWnd)
+		{
+			return Module.to(pEngine, (HWND__*)hWnd.ToPointer());
+		}
+
+		public unsafe void EnableProfiler([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			Module.tp(pEngine, bEnable, false);
+		}
+
+		public unsafe void EnableProfiler([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bSilentProfiler)
+		{
+			Module.tp(pEngine, bEnable, bSilentProfiler);
+		}
+
+		public unsafe void EnableSmoothTime([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			// Smoothing averages over 10 frames when no count is given.
+			Module.tq(pEngine, bEnable, 10);
+		}
+
+		public unsafe void EnableSmoothTime([MarshalAs(UnmanagedType.U1)] bool bEnable, int iFramesAverage)
+		{
+			Module.tq(pEngine, bEnable, iFramesAverage);
+		}
+
+		public unsafe void SetInternalShaderVersion(CONST_TV_SHADERMODEL eShaderModel)
+		{
+			Module.tr(pEngine, (int)eShaderModel);
+		}
+
+		public unsafe void SetWindowTitle(string sWindowName)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sWindowName);
+			Module.ts(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe CONST_TV_SHADERMODEL GetInternalShaderVersion()
+		{
+			return (CONST_TV_SHADERMODEL)Module.tt(pEngine);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Init3DNoRender(IntPtr hWnd)
+		{
+			return Module.tw(pEngine, (HWND__*)hWnd.ToPointer());
+		}
+
+		public unsafe CONST_TV_ANGLE GetAngleSystem()
+		{
+			return (CONST_TV_ANGLE)Module.ua(pEngine);
+		}
+
+		public unsafe void SetEffectCompileMode([MarshalAs(UnmanagedType.U1)] bool bForcePS20Compile)
+		{
+			Module.ub(pEngine, bForcePS20Compile);
+		}
+
+		public unsafe void ClearSearchDirectories()
+		{
+			Module.uc(pEngine);
+		}
+
+		public unsafe void RemoveSearchDirectory(string sRemoveSearchDirectory)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sRemoveSearchDirectory);
+			Module.ud(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe void AddSearchDirectory(string sNewSearchDirectory)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sNewSearchDirectory);
+			Module.ue(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe void SetREFMode([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			Module.uf(pEngine, bEnable);
+		}
+
+		public unsafe void SetLicenseFile(string sLicenseFile)
+		{
+			sbyte* temp0 = Module.ConvertStringToChar(sLicenseFile);
+			Module.ug(pEngine, temp0);
+			if (temp0 != null)
+			{
+				Module.delete((void*)temp0);
+			}
+		}
+
+		public unsafe void ClearDepthBuffer()
+		{
+			Module.uh(pEngine);
+		}
+
+		public unsafe string GetShaderProfile()
+		{
+			string destination = null;
+			Module.ConvertCharToString(Module.ui(pEngine), ref destination);
+			return destination;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsFullscreen()
+		{
+			return Module.uj(pEngine);
+		}
+
+		public unsafe void SetMainBufferAlpha([MarshalAs(UnmanagedType.U1)] bool bForce32BitsAlphaFormat)
+		{
+			Module.uk(pEngine, bForce32BitsAlphaFormat);
+		}
+
+		protected void __dtor()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,419 @@
+using RALVEVEX;
+using System;
+using System.Runtime.InteropServices;
+
+namespace RALVEVEX
+{
+	public partial class TVShader
+	{
+		private unsafe CTVShader* pShader;
+
+		public unsafe TVShader()
+		{
+			// Only 4 bytes are allocated for the native object; GetIndex and SetIndex treat those
+			// first 4 bytes as the index.
+			CTVShader* memory = (CTVShader*)Module.@new(4u);
+			bool constructed = false;
+			CTVShader* shader;
+			try
+			{
+				// A failed allocation leaves pShader null, and every later call passes that null
+				// straight to the native side.
+				shader = memory != null ? Module.CTVShader_Construct(memory) : null;
+				constructed = true;
+			}
+			finally
+			{
+				// The raw memory is released only when the constructor call throws; on success the
+				// constructed object owns it.
+				if (!constructed)
+				{
+					Module.delete((void*)memory);
+				}
+			}
+			this.pShader = shader;
+		}
+
+		/// <summary>
+		/// Any object this wrapper already holds is destructed and freed before pCore is adopted,
+		/// so the old pointer must not be used afterwards.
+		/// </summary>
+		public unsafe void SetCorePointer(CTVShader* pCore)
+		{
+			if (this.pShader != null)
+			{
+				CTVShader* oldShader = this.pShader;
+				Module.CTVShader_Destruct(oldShader);
+				Module.delete((void*)oldShader);
+			}
+			// From here the wrapper owns pCore and will destroy it the same way on the next
+			// SetCorePointer call.
+			this.pShader = pCore;
+		}
+
+		public unsafe CTVShader* GetCorePointer()
+		{
+			return this.pShader;
+		}
+
+		public unsafe int GetIndex()
+		{
+			// Reads the first int of the native object directly, with no native call; it only
+			// works while pShader is non-null.
+			return *(int*)this.pShader;
+		}
+
+		public unsafe void SetIndex(int iIndex)
+		{
+			*(int*)this.pShader = iIndex;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool CreateFromEffectFile(string filename)
+		{
+			// Each string goes through a temporary native copy that is freed after the call, so
+			// the native side must not keep the pointer.
+			sbyte* intPtr = Module.ConvertStringToChar(filename);
+			bool flag = Module.CTVShader_CreateFromEffectFile(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return flag;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool CreateFromEffectString(string str)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(str);
+			bool flag = Module.CTVShader_CreateFromEffectString(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return flag;
+		}
+
+		public unsafe void SetEffectParamBoolean(string param, [MarshalAs(UnmanagedType.U1)] bool bBoolean)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamBoolean(this.pShader, intPtr, bBoolean);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		public unsafe void SetEffectParamFloat(string param, float fValue)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamFloat(this.pShader, intPtr, fValue);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		public unsafe void SetEffectParamTexture(string param, int iTexture)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamTexture(this.pShader, intPtr, iTexture);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		public unsafe int GetEffectParameterCount()
+		{
+			return Module.CTVShader_GetEffectParameterCount(this.pShader);
+		}
+
+		/// <summary>
+		/// ConvertCharToString fills str from the native text; str stays null if nothing is written
+		/// to it.
+		/// </summary>
+		public unsafe string GetLastError()
+		{
+			string str = null;
+			Module.ConvertCharToString(Module.CTVShader_GetLastError(this.pShader), ref str);
+			return str;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SetTechniqueByID(int iTechniqueIndex)
+		{
+			return Module.CTVShader_SetTechniqueByID(this.pShader, iTechniqueIndex);
+		}
+
+		public unsafe int GetTechniqueCount()
+		{
+			return Module.CTVShader_GetTechniqueCount(this.pShader);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SetTechnique(string hTechnique)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(hTechnique);
+			bool flag = Module.CTVShader_SetTechnique(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return flag;
+		}
+
+		public unsafe string GetTechniqueName(int iTechniqueIndex)
+		{
+			string str = null;
+			Module.ConvertCharToString(Module.CTVShader_GetTechniqueName(this.pShader, iTechniqueIndex), ref str);
+			return str;
+		}
+
+		public unsafe int GetTechniqueByName(string Name)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(Name);
+			int num = Module.CTVShader_GetTechniqueByName(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return num;
+		}
+
+		public unsafe int GetPassCount()
+		{
+			return Module.CTVShader_GetPassCount(this.pShader);
+		}
+
+		public unsafe void SetHalfPrecisionMode([MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			Module.CTVShader_SetHalfPrecisionMode(this.pShader, bEnable);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool GetEffectParamBoolean(string sName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			bool flag = Module.CTVShader_GetEffectParamBoolean(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return flag;
+		}
+
+		public unsafe float GetEffectParamFloat(string sName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			float single = Module.CTVShader_GetEffectParamFloat(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return single;
+		}
+
+		public unsafe int GetEffectParamByName(string sParamName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sParamName);
+			int num = Module.CTVShader_GetEffectParamByName(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return num;
+		}
+
+		public unsafe string GetEffectParamNameBySemantic(string sSemantic)
+		{
+			string str = null;
+			sbyte* intPtr = Module.ConvertStringToChar(sSemantic);
+			Module.ConvertCharToString(Module.CTVShader_GetEffectParamNameBySemantic(this.pShader, intPtr), ref str);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return str;
+		}
+
+		public unsafe int GetEffectParamBySemantic(string sSemantic)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sSemantic);
+			int num = Module.CTVShader_GetEffectParamBySemantic(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return num;
+		}
+
+		public unsafe CONST_TV_SHADERPARAMETERTYPE GetEffectParamType(int iParam)
+		{
+			return (CONST_TV_SHADERPARAMETERTYPE)Module.CTVShader_GetEffectParamType(this.pShader, iParam);
+		}
+
+		public unsafe string GetEffectParamString(string sName)
+		{
+			string str = null;
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			Module.ConvertCharToString(Module.CTVShader_GetEffectParamString(this.pShader, intPtr), ref str);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return str;
+		}
+
+		public unsafe void SetPassEnable(int iPass, [MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			Module.CTVShader_SetPassEnable(this.pShader, iPass, bEnable);
+		}
+
+		public unsafe int GetEffectParamTexture(string sName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			int num = Module.CTVShader_GetEffectParamTexture(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return num;
+		}
+
+		public unsafe void SetTimePeriod(float fTimePeriodInSeconds)
+		{
+			Module.CTVShader_SetTimePeriod(this.pShader, fTimePeriodInSeconds);
+		}
+
+		public unsafe string GetEffectParamName(int iParamIndex)
+		{
+			string str = null;
+			Module.ConvertCharToString(Module.CTVShader_GetEffectParamName(this.pShader, iParamIndex), ref str);
+			return str;
+		}
+
+		/// <summary>
+		/// Destroy releases the effect's native resources but leaves pShader set, so the wrapper
+		/// object itself is not freed here.
+		/// </summary>
+		public unsafe void Destroy()
+		{
+			Module.CTVShader_Destroy(this.pShader);
+		}
+
+		public unsafe int GetEffectParamInteger(string sName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			int num = Module.CTVShader_GetEffectParamInteger(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return num;
+		}
+
+		public unsafe void SetEffectParamInteger(string sName, int iIntValue)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sName);
+			Module.CTVShader_SetEffectParamInteger(this.pShader, intPtr, iIntValue);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		public unsafe string GetDisassembledEffect([MarshalAs(UnmanagedType.U1)] bool bEnableColorCode)
+		{
+			string str = null;
+			Module.ConvertCharToString(Module.CTVShader_GetDisassembledEffect(this.pShader, bEnableColorCode), ref str);
+			return str;
+		}
+
+		public unsafe void RemoveDefines()
+		{
+			Module.CTVShader_RemoveDefines(this.pShader);
+		}
+
+		/// <summary>
+		/// Both strings are converted before the call, and each temporary copy is freed separately
+		/// because either conversion may return null.
+		/// </summary>
+		public unsafe void AddDefine(string sKey, string sValue)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sKey);
+			sbyte* intPtr2 = Module.ConvertStringToChar(sValue);
+			Module.CTVShader_AddDefine(this.pShader, intPtr, intPtr2);
+			if (intPtr2 != null)
+			{
+				Module.delete((void*)intPtr2);
+			}
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		public unsafe string GetName()
+		{
+			string str = null;
+			Module.ConvertCharToString(Module.CTVShader_GetName(this.pShader), ref str);
+			return str;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool LoadPrecompiledShader(string sDataSource)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(sDataSource);
+			bool flag = Module.CTVShader_LoadPrecompiledShader(this.pShader, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+			return flag;
+		}
+
+		public unsafe void SetTimeScale(float fTimeScale)
+		{
+			Module.CTVShader_SetTimeScale(this.pShader, fTimeScale);
+		}
+
+		/// <summary>
+		/// This overload passes object type 0 and no technique name, leaving both choices to the
+		/// native side.
+		/// </summary>
+		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal)
+		{
+			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, 0, null);
+		}
+
+		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal, CONST_TV_SHADEROBJECT_TYPE eObjectType)
+		{
+			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)eObjectType, null);
+		}
+
+		/// <summary>
+		/// The technique name copy is freed right after the call, so the native side must copy it
+		/// if it keeps it.
+		/// </summary>
+		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal, CONST_TV_SHADEROBJECT_TYPE eObjectType, string TechniqueName)
+		{
+			sbyte* intPtr = Module.ConvertStringToChar(TechniqueName);
+			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)eObjectType, intPtr);
+			if (intPtr != null)
+			{
+				Module.delete((void*)intPtr);
+			}
+		}
+
+		/// <summary>
+		/// Finalization is suppressed before cleanup runs, so the native object is released once by
+		/// this path and not again by the finalizer.
+		/// </summary>
+		protected void __dtor()
+		{
+			GC.SuppressFinalize(this);
+			this.FinalizeShader();
+		}
+	}
+}
