@@ -230,6 +230,12 @@ namespace RALVEVEX
         public TV_3DVECTOR Normal;
         [MarshalAs(UnmanagedType.R4)]
         public float Dist;
+
+        public TV_PLANE(TV_3DVECTOR normal, float dist)
+        {
+            Normal = normal;
+            Dist = dist;
+        }
     }
 
     #endregion

@@ -516,13 +516,12 @@ namespace RALVEVEX
             return col;
         }
         /// <summary>
-        /// Suppresses the finalizer before calling Finalize directly, so native cleanup runs only
-        /// once on explicit disposal.
+        /// Only suppresses finalization. The class declares no finalizer, so there is no cleanup to
+        /// run here.
         /// </summary>
         protected  void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            this.Finalize();
             return ;
         }
     }
@@ -796,7 +795,6 @@ namespace RALVEVEX
         protected  void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            this.Finalize();
             return ;
         }
     }
@@ -933,7 +931,6 @@ namespace RALVEVEX
         protected  void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            this.Finalize();
             return ;
         }
     }
@@ -1096,7 +1093,6 @@ namespace RALVEVEX
         protected  void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            this.Finalize();
             return ;
         }
     }

@@ -20,7 +20,7 @@ namespace RALVEVEX
         {
             // Allocates four bytes of native memory and then runs the native constructor in place
             // on it.
-            CTVAI* pNew = (CTVAI*)Gl.New(4);
+            CTVAI* pNew = (CTVAI*)Module.@new(4);
             try
             {
                 // A failed allocation leaves the pointer null instead of throwing, so later calls
@@ -31,7 +31,7 @@ namespace RALVEVEX
             {
                 // If the constructor throws, the raw block is released here so it is not leaked,
                 // and the exception is passed on unchanged.
-                Gl.Delete(pNew);
+                Module.delete(pNew);
                 throw;
             }
         }
@@ -51,7 +51,7 @@ namespace RALVEVEX
                         // Destruct runs before Delete, in reverse order of construction, so the
                         // object is torn down before its memory is released.
                         pP1->Destruct();
-                        Gl.Delete(pP1); }
+                        Module.delete(pP1); }
             }
 
             // From here on the wrapper owns pCore, and a later SetCorePointer call will destruct
@@ -272,10 +272,10 @@ namespace RALVEVEX
         {
             // The converted string is native memory, freed right after the call, so the native
             // side must not keep the pointer.
-            sbyte* psDatasource = Gl.ConvertStringToChar( sDatasource );
+            sbyte* psDatasource = Module.ConvertStringToChar( sDatasource );
             bool tempReturnValue = pAI->Save( psDatasource );
             // Conversion can give null, so the free is skipped in that case.
-            if ( psDatasource != null ) Gl.Delete( psDatasource );
+            if ( psDatasource != null ) Module.delete( psDatasource );
             return tempReturnValue;
         }
 
@@ -286,9 +286,9 @@ namespace RALVEVEX
         /// <returns>True If everything goes fine.</returns>
         public unsafe bool Load( string sDatasource )
         {
-            sbyte* psDatasource = Gl.ConvertStringToChar( sDatasource );
+            sbyte* psDatasource = Module.ConvertStringToChar( sDatasource );
             bool tempReturnValue = pAI->Load( psDatasource );
-            if ( psDatasource != null ) Gl.Delete( psDatasource );
+            if ( psDatasource != null ) Module.delete( psDatasource );
             return tempReturnValue;
         }
 
@@ -335,9 +335,9 @@ namespace RALVEVEX
         {
             // The tag buffer is freed as soon as SetTag returns, so the native side has to copy it
             // if it keeps it.
-            sbyte* psTag = Gl.ConvertStringToChar( sTag );
+            sbyte* psTag = Module.ConvertStringToChar( sTag );
             pAI->SetTag( psTag );
-            if ( psTag != null ) Gl.Delete( psTag );
+            if ( psTag != null ) Module.delete( psTag );
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace RALVEVEX
         {
             string sTag = null;
             // A null native tag is left to ConvertCharToString, and sTag starts out null.
-            Gl.ConvertCharToString( pAI->GetTag() , ref sTag );
+            Module.ConvertCharToString( pAI->GetTag() , ref sTag );
             return sTag;
         }
     }

@@ -14,6 +14,13 @@ namespace RALVEVEX
 		/// </summary>
 		private unsafe CTVActor* pActor;
 
+		/// <summary>
+		/// Adopts pCore as is: this wrapper never allocates an actor, so it has nothing to free.
+		/// </summary>
+		public unsafe void SetCorePointer(CTVActor* pCore) {
+			pActor = pCore;
+		}
+
 		public unsafe CTVActor* GetCorePointer() {
 			return pActor;
 		}

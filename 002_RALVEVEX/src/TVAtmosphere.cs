@@ -268,10 +268,10 @@ public partial class TVAtmosphere
 		this.pAtmosphere->Clouds_SetLayerParameters(iCloudLayer, fAltitude, iTexture, fTextureScaleU, fTextureScaleV, fTextureOffsetU, fTextureOffsetV);
 	}
 	/// <summary>
-	/// With no mode given, TV_BLEND_DEFAULT is passed.
+	/// With no mode given, TV_BLEND_NO, the enum's default (0), is passed.
 	/// </summary>
 	public unsafe void Clouds_SetLayerBlendMode(int iCloudLayer) {
-		this.pAtmosphere->Clouds_SetLayerBlendMode(iCloudLayer, CONST_TV_BLENDINGMODE.TV_BLEND_DEFAULT);
+		this.pAtmosphere->Clouds_SetLayerBlendMode(iCloudLayer, CONST_TV_BLENDINGMODE.TV_BLEND_NO);
 	}
 	public unsafe void Clouds_SetLayerBlendMode(int iCloudLayer, CONST_TV_BLENDINGMODE eMode) {
 		this.pAtmosphere->Clouds_SetLayerBlendMode(iCloudLayer, eMode);
@@ -363,13 +363,12 @@ public partial class TVAtmosphere
 	}
 
 	/// <summary>
-	/// Stops the garbage collector from finalizing this object again, then runs the finalizer now
-	/// so cleanup happens only once.
+	/// Only suppresses finalization. The class declares no finalizer, so there is no cleanup to run
+	/// here.
 	/// </summary>
 	protected void __dtor()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
 	}
 }
 

@@ -141,7 +141,6 @@ public partial class TVCameraFactory
 	protected void __dtor()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
 	}
 }
 

@@ -11,6 +11,11 @@ namespace RALVEVEX
 	{
 		private unsafe CTVCollisionResult* pCollisionResult;
 
+		public unsafe void SetCorePointer(CTVCollisionResult* pCore)
+		{
+			pCollisionResult = pCore;
+		}
+
 		public unsafe CTVCollisionResult* GetCorePointer()
 		{
 			return pCollisionResult;

@@ -11,17 +11,17 @@ namespace RALVEVEX
 	{
         public unsafe TVLightEngine()
 		{
-		    // Native.New allocates the raw block and Construct runs on it afterwards; if Construct
+		    // Module.@new allocates the raw block and Construct runs on it afterwards; if Construct
 		    // throws, the block is released here so nothing leaks and the exception still
 		    // propagates.
-		    CTVLightEngine* pMemory = (CTVLightEngine*)Native.New(4);
+		    CTVLightEngine* pMemory = (CTVLightEngine*)Module.@new(4);
 		    try
 		    {
 		        pLightEngine = pMemory != null ? pMemory->Construct() : null;
 		    }
 		    catch
 		    {
-		        Native.Delete(pMemory);
+		        Module.delete(pMemory);
 		        throw;
 		    }
         }
@@ -36,7 +36,7 @@ namespace RALVEVEX
 			if( pLightEngine != null )
 			{
 				pLightEngine->Destruct();
-				Native.Delete(pLightEngine);
+				Module.delete(pLightEngine);
 			}
 			pLightEngine = pCore;
 		}
@@ -128,10 +128,10 @@ namespace RALVEVEX
         /// </summary>
         public unsafe int GetLightFromName(String lightName)
 		{
-			sbyte* cLightName = Conversion.ConvertStringToChar(lightName);
+			sbyte* cLightName = Module.ConvertStringToChar(lightName);
 			int temp = pLightEngine->GetLightFromName(cLightName);
 			if (cLightName != null)
-				Native.Delete(cLightName);
+				Module.delete(cLightName);
 			return temp;
 		}
 
@@ -185,7 +185,7 @@ namespace RALVEVEX
 		public unsafe	String GetLightName(int iLight)
 		{
 			String sName = null;
-			Conversion.ConvertCharToString(pLightEngine->GetLightName(iLight), ref sName);
+			Module.ConvertCharToString(pLightEngine->GetLightName(iLight), ref sName);
 			return sName;
 		}
 

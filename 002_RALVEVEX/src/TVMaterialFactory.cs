@@ -13,14 +13,14 @@ namespace RALVEVEX
 		{
             // If Construct throws, the raw block is released and the exception rethrown, so a
             // failed constructor leaves no native memory behind.
-            CTVMaterialFactory* pMemory = (CTVMaterialFactory*)Native.New(4);
+            CTVMaterialFactory* pMemory = (CTVMaterialFactory*)Module.@new(4);
             try
             {
                 pMaterialFactory = pMemory != null ? pMemory->Construct() : null;
             }
             catch
             {
-                Native.Delete(pMemory);
+                Module.delete(pMemory);
                 throw;
             }
 		}
@@ -34,7 +34,7 @@ namespace RALVEVEX
 			if( pMaterialFactory != null )
 			{
 				pMaterialFactory->Destruct();
-				Native.Delete(pMaterialFactory);
+				Module.delete(pMaterialFactory);
 			}
 			pMaterialFactory = pCore;
 		}
@@ -67,10 +67,10 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe int CreateMaterial(String matname)
 		{
-			sbyte* cMatname = Conversion.ConvertStringToChar(matname);
+			sbyte* cMatname = Module.ConvertStringToChar(matname);
 			int temp = pMaterialFactory->CreateMaterial(cMatname);
 			if (cMatname != null)
-				Native.Delete(cMatname);
+				Module.delete(cMatname);
 			return temp;
 		}
 
@@ -95,20 +95,20 @@ namespace RALVEVEX
 
 		public unsafe int CreateLightMaterial(float red, float green, float blue, float alpha, float fAmbientLevel, float fSpecularLevel, String name)
 		{
-			sbyte* cMatname = Conversion.ConvertStringToChar(name);
+			sbyte* cMatname = Module.ConvertStringToChar(name);
 			int temp = pMaterialFactory->CreateLightMaterial(red, green, blue, alpha, fAmbientLevel, fSpecularLevel, cMatname);
 			if (cMatname != null)
-				Native.Delete(cMatname);
+				Module.delete(cMatname);
 			return temp;
 		}
 
 
 		public unsafe int CreateMaterialQuick(float r, float g, float b, float a, String matname)
 		{
-			sbyte* cMatname = Conversion.ConvertStringToChar(matname);
+			sbyte* cMatname = Module.ConvertStringToChar(matname);
 			int temp = pMaterialFactory->CreateMaterialQuick(r, g, b, a, cMatname);
 			if (cMatname != null)
-				Native.Delete(cMatname);
+				Module.delete(cMatname);
 			return temp;
 		}
 
@@ -154,10 +154,10 @@ namespace RALVEVEX
 
 		public unsafe int GetMaterialByName(String matName)
 		{
-			sbyte* cMatName = Conversion.ConvertStringToChar(matName);
+			sbyte* cMatName = Module.ConvertStringToChar(matName);
 			int temp = pMaterialFactory->GetMaterialByName(cMatName);
 			if (cMatName != null)
-				Native.Delete(cMatName);
+				Module.delete(cMatName);
 			return temp;
 		}
 
@@ -183,7 +183,7 @@ namespace RALVEVEX
 		public unsafe	String GetMaterialName(int iMaterialIndex)
 		{
 			String sName = null;
-			Conversion.ConvertCharToString(pMaterialFactory->GetMaterialName(iMaterialIndex), ref sName);
+			Module.ConvertCharToString(pMaterialFactory->GetMaterialName(iMaterialIndex), ref sName);
 			return sName;
 		}
 
@@ -227,10 +227,10 @@ namespace RALVEVEX
 		}
 		public unsafe int Duplicate(int iMaterial, String sNewMaterialName)
 		{
-			sbyte* cNewMat = Conversion.ConvertStringToChar(sNewMaterialName);
+			sbyte* cNewMat = Module.ConvertStringToChar(sNewMaterialName);
 			int temp = pMaterialFactory->Duplicate(iMaterial, cNewMat);
 			if (cNewMat != null)
-				Native.Delete(cNewMat);
+				Module.delete(cNewMat);
 			return temp;
 		}
 
@@ -240,10 +240,10 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void SetMaterialName(int iMaterialIndex, String sMaterialName)
 		{
-			sbyte* cNewMatName = Conversion.ConvertStringToChar(sMaterialName);
+			sbyte* cNewMatName = Module.ConvertStringToChar(sMaterialName);
 			pMaterialFactory->SetMaterialName(iMaterialIndex, cNewMatName);
 			if (cNewMatName != null)
-				Native.Delete(cNewMatName);
+				Module.delete(cNewMatName);
         }
         private unsafe CTVMaterialFactory* pMaterialFactory;
     }

@@ -9,14 +9,14 @@ namespace RALVEVEX
 		public unsafe TVMathLibrary()
 		{
 			// If Construct throws, the raw allocation is freed and the exception passed on.
-			CTVMathLibrary* pMemory = (CTVMathLibrary*)Native.New(4);
+			CTVMathLibrary* pMemory = (CTVMathLibrary*)Module.@new(4);
 			try
 			{
 				pMathLibrary = pMemory != null ? pMemory->Construct() : null;
 			}
 			catch
 			{
-				Native.Delete(pMemory);
+				Module.delete(pMemory);
 				throw;
 			}
 		}
@@ -30,7 +30,7 @@ namespace RALVEVEX
 			if( pMathLibrary != null )
 			{
 				pMathLibrary->Destruct();
-				Native.Delete(pMathLibrary);
+				Module.delete(pMathLibrary);
 			}
 			pMathLibrary = pCore;
 		}

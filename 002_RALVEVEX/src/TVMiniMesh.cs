@@ -20,7 +20,7 @@ namespace RALVEVEX
         {
             // Same allocate-then-construct pattern as the AI wrapper: four raw bytes, then the
             // native constructor runs in place.
-            CTVMiniMesh* pNew = (CTVMiniMesh*)Gl.New(4);
+            CTVMiniMesh* pNew = (CTVMiniMesh*)Module.@new(4);
             try
             {
                 pMiniMesh = pNew != null ? pNew->Construct() : null;
@@ -28,7 +28,7 @@ namespace RALVEVEX
             catch
             {
                 // Frees the raw block when construction throws, then passes the exception on.
-                Gl.Delete(pNew);
+                Module.delete(pNew);
                 throw;
             }
         }
@@ -46,7 +46,7 @@ namespace RALVEVEX
                 CTVMiniMesh* pP1 =  pMiniMesh;
                 if(pP1!=null){
                         pP1->Destruct();
-                        Gl.Delete(pP1); }
+                        Module.delete(pP1); }
             }
 
             pMiniMesh = pCore;
@@ -575,10 +575,10 @@ namespace RALVEVEX
         /// <returns>a new unique instance of the minimesh</returns>
         public unsafe TVMiniMesh Duplicate(string sDuplicateName)
         {
-            sbyte* psDuplicateName = Gl.ConvertStringToChar( sDuplicateName );
+            sbyte* psDuplicateName = Module.ConvertStringToChar( sDuplicateName );
             // The name buffer is freed before the null check, so it is released even when
             // duplication fails.
-            CTVMiniMesh* pMiniMeshD = pMiniMesh->Duplicate(psDuplicateName); if ( psDuplicateName != null ) Gl.Delete( psDuplicateName );
+            CTVMiniMesh* pMiniMeshD = pMiniMesh->Duplicate(psDuplicateName); if ( psDuplicateName != null ) Module.delete( psDuplicateName );
             if ( pMiniMeshD==null ) return null;
             TVMiniMesh _MiniMeshD = new TVMiniMesh();
             _MiniMeshD.SetCorePointer( pMiniMeshD );
@@ -611,7 +611,7 @@ namespace RALVEVEX
         public unsafe string GetTag() 
         {
             string sTag = null;
-            Gl.ConvertCharToString( pMiniMesh->GetTag() , ref sTag );
+            Module.ConvertCharToString( pMiniMesh->GetTag() , ref sTag );
             return sTag;
         }
 
@@ -637,9 +637,9 @@ namespace RALVEVEX
         public unsafe void SetTag( string sTag ) 
         {
             // The tag buffer exists only for the length of the call.
-            sbyte* psTag = Gl.ConvertStringToChar( sTag );
+            sbyte* psTag = Module.ConvertStringToChar( sTag );
             pMiniMesh->SetTag( psTag );
-            if ( psTag != null ) Gl.Delete( psTag );
+            if ( psTag != null ) Module.delete( psTag );
         }
 
         /// <summary>
@@ -662,15 +662,15 @@ namespace RALVEVEX
         /// <param name="sName">Name of the mini mesh</param>
         public unsafe void SetName(string sName)
         {
-            sbyte* tsName = Gl.ConvertStringToChar( sName );
+            sbyte* tsName = Module.ConvertStringToChar( sName );
             // The name buffer is freed immediately after SetName returns.
-            pMiniMesh->SetName( tsName ); if ( tsName != null ) Gl.Delete( tsName );
+            pMiniMesh->SetName( tsName ); if ( tsName != null ) Module.delete( tsName );
         }
 
         /// <summary>
         /// Get the name for a mini mesh
         /// </summary>
         /// <returns>Name of the mini mesh</returns>
-        public unsafe string GetName() { string s=null; Gl.ConvertCharToString( pMiniMesh->GetName() , ref s ); return s; }
+        public unsafe string GetName() { string s=null; Module.ConvertCharToString( pMiniMesh->GetName() , ref s ); return s; }
     }
 }

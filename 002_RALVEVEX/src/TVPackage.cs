@@ -13,7 +13,7 @@ namespace RALVEVEX
         {
 	        // Only raw memory is allocated here, with no constructor call, and the pointer is
 	        // stored unchecked.
-	        pPackage = (CTVPackage*)Native.New(4);
+	        pPackage = (CTVPackage*)Module.@new(4);
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace RALVEVEX
         public unsafe void SetCorePointer(CTVPackage* pCore)
         {
 	        if( pPackage != null )
-		        Native.Delete(pPackage);
+		        Module.delete(pPackage);
 	        pPackage = pCore;
         }
 
@@ -44,19 +44,19 @@ namespace RALVEVEX
 
         public unsafe int CreatePackage(String sPackageName)
         {
-            sbyte* cPackageName = Conversion.ConvertStringToChar(sPackageName);
+            sbyte* cPackageName = Module.ConvertStringToChar(sPackageName);
             int temp =  pPackage->CreatePackage(cPackageName);
             if( cPackageName != null )
-                Native.Delete(cPackageName);
+                Module.delete(cPackageName);
             return temp;
         }
 
         public unsafe int OpenPackage(String sPackageName)
         {
-	        sbyte* cPackageName = Conversion.ConvertStringToChar(sPackageName);
+	        sbyte* cPackageName = Module.ConvertStringToChar(sPackageName);
 	        int temp = pPackage->OpenPackage(cPackageName);
 	        if( cPackageName != null )
-		        Native.Delete(cPackageName);
+		        Module.delete(cPackageName);
 	        return temp;
         }
 
@@ -77,13 +77,13 @@ namespace RALVEVEX
         /// </summary>
         public unsafe String GetFile(String sSourceFilename)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);			
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);			
             // This overload builds the string with new String over the native char pointer rather
             // than ConvertCharToString. The result therefore follows String's own rules for that
             // pointer, not the converter's.
             String strTemp = new String(pPackage->GetFile(cSourceName, -1));
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return strTemp; 
         }
 
@@ -94,47 +94,47 @@ namespace RALVEVEX
         public unsafe String GetFile(String sSourceFilename, int iPackageID)
         {
 	        String sName = null;
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
-	        Conversion.ConvertCharToString(pPackage->GetFile(cSourceName, iPackageID), ref sName);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
+	        Module.ConvertCharToString(pPackage->GetFile(cSourceName, iPackageID), ref sName);
 	        if(  cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return sName;
         }
 
         public unsafe String GetFileBuffer(String sSourceFilename)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);		
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);		
 	        String strTemp = new String(pPackage->GetFileBuffer(cSourceName, -1));
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return strTemp; 
         }
 
         public unsafe String GetFileBuffer(String sSourceFilename, int iPackageID)
         {
 	        String sName = null;
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
-	        Conversion.ConvertCharToString(pPackage->GetFileBuffer(cSourceName, iPackageID), ref sName);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
+	        Module.ConvertCharToString(pPackage->GetFileBuffer(cSourceName, iPackageID), ref sName);
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return sName;
         }
 
         public unsafe int GetFileIndex(String sSourceFilename)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
 	        int temp = pPackage->GetFileIndex(cSourceName, -1);
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return temp;
         }
 
         public unsafe int GetFileIndex(String sSourceFilename, int iPackageID)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
 	        int temp =  pPackage->GetFileIndex(cSourceName, iPackageID);
 	        if(  cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return temp;
         }
 
@@ -143,46 +143,46 @@ namespace RALVEVEX
         {
 	        // Both names are converted before the native call and freed afterwards in reverse
 	        // order. Each one is freed only if its conversion produced a buffer.
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
-	        sbyte* cDestinationName = Conversion.ConvertStringToChar( sDestinationFile);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
+	        sbyte* cDestinationName = Module.ConvertStringToChar( sDestinationFile);
 	        bool bResult = pPackage->ExtractFile(cSourceName, cDestinationName, -1);
 	        if( cDestinationName != null )
-		        Native.Delete(cDestinationName);
+		        Module.delete(cDestinationName);
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return bResult;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ExtractFile(String sSourceFilename, String sDestinationFile, int iPackageID)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
-	        sbyte* cDestinationName = Conversion.ConvertStringToChar(sDestinationFile);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
+	        sbyte* cDestinationName = Module.ConvertStringToChar(sDestinationFile);
 	        bool bResult = pPackage->ExtractFile(cSourceName, cDestinationName, iPackageID);
 	        if( cDestinationName != null )
-		        Native.Delete(cDestinationName);
+		        Module.delete(cDestinationName);
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return bResult;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool FileExists(String sFilename)
         {
-	        sbyte* cFilename = Conversion.ConvertStringToChar(sFilename);
+	        sbyte* cFilename = Module.ConvertStringToChar(sFilename);
 	        bool bResult = pPackage->FileExists(cFilename, -1);
 	        if( cFilename != null )
-		        Native.Delete(cFilename);
+		        Module.delete(cFilename);
 	        return bResult;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool FileExists(String sFilename, int iPackageID)
         {
-	        sbyte* cFilename = Conversion.ConvertStringToChar(sFilename);
+	        sbyte* cFilename = Module.ConvertStringToChar(sFilename);
 	        bool bResult = pPackage->FileExists(cFilename, iPackageID);
 	        if( cFilename != null )
-		        Native.Delete(cFilename);
+		        Module.delete(cFilename);
 	        return bResult;
         }
 
@@ -198,13 +198,13 @@ namespace RALVEVEX
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool AddFile(String sSourceFilename, String sPackFilename, int iPackageID)
         {
-	        sbyte* cSourceName = Conversion.ConvertStringToChar(sSourceFilename);
-	        sbyte* cPackName = Conversion.ConvertStringToChar(sPackFilename);
+	        sbyte* cSourceName = Module.ConvertStringToChar(sSourceFilename);
+	        sbyte* cPackName = Module.ConvertStringToChar(sPackFilename);
 	        bool bResult = pPackage->AddFile(cSourceName, cPackName, iPackageID);
 	        if( cPackName != null )
-		        Native.Delete(cPackName);
+		        Module.delete(cPackName);
 	        if( cSourceName != null )
-		        Native.Delete(cSourceName);
+		        Module.delete(cSourceName);
 	        return bResult;
         }
 
@@ -214,18 +214,18 @@ namespace RALVEVEX
         /// </summary>
         public unsafe void SetArchivePassword(String cPassword)
         {
-	        sbyte* cPass = Conversion.ConvertStringToChar(cPassword);
+	        sbyte* cPass = Module.ConvertStringToChar(cPassword);
 	        pPackage->SetArchivePassword(cPass, -1);
 	        if( cPass != null )
-		        Native.Delete(cPass);
+		        Module.delete(cPass);
         }
 
         public unsafe void SetArchivePassword(String cPassword, int iPackageID)
         {
-	        sbyte* cPass = Conversion.ConvertStringToChar(cPassword);
+	        sbyte* cPass = Module.ConvertStringToChar(cPassword);
 	        pPackage->SetArchivePassword(cPass, iPackageID);
 	        if( cPass != null )
-		        Native.Delete(cPass);
+		        Module.delete(cPass);
         }
 
         public unsafe void CleanUp()
@@ -250,7 +250,7 @@ namespace RALVEVEX
         public unsafe String GetFileName(int iPackageID, int iFileIndex)
         {
 	        String sName = null;
-	        Conversion.ConvertCharToString(pPackage->GetFileName(iPackageID, iFileIndex), ref sName);
+	        Module.ConvertCharToString(pPackage->GetFileName(iPackageID, iFileIndex), ref sName);
 	        return sName;
         }
 
@@ -272,20 +272,20 @@ namespace RALVEVEX
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool DeleteFileA(String sFilename)
         {
-	        sbyte* cFileName = Conversion.ConvertStringToChar(sFilename);
+	        sbyte* cFileName = Module.ConvertStringToChar(sFilename);
 	        bool bResult =pPackage->DeleteFileA(cFileName, -1);
 	        if( cFileName != null )
-		        Native.Delete(cFileName);
+		        Module.delete(cFileName);
 	        return bResult;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool DeleteFileA(String sFilename, int iPackageID)
         {
-	        sbyte* cFileName = Conversion.ConvertStringToChar(sFilename);
+	        sbyte* cFileName = Module.ConvertStringToChar(sFilename);
 	        bool bResult =pPackage->DeleteFileA(cFileName, iPackageID);
 	        if( cFileName != null )
-		        Native.Delete(cFileName);
+		        Module.delete(cFileName);
 	        return bResult;
         }
 

@@ -116,7 +116,7 @@ namespace RALVEVEX {
 
         public unsafe int CreateEmitter() {
             // The default overloads create a point emitter capped at 64 particles.
-            return Module.__TVParticleSystemCreateEmitter(pParticleSystem, (int)(CONST_TV_EMITTERTYPE.TV_EMITTER_POINT), 64);
+            return Module.__TVParticleSystemCreateEmitter(pParticleSystem, (int)(CONST_TV_EMITTERTYPE.TV_EMITTER_POINTSPRITE), 64);
         }
 
         public unsafe int CreateEmitter(CONST_TV_EMITTERTYPE eEmitterType) {
@@ -188,7 +188,7 @@ namespace RALVEVEX {
         }
 
         public unsafe void SetEmitterShape(int iEmitter) {
-            Module.__TVParticleSystemSetEmitterShape(pParticleSystem, iEmitter, (int)(CONST_TV_EMITTERSHAPE.TV_ESHAPE_POINT));
+            Module.__TVParticleSystemSetEmitterShape(pParticleSystem, iEmitter, (int)(CONST_TV_EMITTERSHAPE.TV_EMITTERSHAPE_POINT));
         }
 
         public unsafe void SetEmitterShape(int iEmitter, CONST_TV_EMITTERSHAPE eShape) {
@@ -219,7 +219,7 @@ namespace RALVEVEX {
 
         public unsafe void SetEmitterAlphaBlending(int iEmitter) {
             // The defaults are additive colour change with additive blending.
-            Module.__TVParticleSystemSetEmitterAlphaBlending(pParticleSystem, iEmitter, (int)(CONST_TV_PARTICLECHANGE.TV_PARTICLE_ADDCOLORS), (int)(CONST_TV_BLENDINGMODE.TV_BLEND_ADD));
+            Module.__TVParticleSystemSetEmitterAlphaBlending(pParticleSystem, iEmitter, (int)(CONST_TV_PARTICLECHANGE.TV_CHANGE_COLOR), (int)(CONST_TV_BLENDINGMODE.TV_BLEND_ADD));
         }
 
         public unsafe void SetEmitterAlphaBlending(int iEmitter, CONST_TV_PARTICLECHANGE eChange) {
@@ -233,15 +233,15 @@ namespace RALVEVEX {
         public unsafe void SetEmitterAlphaBlendingEx(int iEmitter) {
             // The Ex defaults pair source alpha with one minus source alpha, the usual blend for
             // transparency, while colour change stays additive.
-            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)(CONST_TV_PARTICLECHANGE.TV_PARTICLE_ADDCOLORS), (int)(CONST_TV_BLENDEX.TV_BLENDEX_SRC_ALPHA), (int)(CONST_TV_BLENDEX.TV_BLENDEX_ONE_MINUS_SRC_ALPHA));
+            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)(CONST_TV_PARTICLECHANGE.TV_CHANGE_COLOR), (int)(CONST_TV_BLENDEX.TV_BLENDEX_SRCALPHA), (int)(CONST_TV_BLENDEX.TV_BLENDEX_INVSRCALPHA));
         }
 
         public unsafe void SetEmitterAlphaBlendingEx(int iEmitter, CONST_TV_PARTICLECHANGE eChange) {
-            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)eChange, (int)(CONST_TV_BLENDEX.TV_BLENDEX_SRC_ALPHA), (int)(CONST_TV_BLENDEX.TV_BLENDEX_ONE_MINUS_SRC_ALPHA));
+            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)eChange, (int)(CONST_TV_BLENDEX.TV_BLENDEX_SRCALPHA), (int)(CONST_TV_BLENDEX.TV_BLENDEX_INVSRCALPHA));
         }
 
         public unsafe void SetEmitterAlphaBlendingEx(int iEmitter, CONST_TV_PARTICLECHANGE eChange, CONST_TV_BLENDEX eBlendingSrc) {
-            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)eChange, (int)eBlendingSrc, (int)(CONST_TV_BLENDEX.TV_BLENDEX_ONE_MINUS_SRC_ALPHA));
+            Module.__TVParticleSystemSetEmitterAlphaBlendingEx(pParticleSystem, iEmitter, (int)eChange, (int)eBlendingSrc, (int)(CONST_TV_BLENDEX.TV_BLENDEX_INVSRCALPHA));
         }
 
         public unsafe void SetEmitterAlphaBlendingEx(int iEmitter, CONST_TV_PARTICLECHANGE eChange, CONST_TV_BLENDEX eBlendingSrc, CONST_TV_BLENDEX eBlendingDest) {
@@ -280,7 +280,7 @@ namespace RALVEVEX {
 
         public unsafe void SetAttractorParameters(int iAttractor, float fAttractionRepulsionConstant) {
             // By default the attraction strength does not depend on particle velocity.
-            Module.__TVParticleSystemSetAttractorParameters(pParticleSystem, iAttractor, fAttractionRepulsionConstant, (int)(CONST_TV_ATTRACTORVELOCITYPOWER.TV_ATTRACTOR_NO_VELOCITYPOWER));
+            Module.__TVParticleSystemSetAttractorParameters(pParticleSystem, iAttractor, fAttractionRepulsionConstant, (int)(CONST_TV_ATTRACTORVELOCITYPOWER.TV_ATTRACTORPOWER_CONSTANT));
         }
 
         public unsafe void SetAttractorParameters(int iAttractor, float fAttractionRepulsionConstant, CONST_TV_ATTRACTORVELOCITYPOWER eVelocityDependency) {

@@ -190,7 +190,7 @@ namespace RALVEVEX {
         unsafe public void SaveTexture(string sDataPlace)
         {
           sbyte* dataPlace = Module.ConvertStringToChar(sDataPlace);
-          (*pRenderSurface).SaveTexture(dataPlace, CONST_TV_IMAGEFORMAT.TV_FILE_TGA);
+          (*pRenderSurface).SaveTexture(dataPlace, CONST_TV_IMAGEFORMAT.TV_IMAGE_TGA);
           if (dataPlace != null)
             Module.delete((void*)dataPlace);
         }

@@ -407,13 +407,12 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Finalization is suppressed before cleanup runs, so the native object is released once by
-		/// this path and not again by the finalizer.
+		/// Only suppresses finalization. The class declares no finalizer, so the native object is not
+		/// released here.
 		/// </summary>
 		protected void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			this.FinalizeShader();
 		}
 	}
 }

@@ -279,6 +279,16 @@ namespace RALVEVEX{
 	public unsafe TV_3DMATRIX(cTV_3DMATRIX* mat)
 		{m11 = mat->m11; m21 = mat->m21; m31 = mat->m31; m41 = mat->m41; m12 = mat->m12; m22 = mat->m22; m32 = mat->m32; m42 = mat->m42;
 		 m13 = mat->m13; m23 = mat->m23; m33 = mat->m33; m43 = mat->m43; m14 = mat->m14; m24 = mat->m24; m34 = mat->m34; m44 = mat->m44;}
+
+	/// <summary>
+	/// The matrix product: element ij is row i of a times column j of b, so a * b applies a first,
+	/// then b, to a row vector.
+	/// </summary>
+	public static TV_3DMATRIX operator *(TV_3DMATRIX a, TV_3DMATRIX b) { TV_3DMATRIX mat = new TV_3DMATRIX(); mat = new TV_3DMATRIX(
+		a.m11 * b.m11 + a.m12 * b.m21 + a.m13 * b.m31 + a.m14 * b.m41, a.m11 * b.m12 + a.m12 * b.m22 + a.m13 * b.m32 + a.m14 * b.m42, a.m11 * b.m13 + a.m12 * b.m23 + a.m13 * b.m33 + a.m14 * b.m43, a.m11 * b.m14 + a.m12 * b.m24 + a.m13 * b.m34 + a.m14 * b.m44,
+		a.m21 * b.m11 + a.m22 * b.m21 + a.m23 * b.m31 + a.m24 * b.m41, a.m21 * b.m12 + a.m22 * b.m22 + a.m23 * b.m32 + a.m24 * b.m42, a.m21 * b.m13 + a.m22 * b.m23 + a.m23 * b.m33 + a.m24 * b.m43, a.m21 * b.m14 + a.m22 * b.m24 + a.m23 * b.m34 + a.m24 * b.m44,
+		a.m31 * b.m11 + a.m32 * b.m21 + a.m33 * b.m31 + a.m34 * b.m41, a.m31 * b.m12 + a.m32 * b.m22 + a.m33 * b.m32 + a.m34 * b.m42, a.m31 * b.m13 + a.m32 * b.m23 + a.m33 * b.m33 + a.m34 * b.m43, a.m31 * b.m14 + a.m32 * b.m24 + a.m33 * b.m34 + a.m34 * b.m44,
+		a.m41 * b.m11 + a.m42 * b.m21 + a.m43 * b.m31 + a.m44 * b.m41, a.m41 * b.m12 + a.m42 * b.m22 + a.m43 * b.m32 + a.m44 * b.m42, a.m41 * b.m13 + a.m42 * b.m23 + a.m43 * b.m33 + a.m44 * b.m43, a.m41 * b.m14 + a.m42 * b.m24 + a.m43 * b.m34 + a.m44 * b.m44); return mat; }
    }
 public struct TV_TEXTURE
 	{public System.Boolean Active;

@@ -35,6 +35,17 @@ unsafe public static sbyte* ConvertStringToChar(string str)
     }
     return null;
 }
+/// <summary>
+/// The inverse of ConvertStringToChar: a null pointer leaves str as it is. The native buffer is
+/// only read, never freed here.
+/// </summary>
+unsafe public static void ConvertCharToString(sbyte* chr, ref string str)
+{
+    if (chr == null) {
+        return;
+    }
+    str = Marshal.PtrToStringAnsi(new IntPtr((void*)chr));
+}
 unsafe public static ushort* ConvertStringToCharUnicode(string str)
 {
     if (str == null) {
