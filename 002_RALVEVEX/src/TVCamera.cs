@@ -187,6 +187,58 @@ public class TVCamera
 	}
 
 	/// <summary>
+	/// The native side fills a native vector, which is then copied out.
+	/// </summary>
+	public unsafe TV_3DVECTOR GetPosition()
+	{
+		cTV_3DVECTOR vPosition;
+		Module.Construct_cTV_3DVECTOR(&vPosition);
+		//CTVCamera::GetPosition(cTV_3DVECTOR*)
+		Module.CTVCamera_GetPosition(pCamera, &vPosition);
+		return new TV_3DVECTOR(&vPosition);
+	}
+
+	public unsafe TV_3DVECTOR GetLookAt()
+	{
+		cTV_3DVECTOR vLookAt;
+		Module.Construct_cTV_3DVECTOR(&vLookAt);
+		//CTVCamera::GetLookAt(cTV_3DVECTOR*)
+		Module.CTVCamera_GetLookAt(pCamera, &vLookAt);
+		return new TV_3DVECTOR(&vLookAt);
+	}
+
+	/// <summary>
+	/// Starts from the identity, which the native side overwrites.
+	/// </summary>
+	public unsafe TV_3DMATRIX GetRotationMatrix()
+	{
+		TV_3DMATRIX mRotation = new TV_3DMATRIX();
+		//CTVCamera::GetRotationMatrix(cTV_3DMATRIX*)
+		Module.CTVCamera_GetRotationMatrix(pCamera, (cTV_3DMATRIX*)&mRotation);
+		return mRotation;
+	}
+
+	/// <summary>
+	/// The whole camera matrix, position in the fourth row; TV_3DMATRIX has the native layout.
+	/// </summary>
+	public unsafe void SetMatrix(TV_3DMATRIX mMatrix)
+	{
+
+		//CTVCamera::SetMatrix(cTV_3DMATRIX*)
+		Module.CTVCamera_SetMatrix(pCamera, (cTV_3DMATRIX*)&mMatrix);
+	}
+
+	/// <summary>
+	/// The plane goes to the native side as its normal and distance.
+	/// </summary>
+	public unsafe void SetProjectionClipPlane([MarshalAs (UnmanagedType.U1)] bool bEnable, TV_PLANE pPlane)
+	{
+
+		//CTVCamera::SetProjectionClipPlane(bool,float,float,float,float)
+		Module.CTVCamera_SetProjectionClipPlane(pCamera, bEnable, pPlane.Normal.x, pPlane.Normal.y, pPlane.Normal.z, pPlane.Dist);
+	}
+
+	/// <summary>
 	/// The near plane defaults to 1.0, so geometry closer than one unit is clipped.
 	/// </summary>
 	public unsafe void SetViewFrustum(float fDegreesFOV, float fFarPlane)

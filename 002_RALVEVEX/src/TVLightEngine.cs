@@ -111,6 +111,15 @@ namespace RALVEVEX
             pLightEngine->SetBumpLightProperties(iLight, bSpecular, bApproximatePointLightByDirLight);
 		}
 
+        /// <summary>
+        /// The light is read through a pointer for the call only; the new light's index is returned.
+        /// </summary>
+        public unsafe int CreateLight(ref TV_LIGHT light)
+		{
+			fixed (TV_LIGHT* pLight = &light)
+				return pLightEngine->CreateLight((cTV_LIGHT*)pLight);
+		}
+
         public unsafe void EnableLight(int iLight, [MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
             pLightEngine->EnableLight(iLight, bEnable);

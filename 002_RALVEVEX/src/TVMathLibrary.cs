@@ -100,6 +100,25 @@ namespace RALVEVEX
 		}
 
 
+		/// <summary>
+		/// Fills retMatrix with the matrix that mirrors space in the plane.
+		/// </summary>
+		public unsafe void TVMatrixReflect(ref TV_3DMATRIX retMatrix, TV_PLANE plane)
+		{
+			fixed (TV_3DMATRIX* pRetMatrix = &retMatrix)
+				pMathLibrary->TVMatrixReflect((cTV_3DMATRIX*)pRetMatrix, plane.Normal.x, plane.Normal.y, plane.Normal.z, plane.Dist);
+		}
+
+		/// <summary>
+		/// Fills retPlane with the plane through the three points.
+		/// </summary>
+		public unsafe void TVPlaneFromPoints(ref TV_PLANE retPlane, TV_3DVECTOR vPoint1, TV_3DVECTOR vPoint2, TV_3DVECTOR vPoint3)
+		{
+			fixed (TV_PLANE* pRetPlane = &retPlane)
+				pMathLibrary->TVPlaneFromPoints((float*)pRetPlane, (cTV_3DVECTOR*)&vPoint1, (cTV_3DVECTOR*)&vPoint2, (cTV_3DVECTOR*)&vPoint3);
+		}
+
+
 		private unsafe CTVMathLibrary* pMathLibrary;
     }
 }

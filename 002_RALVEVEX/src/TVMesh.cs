@@ -106,12 +106,12 @@ namespace RALVEVEX {
         /// <summary>
         /// A null shader reaches the native call as a null pointer.
         /// </summary>
-        public unsafe void SetShaderEx(TVShader pShader, bool bUseShader, int iGroup) {
+        public unsafe void SetShaderEx(TVShader pShader, bool bAllGroups, int iGroup) {
             CTVShader* core_ptr = null;
             if (pShader != null) {
                 core_ptr = pShader.GetCorePointer();
             }
-            Module.CTVMesh_SetShaderEx(this.pMesh, core_ptr, bUseShader, iGroup);
+            Module.CTVMesh_SetShaderEx(this.pMesh, core_ptr, bAllGroups, iGroup);
         }
 
         public unsafe void ComputeNormals() {

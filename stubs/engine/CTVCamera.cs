@@ -37,6 +37,11 @@ unsafe partial class Module
         return 0;
     }
 
+    /// <summary>Called by TVCamera.GetLookAt.</summary>
+    public static void CTVCamera_GetLookAt(CTVCamera* pCamera, cTV_3DVECTOR* vLookAt) {
+        Trace("CTVCamera_GetLookAt", (IntPtr)pCamera, (IntPtr)vLookAt);
+    }
+
     /// <summary>Called by TVCamera.GetName.</summary>
     public static sbyte* CTVCamera_GetName(CTVCamera* pCamera) {
         Trace("CTVCamera_GetName", (IntPtr)pCamera);
@@ -47,6 +52,16 @@ unsafe partial class Module
     public static float CTVCamera_GetPathCurrentNode(CTVCamera* pCamera) {
         Trace("CTVCamera_GetPathCurrentNode", (IntPtr)pCamera);
         return default;
+    }
+
+    /// <summary>Called by TVCamera.GetPosition.</summary>
+    public static void CTVCamera_GetPosition(CTVCamera* pCamera, cTV_3DVECTOR* vPosition) {
+        Trace("CTVCamera_GetPosition", (IntPtr)pCamera, (IntPtr)vPosition);
+    }
+
+    /// <summary>Called by TVCamera.GetRotationMatrix.</summary>
+    public static void CTVCamera_GetRotationMatrix(CTVCamera* pCamera, cTV_3DMATRIX* mRotation) {
+        Trace("CTVCamera_GetRotationMatrix", (IntPtr)pCamera, (IntPtr)mRotation);
     }
 
     /// <summary>Called by TVCamera.GetTag.</summary>
@@ -144,6 +159,11 @@ unsafe partial class Module
         Trace("CTVCamera_SetLookAt", (IntPtr)pCamera, fLookAtX, fLookAtY, fLookatZ);
     }
 
+    /// <summary>Called by TVCamera.SetMatrix.</summary>
+    public static void CTVCamera_SetMatrix(CTVCamera* pCamera, cTV_3DMATRIX* mMatrix) {
+        Trace("CTVCamera_SetMatrix", (IntPtr)pCamera, (IntPtr)mMatrix);
+    }
+
     /// <summary>Called by TVCamera.SetName.</summary>
     public static void CTVCamera_SetName(CTVCamera* pCamera, sbyte* pDummysName) {
         Trace("CTVCamera_SetName", (IntPtr)pCamera, Text(pDummysName));
@@ -167,6 +187,11 @@ unsafe partial class Module
     /// <summary>Called by TVCamera.SetPosition.</summary>
     public static void CTVCamera_SetPosition(CTVCamera* pCamera, float fPosX, float fPosY, float fPosZ) {
         Trace("CTVCamera_SetPosition", (IntPtr)pCamera, fPosX, fPosY, fPosZ);
+    }
+
+    /// <summary>Called by TVCamera.SetProjectionClipPlane.</summary>
+    public static void CTVCamera_SetProjectionClipPlane(CTVCamera* pCamera, bool bEnable, float arg2, float arg3, float arg4, float arg5) {
+        Trace("CTVCamera_SetProjectionClipPlane", (IntPtr)pCamera, bEnable, arg2, arg3, arg4, arg5);
     }
 
     /// <summary>Called by TVCamera.SetRotation.</summary>

@@ -37,6 +37,7 @@ unsafe partial class Module
     /// <summary>Called by TVEngine.RenderToScreen.</summary>
     public static int sj(CTVEngine* pEngine) {
         Trace("sj", (IntPtr)pEngine);
+        WaitForVerticalBlank();
         return 0;
     }
 

@@ -13,6 +13,12 @@ public unsafe struct CTVLightEngine
         fixed (CTVLightEngine* self = &this) return self;
     }
 
+    /// <summary>Called by TVLightEngine.CreateLight.</summary>
+    public int CreateLight(cTV_LIGHT* pLight) {
+        Module.Trace("CTVLightEngine::CreateLight", (IntPtr)pLight);
+        return Module.NextId();
+    }
+
     /// <summary>Called by TVLightEngine.DeleteAllLights.</summary>
     public int DeleteAllLights() {
         Module.Trace("CTVLightEngine::DeleteAllLights");

@@ -71,6 +71,16 @@ public unsafe struct CTVMathLibrary
         Module.Trace("CTVMathLibrary::Rad2Deg", fAngleInRadians);
         return default;
     }
+
+    /// <summary>Called by TVMathLibrary.TVMatrixReflect.</summary>
+    public void TVMatrixReflect(cTV_3DMATRIX* pRetMatrix, float arg1, float arg2, float arg3, float arg4) {
+        Module.Trace("CTVMathLibrary::TVMatrixReflect", (IntPtr)pRetMatrix, arg1, arg2, arg3, arg4);
+    }
+
+    /// <summary>Called by TVMathLibrary.TVPlaneFromPoints.</summary>
+    public void TVPlaneFromPoints(float* pRetPlane, cTV_3DVECTOR* vPoint1, cTV_3DVECTOR* vPoint2, cTV_3DVECTOR* vPoint3) {
+        Module.Trace("CTVMathLibrary::TVPlaneFromPoints", (IntPtr)pRetPlane, (IntPtr)vPoint1, (IntPtr)vPoint2, (IntPtr)vPoint3);
+    }
 }
 
 unsafe partial class Module

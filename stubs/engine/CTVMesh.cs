@@ -87,7 +87,7 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVMesh.SetShaderEx.</summary>
-    public static void CTVMesh_SetShaderEx(CTVMesh* pMesh, CTVShader* core_ptr, bool bUseShader, int iGroup) {
-        Trace("CTVMesh_SetShaderEx", (IntPtr)pMesh, (IntPtr)core_ptr, bUseShader, iGroup);
+    public static void CTVMesh_SetShaderEx(CTVMesh* pMesh, CTVShader* core_ptr, bool bAllGroups, int iGroup) {
+        Trace("CTVMesh_SetShaderEx", (IntPtr)pMesh, (IntPtr)core_ptr, bAllGroups, iGroup);
     }
 }

@@ -117,6 +117,20 @@ unsafe partial class Module
         return mainCamera;
     }
 
+    static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+    static TimeSpan lastPresent;
+
+    /// <summary>
+    /// Presenting waits for the next refresh of a 60 Hz display, as a device with vertical sync
+    /// does, so a frame loop runs at that rate.
+    /// </summary>
+    internal static void WaitForVerticalBlank() {
+        TimeSpan next = lastPresent + TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
+        TimeSpan now = clock.Elapsed;
+        if (next > now) System.Threading.Thread.Sleep(next - now);
+        lastPresent = clock.Elapsed;
+    }
+
     static Control window;
     static readonly HashSet<int> keysDown = new HashSet<int>();
     static MouseButtons buttonsDown;

@@ -34,7 +34,7 @@ namespace ComponentFrameworkTests.Components {
 		}
 
 		public override void Update(TimeSpan elapsedTime) {
-			var modeShift = Keyboard.GetKeyState(CONST_TV_KEY.TV_KEY_LSHIFT) == Structures.ButtonState.Pressed;
+			var modeShift = Keyboard.GetKeyState(CONST_TV_KEY.TV_KEY_LEFTSHIFT) == Structures.ButtonState.Pressed;
 			float xMove = 0, zMove = 0;
 			// Holding left shift doubles the speed; with no shift it is 12.5 units per second.
 			var velocity = (modeShift ? 1 : 0.5f) * MovementSpeed * (float) elapsedTime.TotalSeconds;
