@@ -10,6 +10,7 @@ namespace Tests
     /// <summary>
     /// Runs the real core in a window under Xvfb for a few frames, then closes it.
     /// </summary>
+    [Collection("Core")]
     public class CoreTests
     {
         [Fact]
@@ -95,7 +96,7 @@ namespace Tests
         public override void Update(TimeSpan elapsedTime)
         {
             Calls.Add("Update");
-            if (++frames == ProbeCore.Frames) Core.Settings.WindowedForm.Close();
+            if (++frames == ProbeCore.Frames) Core.Settings.WindowedForm.BeginInvoke(new Action(Core.Settings.WindowedForm.Close));
         }
 
         public override void PreDraw() => Calls.Add("PreDraw");

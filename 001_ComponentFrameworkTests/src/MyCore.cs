@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ComponentFramework.Core;
 using ComponentFrameworkTests.Components;
 using RALVEVEX;
@@ -24,6 +25,11 @@ namespace ComponentFrameworkTests {
 
 			CreateAndLoadComponent<ComponentFramework.Components.Keyboard>();
 			CreateAndLoadComponent<ComponentFramework.Components.Mouse>();
+
+			// Each component named on the command line is loaded too, e.g. "KeyboardTest MouseTest";
+			// an unknown name fails the start.
+			foreach (var name in Environment.GetCommandLineArgs().Skip(1))
+				CreateAndLoadComponent(Type.GetType("ComponentFrameworkTests.Components." + name, true));
 
 			// The input components are created before the base call so they exist when the base
 			// initialization runs.

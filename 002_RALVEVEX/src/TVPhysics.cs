@@ -731,6 +731,14 @@ public class TVPhysics
     Module.bec (pPhysics, rigidBodyIndex, pPActorNative, iActorBone);
   }
 
+  /// <summary>
+  /// The velocity goes to the native side as its three components.
+  /// </summary>
+  public unsafe void SetBodyLinearVelocity (int iBody, TV_3DVECTOR vVelocity)
+  {
+    Module.CTVPhysics_SetBodyLinearVelocity (pPhysics, iBody, vVelocity.x, vVelocity.y, vVelocity.z);
+  }
+
   public unsafe void FreezeBody (int iBody)
   {
     Module.bef (pPhysics, iBody);

@@ -109,6 +109,11 @@ namespace ComponentFramework.Core
 			return (T)Load(Create(typeof(T)));
 		}
 
+		protected Component CreateAndLoadComponent(Type type)
+		{
+			return Load(Create(type));
+		}
+
 		Component Create(Type type)
 		{
 			return (Component)Activator.CreateInstance(type, (ICore)this);

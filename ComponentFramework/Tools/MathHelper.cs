@@ -10,5 +10,23 @@ namespace ComponentFramework.Tools
 		{
 			return Math.Max(minimum, Math.Min(maximum, value));
 		}
+
+		/// <summary>
+		/// Clamps to 0..1.
+		/// </summary>
+		public static float Saturate(float value)
+		{
+			return Clamp(value, 0, 1);
+		}
+
+		public static float Lerp(float start, float end, float amount)
+		{
+			return start + (end - start) * amount;
+		}
+
+		public static float ToRadians(float degrees)
+		{
+			return (float)(degrees * Math.PI / 180);
+		}
 	}
 }

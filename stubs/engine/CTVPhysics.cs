@@ -553,4 +553,9 @@ unsafe partial class Module
     public static void bfg(CTVPhysics* pPhysics) {
         Trace("bfg", (IntPtr)pPhysics);
     }
+
+    /// <summary>Called by TVPhysics.SetBodyLinearVelocity.</summary>
+    public static void CTVPhysics_SetBodyLinearVelocity(CTVPhysics* pPhysics, int iBody, float arg2, float arg3, float arg4) {
+        Trace("CTVPhysics_SetBodyLinearVelocity", (IntPtr)pPhysics, iBody, arg2, arg3, arg4);
+    }
 }

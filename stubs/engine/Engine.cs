@@ -41,8 +41,9 @@ unsafe partial class Module
         return len;
     }
 
-    static readonly string tracePath = Environment.GetEnvironmentVariable("ENGINE_TRACE");
+    internal static string tracePath = Environment.GetEnvironmentVariable("ENGINE_TRACE");
     static StreamWriter trace;
+    static readonly object traceLock = new object();
 
     /// <summary>
     /// Appends one line, the entry point's name and its arguments, to the file ENGINE_TRACE names.
@@ -57,8 +58,8 @@ unsafe partial class Module
                 : arg is string text ? "\"" + text + "\""
                 : Convert.ToString(arg, CultureInfo.InvariantCulture);
         }
-        lock (tracePath) {
-            if (trace == null) trace = new StreamWriter(tracePath, true) { AutoFlush = true };
+        lock (traceLock) {
+            if (trace == null) trace = new StreamWriter(new FileStream(tracePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)) { AutoFlush = true };
             trace.WriteLine(name + "(" + string.Join(", ", parts) + ")");
         }
     }

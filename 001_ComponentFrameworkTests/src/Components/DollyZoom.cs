@@ -63,7 +63,7 @@ namespace ComponentFrameworkTests.Components
 			{
 				TVMesh mesh = Scene.CreateMeshBuilder();
 				mesh.CreateTeapot();
-				mesh.SetLightingMode(CONST_TV_LIGHTINGMODE.LIGHTMODE_GOURAUD);
+				mesh.SetLightingMode(CONST_TV_LIGHTINGMODE.TV_LIGHTING_NORMAL);
 				mesh.SetMaterial(material);
 				Vector3 position = new Vector3(RandomHelper.Centered(25), 0, RandomHelper.Centered(50));
 				mesh.SetPosition(position.X, position.Y, position.Z);

@@ -1,9 +1,14 @@
-// Plain stand-in for SlimDX's Direct3D9 device: a device can't be had here, so it only holds the
-// engine's device pointer.
+// Plain stand-in for SlimDX's Direct3D9 device: a device can't be had here, so it holds the
+// engine's device pointer and takes render states without effect.
 using System;
 
 namespace SlimDX.Direct3D9
 {
+	public enum RenderState
+	{
+		AntialiasedLineEnable
+	}
+
 	public class Device
 	{
 		readonly IntPtr pointer;
@@ -14,5 +19,7 @@ namespace SlimDX.Direct3D9
 		}
 
 		public static Device FromPointer(IntPtr pointer) => new Device(pointer);
+
+		public void SetRenderState(RenderState state, bool value) { }
 	}
 }
