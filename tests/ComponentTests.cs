@@ -95,6 +95,25 @@ namespace Tests
         }
 
         [Fact]
+        public void SoundTestPlaysPansAndPauses()
+        {
+            var keys = new[] { CONST_TV_KEY.TV_KEY_0, CONST_TV_KEY.TV_KEY_SPACE, CONST_TV_KEY.TV_KEY_LEFT, CONST_TV_KEY.TV_KEY_LEFT, CONST_TV_KEY.TV_KEY_P, CONST_TV_KEY.TV_KEY_0, CONST_TV_KEY.TV_KEY_0 };
+            var run = Harness.Run(keys.Length, core =>
+            {
+                core.ContentRoot = "Content";
+                core.CreateAndLoadComponent<ScriptedKeyboard>().Script = (frame, key) => key != keys[frame] ? ButtonState.Up : key == CONST_TV_KEY.TV_KEY_LEFT ? ButtonState.Pressed : ButtonState.Down;
+                core.Load("SoundTest");
+            });
+
+            string Entry(int frame, string key) => run.BagByFrame[frame].Single(line => line.StartsWith(key + ": ")).Substring(key.Length + 2);
+            Assert.StartsWith("Address ", Entry(1, "New sound instance started"));
+            Assert.True(float.Parse(Entry(3, "Sound pan")) > float.Parse(Entry(2, "Sound pan")));
+            Assert.True(int.Parse(Entry(3, "Music play position")) > int.Parse(Entry(1, "Music play position")));
+            // P paused both sounds on frame 4: the music stands still.
+            Assert.Equal(Entry(5, "Music play position"), Entry(6, "Music play position"));
+        }
+
+        [Fact]
         public void PoissonDiskTestDrawsEverySampleTwice()
         {
             var run = Harness.Run(1, core => core.Load("PoissonDiskTest"));
