@@ -114,6 +114,14 @@ namespace Tests
         }
 
         [Fact]
+        public void GamepadsTestShowsFourDisconnectedPads()
+        {
+            var run = Harness.Run(1, core => core.Load("GamepadsTest"));
+
+            Assert.Equal(new[] { "Gamepad One,  Connected?: False", "Gamepad Two,  Connected?: False", "Gamepad Three,  Connected?: False", "Gamepad Four,  Connected?: False" }, run.BagByFrame[0]);
+        }
+
+        [Fact]
         public void PoissonDiskTestDrawsEverySampleTwice()
         {
             var run = Harness.Run(1, core => core.Load("PoissonDiskTest"));
