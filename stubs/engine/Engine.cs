@@ -92,16 +92,10 @@ unsafe partial class Module
     }
 
     static sbyte* emptyText;
-    static ushort* emptyTextUnicode;
 
     internal static sbyte* EmptyText() {
         if (emptyText == null) emptyText = (sbyte*)@new(1);
         return emptyText;
-    }
-
-    internal static ushort* EmptyTextUnicode() {
-        if (emptyTextUnicode == null) emptyTextUnicode = (ushort*)@new(2);
-        return emptyTextUnicode;
     }
 
     // The engine's own objects: the same one on every call.
