@@ -79,9 +79,10 @@ namespace Tests
         [Fact]
         public void DollyZoomNarrowsTheViewAndSpaceJumpsToTheEnd()
         {
-            var run = Harness.Run(4, core =>
+            // Space goes down on frame 2 and is held through frame 5, as a key really goes.
+            var run = Harness.Run(7, core =>
             {
-                core.CreateAndLoadComponent<ScriptedKeyboard>().Script = (frame, key) => key == CONST_TV_KEY.TV_KEY_SPACE && frame == 2 ? ButtonState.Pressed : ButtonState.Up;
+                core.CreateAndLoadComponent<ScriptedKeyboard>().Script = (frame, key) => key != CONST_TV_KEY.TV_KEY_SPACE || frame < 2 || frame > 5 ? ButtonState.Up : frame == 2 ? ButtonState.Down : ButtonState.Pressed;
                 core.Load("DollyZoom");
             });
 
@@ -90,8 +91,10 @@ namespace Tests
             Assert.Equal(new[] { "FOV", "Distance", "Near Plane", "Far Plane" }, run.BagByFrame[0].Select(line => line.Split(':')[0]));
             Assert.InRange(Fov(0), 89, 90);
             Assert.True(Fov(1) < Fov(0));
-            // Space jumped the time to the end of the transition and reversed it.
+            // Space jumped the time to the end of the transition and reversed it once: the view
+            // widens again on every frame after, while the key is still held.
             Assert.InRange(Fov(3), 0, 10);
+            for (int frame = 4; frame < 7; frame++) Assert.True(Fov(frame) > Fov(frame - 1));
         }
 
         [Fact]

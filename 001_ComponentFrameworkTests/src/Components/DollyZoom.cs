@@ -128,7 +128,7 @@ namespace ComponentFrameworkTests.Components
 			
 			// Space reverses the direction and jumps time to the current end, so a press
 			// mid-transition snaps to the end before reversing.
-			if (Keyboard.GetKeyState(CONST_TV_KEY.TV_KEY_SPACE) == ButtonState.Pressed)
+			if (Keyboard.GetKeyState(CONST_TV_KEY.TV_KEY_SPACE) == ButtonState.Down)
 			{
 				accumulatedTime = transitionSign ? TimeSpan.Zero : Duration;
 				transitionSign = !transitionSign;
