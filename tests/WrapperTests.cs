@@ -44,5 +44,26 @@ namespace Tests
             Assert.Equal(new TV_3DVECTOR(0, 1, 0), plane.Normal);
             Assert.Equal(-3, plane.Dist);
         }
+
+        [Fact]
+        public void DestructorReleasesTheNativeObject()
+        {
+            var text = new DisposedText();
+            var viewport = new DisposedViewport();
+            text.Destroy();
+            viewport.Destroy();
+            Assert.True(text.GetCorePointer() == null);
+            Assert.True(viewport.GetCorePointer() == null);
+        }
+
+        class DisposedText : TVScreen2DText
+        {
+            public void Destroy() => __dtor();
+        }
+
+        class DisposedViewport : TVViewport
+        {
+            public void Destroy() => __dtor();
+        }
     }
 }

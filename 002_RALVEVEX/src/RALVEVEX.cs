@@ -96,7 +96,8 @@ namespace RALVEVEX
     /// </summary>
     public enum CONST_TV_VERTEXTYPE : int
     {
-        TV_COLOR_VERTEX = (0x00000002 | 0x00000010 | 0x00000200),
+        // The colour vertex has the TV_VERTEX_COLORED layout: position, diffuse, specular, one texture pair.
+        TV_COLOR_VERTEX = (0x00000002 | 0x00000040 | 0x00000080 | 0x00000100),
         TV_NON_LIT_VERTEX = (0x00000002 | 0x00000010 | 0x00000200),
         TV_NORMAL_VERTEX = (0x00000002 | 0x00000010 | 0x00000200)
     }

@@ -516,11 +516,12 @@ namespace RALVEVEX
             return col;
         }
         /// <summary>
-        /// Only suppresses finalization. The class declares no finalizer, so there is no cleanup to
-        /// run here.
+        /// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the
+        /// one it replaces, then suppresses finalization.
         /// </summary>
         protected  void __dtor()
         {
+            SetCorePointer(null);
             System.GC.SuppressFinalize(this);
             return ;
         }
@@ -794,6 +795,7 @@ namespace RALVEVEX
         }
         protected  void __dtor()
         {
+            SetCorePointer(null);
             System.GC.SuppressFinalize(this);
             return ;
         }
@@ -930,6 +932,7 @@ namespace RALVEVEX
         }
         protected  void __dtor()
         {
+            SetCorePointer(null);
             System.GC.SuppressFinalize(this);
             return ;
         }
@@ -1092,6 +1095,7 @@ namespace RALVEVEX
         }
         protected  void __dtor()
         {
+            SetCorePointer(null);
             System.GC.SuppressFinalize(this);
             return ;
         }

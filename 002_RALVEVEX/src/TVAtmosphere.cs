@@ -363,11 +363,12 @@ public partial class TVAtmosphere
 	}
 
 	/// <summary>
-	/// Only suppresses finalization. The class declares no finalizer, so there is no cleanup to run
-	/// here.
+	/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+	/// replaces, then suppresses finalization.
 	/// </summary>
-	protected void __dtor()
+	protected unsafe void __dtor()
 	{
+		SetCorePointer(null);
 		GC.SuppressFinalize(this);
 	}
 }

@@ -617,10 +617,12 @@ public class TVCamera
 
 
 	/// <summary>
-	/// Only suppresses finalization; it neither destroys nor frees the native object.
+	/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+	/// replaces, then suppresses finalization.
 	/// </summary>
-	protected void __dtor()
+	protected unsafe void __dtor()
 	{
+		SetCorePointer(null);
 		GC.SuppressFinalize(this);
 	}
 }

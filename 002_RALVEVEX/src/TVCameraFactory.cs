@@ -138,8 +138,9 @@ public partial class TVCameraFactory
 		return this.pCameraFactory->GetActiveCount();
 	}
 
-	protected void __dtor()
+	protected unsafe void __dtor()
 	{
+		SetCorePointer(null);
 		GC.SuppressFinalize(this);
 	}
 }

@@ -188,8 +188,9 @@ namespace RALVEVEX
 			return Module.sd(pDeviceInfo, iRenderSurfaceFormat);
 		}
 
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -532,8 +532,9 @@ namespace RALVEVEX
 			Module.uk(pEngine, bForce32BitsAlphaFormat);
 		}
 
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1029,11 +1029,12 @@ namespace RALVEVEX
         }
 
         /// <summary>
-        /// The destructor only suppresses finalization; the native object is neither destructed nor
-        /// deleted here.
+        /// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the
+        /// one it replaces, then suppresses finalization.
         /// </summary>
-        protected void __dtor()
+        protected unsafe void __dtor()
         {
+            SetCorePointer(null);
             GC.SuppressFinalize(this);
         }
     }

@@ -597,11 +597,11 @@ namespace RALVEVEX
         /// <summary>
         /// Get the fading options
         /// </summary>
-        public unsafe void GetFadeOptions()
+        public unsafe void GetFadeOptions( ref bool bEnableFading, ref float fFarDistance, ref float fStartFadingDistance, ref float fFadeMaxAlpha )
         {
-            // Null output pointers are passed, so nothing is read back and the method returns no
-            // values.
-            pMiniMesh->GetFadeOptions( null ,null ,null ,null );
+            fixed (bool* pEnableFading = &bEnableFading)
+            fixed (float* pFarDistance = &fFarDistance, pStartFadingDistance = &fStartFadingDistance, pFadeMaxAlpha = &fFadeMaxAlpha)
+                pMiniMesh->GetFadeOptions( pEnableFading, pFarDistance, pStartFadingDistance, pFadeMaxAlpha );
         }
 
         /// <summary>

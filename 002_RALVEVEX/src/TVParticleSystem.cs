@@ -545,12 +545,14 @@ namespace RALVEVEX {
             Module.__TVParticleSystemSetEmitterSpawnInterpolation(pParticleSystem, iEmitter, bEnableInterpolation);
         }
 
-        public unsafe void GetEmitterPower(int iEmitter) {
-            Module.__TVParticleSystemGetEmitterPower(pParticleSystem, iEmitter, 0, 0, 0, 0);
+        public unsafe void GetEmitterPower(int iEmitter, ref float fPower, ref float fParticleLifeTime, ref float fPowerRandom, ref float fParticleLifeTimeRandom) {
+            fixed (float* pPower = &fPower, pParticleLifeTime = &fParticleLifeTime, pPowerRandom = &fPowerRandom, pParticleLifeTimeRandom = &fParticleLifeTimeRandom)
+                Module.__TVParticleSystemGetEmitterPower(pParticleSystem, iEmitter, pPower, pParticleLifeTime, pPowerRandom, pParticleLifeTimeRandom);
         }
 
-        protected void __dtor() {
-            // This only stops finalization; it does not release the native object.
+        protected unsafe void __dtor() {
+            // Destroys and frees the native object, as SetCorePointer does with the one it replaces.
+            SetCorePointer(null);
             System.GC.SuppressFinalize(this);
         }
     }

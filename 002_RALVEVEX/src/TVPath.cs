@@ -202,10 +202,12 @@ public class TVPath
 
 
 	/// <summary>
-	/// Only suppresses finalization; the native path is left allocated.
+	/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+	/// replaces, then suppresses finalization.
 	/// </summary>
-	protected void __dtor()
+	protected unsafe void __dtor()
 	{
+		SetCorePointer(null);
 		GC.SuppressFinalize(this);
 	}
 }

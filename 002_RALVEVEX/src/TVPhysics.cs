@@ -860,8 +860,9 @@ public class TVPhysics
   }
 
 #endregion /* @END@ managed_methods */
-  protected void __dtor()
+  protected unsafe void __dtor()
   {
+    SetCorePointer (null);
     GC.SuppressFinalize (this);
   }
 }

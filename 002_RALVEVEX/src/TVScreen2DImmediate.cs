@@ -482,11 +482,12 @@ public unsafe TVScreen2DImmediate()
 			pScreen2DImmediate->Draw_QuadWithShader(pCoreShader, fX1, fY1, fX2, fY2, fTu1, fTv1, fTu2, fTv2, iOptionalTextureLayer0, iOptionalTextureLayer1);
 		}
 		/// <summary>
-		/// This only suppresses finalization; the native object and its four-byte block are not
-		/// released here.
+		/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+		/// replaces, then suppresses finalization.
 		/// </summary>
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -411,10 +411,12 @@ namespace RALVEVEX
         }
 
         /// <summary>
-        /// This only suppresses finalization. It does not destroy or free the native core object.
+        /// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the
+        /// one it replaces, then suppresses finalization.
         /// </summary>
-        protected void __dtor()
+        protected unsafe void __dtor()
         {
+            SetCorePointer(null);
             GC.SuppressFinalize(this);
         }
     }

@@ -407,11 +407,12 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Only suppresses finalization. The class declares no finalizer, so the native object is not
-		/// released here.
+		/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+		/// replaces, then suppresses finalization.
 		/// </summary>
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			GC.SuppressFinalize(this);
 		}
 	}

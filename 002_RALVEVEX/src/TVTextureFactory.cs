@@ -925,10 +925,12 @@ namespace RALVEVEX
 			return iResult;
 		}
 		/// <summary>
-		/// Only suppresses finalization. It does not destruct or free the native factory.
+		/// Destroys and frees the native object this wrapper owns, as SetCorePointer does with the one it
+		/// replaces, then suppresses finalization.
 		/// </summary>
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			GC.SuppressFinalize(this);
 		}
 

@@ -160,8 +160,9 @@ namespace RALVEVEX
 			return destination;
 		}
 
-		protected void __dtor()
+		protected unsafe void __dtor()
 		{
+			SetCorePointer(null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -68,8 +68,10 @@ public unsafe struct CTVMiniMesh
     }
 
     /// <summary>Called by TVMiniMesh.GetFadeOptions.</summary>
-    public void GetFadeOptions(sbyte* arg0, sbyte* arg1, sbyte* arg2, sbyte* arg3) {
-        Module.Trace("CTVMiniMesh::GetFadeOptions", Module.Text(arg0), Module.Text(arg1), Module.Text(arg2), Module.Text(arg3));
+    public void GetFadeOptions(bool* pEnableFading, float* pFarDistance, float* pStartFadingDistance, float* pFadeMaxAlpha) {
+        Module.Trace("CTVMiniMesh::GetFadeOptions");
+        *pEnableFading = false;
+        *pFarDistance = *pStartFadingDistance = *pFadeMaxAlpha = 0;
     }
 
     /// <summary>Called by TVMiniMesh.GetFirstDisabledMinimesh.</summary>

@@ -101,8 +101,9 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVParticleSystem.GetEmitterPower.</summary>
-    public static void __TVParticleSystemGetEmitterPower(CTVParticleSystem* pParticleSystem, int iEmitter, int arg2, int arg3, int arg4, int arg5) {
-        Trace("__TVParticleSystemGetEmitterPower", (IntPtr)pParticleSystem, iEmitter, arg2, arg3, arg4, arg5);
+    public static void __TVParticleSystemGetEmitterPower(CTVParticleSystem* pParticleSystem, int iEmitter, float* pPower, float* pParticleLifeTime, float* pPowerRandom, float* pParticleLifeTimeRandom) {
+        Trace("__TVParticleSystemGetEmitterPower", (IntPtr)pParticleSystem, iEmitter);
+        *pPower = *pParticleLifeTime = *pPowerRandom = *pParticleLifeTimeRandom = 0;
     }
 
     /// <summary>Called by TVParticleSystem.GetEmitterSpeed.</summary>
