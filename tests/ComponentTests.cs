@@ -68,12 +68,12 @@ namespace Tests
 
             Assert.Equal(50, run.Count("CTVMesh_CreateTeapot"));
             // The teapots, the floor and one ball become bodies; the floor is frozen.
-            Assert.Equal(52, run.Count("bbv"));
-            Assert.Equal(1, run.Count("bef"));
+            Assert.Equal(52, run.Count("CTVPhysics_CreateMeshBody"));
+            Assert.Equal(1, run.Count("CTVPhysics_FreezeBody"));
             Assert.Equal(1, run.Count("CTVMesh_CreateSphere"));
             Assert.Equal(1, run.Count("CTVPhysics_SetBodyLinearVelocity"));
             // Simulate runs once a frame.
-            Assert.Equal(3, run.Count("azw"));
+            Assert.Equal(3, run.Count("CTVPhysics_Simulate"));
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace RALVEVEX
             try {
                 // The result of the native constructor becomes the wrapped pointer; if the
                 // allocation returned null, the wrapper holds null.
-                __result0 = (pGlobals != null) ? (CTVGlobals*) (Module.vp(pGlobals)) : null;
+                __result0 = (pGlobals != null) ? (CTVGlobals*) (Module.CTVGlobals_Construct(pGlobals)) : null;
             }
             catch {
                 Module.delete((void*) (pGlobals));
@@ -33,7 +33,7 @@ namespace RALVEVEX
             {
                 if ((pGlobals != null))
                 {
-                    Module.vq(pGlobals);
+                    Module.CTVGlobals_Destruct(pGlobals);
                     Module.delete((void*) (pGlobals));
                 }
             }
@@ -58,7 +58,7 @@ namespace RALVEVEX
         }
         public  int Colorkey(CONST_TV_COLORKEY colorkey)
         {
-            return (Module.vr(pGlobals,((int) colorkey)));
+            return (Module.CTVGlobals_Colorkey(pGlobals,((int) colorkey)));
         }
         /// <summary>
         /// The native call gets a temporary narrow-character copy of the name. The copy is freed
@@ -70,7 +70,7 @@ namespace RALVEVEX
             sbyte* cName;
             int iResult;
             cName = Module.ConvertStringToChar(cMaterialName);
-            iResult = Module.vs(pGlobals,cName);
+            iResult = Module.CTVGlobals_GetMat(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             return iResult;
@@ -80,7 +80,7 @@ namespace RALVEVEX
             sbyte* cName;
             int iResult;
             cName = Module.ConvertStringToChar(sTextureName);
-            iResult = Module.vt(pGlobals,cName);
+            iResult = Module.CTVGlobals_GetTex(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             return iResult;
@@ -90,7 +90,7 @@ namespace RALVEVEX
             sbyte* cName;
             int iResult;
             cName = Module.ConvertStringToChar(sLightName);
-            iResult = Module.vu(pGlobals,cName);
+            iResult = Module.CTVGlobals_GetLight(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             return iResult;
@@ -105,7 +105,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVShader* pNativeShader;
             cName = Module.ConvertStringToChar(sShaderName);
-            pNativeShader = Module.vv(pGlobals,cName);
+            pNativeShader = Module.CTVGlobals_GetShader(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNativeShader == null))
@@ -117,12 +117,12 @@ namespace RALVEVEX
         public  System.IntPtr CreateWindowHandle()
         {
             System.IntPtr handle;
-            handle = new System.IntPtr((void*) (Module.vw(pGlobals)));
+            handle = new System.IntPtr((void*) (Module.CTVGlobals_CreateWindowHandle(pGlobals)));
             return handle;
         }
         public  void DestroyWindowHandle(System.IntPtr handle)
         {
-            Module.wa(pGlobals,(HWND__*) handle.ToPointer());
+            Module.CTVGlobals_DestroyWindowHandle(pGlobals,(HWND__*) handle.ToPointer());
             return ;
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVMesh* pNative;
             cName = Module.ConvertStringToChar(sMeshName);
-            pNative = Module.wb(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetMesh(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -149,7 +149,7 @@ namespace RALVEVEX
         {
             TVMesh pMesh;
             CTVMesh* pNative;
-            pNative = Module.wc(pGlobals,iMeshID);
+            pNative = Module.CTVGlobals_GetMeshFromID(pGlobals,iMeshID);
             if ((pNative == null))
                 return null;
             pMesh = new TVMesh();
@@ -162,7 +162,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVActor* pNative;
             cName = Module.ConvertStringToChar(sActorName);
-            pNative = Module.wd(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetActor(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -175,7 +175,7 @@ namespace RALVEVEX
         {
             TVActor pActor;
             CTVActor* pNative;
-            pNative = Module.we(pGlobals,iActorID);
+            pNative = Module.CTVGlobals_GetActorFromID(pGlobals,iActorID);
             if ((pNative == null))
                 return null;
             pActor = new TVActor();
@@ -189,7 +189,7 @@ namespace RALVEVEX
         public  string GetDataSourceFromMemory(int i32BitsDataPointer, int iDataSize)
         {
             string value = null;
-            Module.ConvertCharToString(Module.wg(pGlobals,i32BitsDataPointer,iDataSize), ref value);
+            Module.ConvertCharToString(Module.CTVGlobals_GetDataSourceFromMemory(pGlobals,i32BitsDataPointer,iDataSize), ref value);
             return value;
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace RALVEVEX
             sbyte* filename;
             string value = null;
             filename = Module.ConvertStringToChar(sFilename);
-            Module.ConvertCharToString(Module.wh(pGlobals,filename,iByteOffset,iDataSize), ref value);
+            Module.ConvertCharToString(Module.CTVGlobals_GetDataSourceFromFilePart(pGlobals,filename,iByteOffset,iDataSize), ref value);
             if ((filename != null))
                 Module.delete((void*) (filename));
             return value;
@@ -210,7 +210,7 @@ namespace RALVEVEX
         {
             TVActor pActor;
             CTVActor* pNative;
-            pNative = Module.wi(pGlobals,iEntityID);
+            pNative = Module.CTVGlobals_GetActorFromEntityID(pGlobals,iEntityID);
             if ((pNative == null))
                 return null;
             pActor = new TVActor();
@@ -221,7 +221,7 @@ namespace RALVEVEX
         {
             TVMesh pMesh;
             CTVMesh* pNative;
-            pNative = Module.wj(pGlobals,iEntityID);
+            pNative = Module.CTVGlobals_GetMeshFromEntityID(pGlobals,iEntityID);
             if ((pNative == null))
                 return null;
             pMesh = new TVMesh();
@@ -234,7 +234,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVLandscape* pNative;
             cName = Module.ConvertStringToChar(sLandName);
-            pNative = Module.wk(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetLandscape(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -247,7 +247,7 @@ namespace RALVEVEX
         {
             TVLandscape pLand;
             CTVLandscape* pNative;
-            pNative = Module.wl(pGlobals,iLandIndex);
+            pNative = Module.CTVGlobals_GetLandscapeFromID(pGlobals,iLandIndex);
             if ((pNative == null))
                 return null;
             pLand = new TVLandscape();
@@ -260,7 +260,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVMiniMesh* pNative;
             cName = Module.ConvertStringToChar(sMiniMeshName);
-            pNative = Module.wm(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetMiniMesh(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -273,7 +273,7 @@ namespace RALVEVEX
         {
             TVMiniMesh pMini;
             CTVMiniMesh* pNative;
-            pNative = Module.wn(pGlobals,iMiniMeshIndex);
+            pNative = Module.CTVGlobals_GetMiniMeshFromID(pGlobals,iMiniMeshIndex);
             if ((pNative == null))
                 return null;
             pMini = new TVMiniMesh();
@@ -282,7 +282,7 @@ namespace RALVEVEX
         }
         public  void SetUserClipPlane(bool bEnable, int iPlaneID, float fNormalX, float fNormalY, float fNormalZ, float fDist)
         {
-            Module.wo(pGlobals,bEnable,iPlaneID,fNormalX,fNormalY,fNormalZ,fDist);
+            Module.CTVGlobals_SetUserClipPlane(pGlobals,bEnable,iPlaneID,fNormalX,fNormalY,fNormalZ,fDist);
             return ;
         }
         public  TVViewport GetViewport(string sViewportName)
@@ -291,7 +291,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVViewport* pNative;
             cName = Module.ConvertStringToChar(sViewportName);
-            pNative = Module.wp(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetViewport(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -304,7 +304,7 @@ namespace RALVEVEX
         {
             TVViewport pViewport;
             CTVViewport* pNative;
-            pNative = Module.wq(pGlobals,iViewportID);
+            pNative = Module.CTVGlobals_GetViewportFromID(pGlobals,iViewportID);
             if ((pNative == null))
                 return null;
             pViewport = new TVViewport();
@@ -315,7 +315,7 @@ namespace RALVEVEX
         {
             TVCamera pCamera;
             CTVCamera* pNative;
-            pNative = Module.wr(pGlobals,iCameraID);
+            pNative = Module.CTVGlobals_GetCameraFromID(pGlobals,iCameraID);
             if ((pNative == null))
                 return null;
             pCamera = new TVCamera();
@@ -328,7 +328,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVCamera* pNative;
             cName = Module.ConvertStringToChar(sCameraName);
-            pNative = Module.ws(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetCamera(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -341,7 +341,7 @@ namespace RALVEVEX
         {
             TVParticleSystem pParticleSystem;
             CTVParticleSystem* pNative;
-            pNative = Module.wu(pGlobals,iParticleSystemID);
+            pNative = Module.CTVGlobals_GetParticleSystemFromID(pGlobals,iParticleSystemID);
             if ((pNative == null))
                 return null;
             pParticleSystem = new TVParticleSystem();
@@ -352,7 +352,7 @@ namespace RALVEVEX
         {
             TVNode pNode;
             CTVNode* pNative;
-            pNative = Module.wv(pGlobals,iNodeID);
+            pNative = Module.CTVGlobals_GetNodeFromID(pGlobals,iNodeID);
             if ((pNative == null))
                 return null;
             pNode = new TVNode();
@@ -365,7 +365,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVNode* pNative;
             cName = Module.ConvertStringToChar(sNodeName);
-            pNative = Module.ww(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetNode(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -380,7 +380,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVParticleSystem* pNative;
             cName = Module.ConvertStringToChar(sParticleSystemName);
-            pNative = Module.wt(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetParticleSystem(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -393,7 +393,7 @@ namespace RALVEVEX
         {
             TVRenderSurface pSurface;
             CTVRenderSurface* pNative;
-            pNative = Module.wz(pGlobals,iRenderSurfaceID);
+            pNative = Module.CTVGlobals_GetRenderSurfaceFromID(pGlobals,iRenderSurfaceID);
             if ((pNative == null))
                 return null;
             pSurface = new TVRenderSurface();
@@ -404,7 +404,7 @@ namespace RALVEVEX
         {
             TVShader pShader;
             CTVShader* pNativeShader;
-            pNativeShader = Module.wx(pGlobals,iShaderID);
+            pNativeShader = Module.CTVGlobals_GetShaderFromID(pGlobals,iShaderID);
             if ((pNativeShader == null))
                 return null;
             pShader = new TVShader();
@@ -417,7 +417,7 @@ namespace RALVEVEX
             sbyte* cName;
             CTVRenderSurface* pNative;
             cName = Module.ConvertStringToChar(sName);
-            pNative = Module.wy(pGlobals,cName);
+            pNative = Module.CTVGlobals_GetRenderSurface(pGlobals,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             if ((pNative == null))
@@ -535,7 +535,7 @@ namespace RALVEVEX
             pGraphicEffect = (CTVGraphicEffect*) (Module.@new(4u));
             CTVGraphicEffect* __result0;
             try {
-                __result0 = (pGraphicEffect != null) ? (CTVGraphicEffect*) (Module.xa(pGraphicEffect)) : null;
+                __result0 = (pGraphicEffect != null) ? (CTVGraphicEffect*) (Module.CTVGraphicEffect_Construct(pGraphicEffect)) : null;
             }
             catch {
                 Module.delete((void*) (pGraphicEffect));
@@ -550,7 +550,7 @@ namespace RALVEVEX
             {
                 if ((pGraphicEffect != null))
                 {
-                    Module.xb(pGraphicEffect);
+                    Module.CTVGraphicEffect_Destruct(pGraphicEffect);
                     Module.delete((void*) (pGraphicEffect));
                 }
             }
@@ -571,12 +571,12 @@ namespace RALVEVEX
         }
         public  void ChangeGamma(float gamma)
         {
-            Module.xc(pGraphicEffect,gamma);
+            Module.CTVGraphicEffect_ChangeGamma(pGraphicEffect,gamma);
             return ;
         }
         public  void AdvancedGamma(float RedGamma, float GreenGamma, float BlueGamma)
         {
-            Module.xd(pGraphicEffect,RedGamma,GreenGamma,BlueGamma);
+            Module.CTVGraphicEffect_AdvancedGamma(pGraphicEffect,RedGamma,GreenGamma,BlueGamma);
             return ;
         }
         /// <summary>
@@ -584,22 +584,22 @@ namespace RALVEVEX
         /// </summary>
         public  void FadeIn()
         {
-            Module.xe(pGraphicEffect,2000f);
+            Module.CTVGraphicEffect_FadeIn(pGraphicEffect,2000f);
             return ;
         }
         public  void FadeIn(float speed)
         {
-            Module.xe(pGraphicEffect,speed);
+            Module.CTVGraphicEffect_FadeIn(pGraphicEffect,speed);
             return ;
         }
         public  void FadeOut()
         {
-            Module.xf(pGraphicEffect,2000f);
+            Module.CTVGraphicEffect_FadeOut(pGraphicEffect,2000f);
             return ;
         }
         public  void FadeOut(float speed)
         {
-            Module.xf(pGraphicEffect,speed);
+            Module.CTVGraphicEffect_FadeOut(pGraphicEffect,speed);
             return ;
         }
         /// <summary>
@@ -607,36 +607,36 @@ namespace RALVEVEX
         /// </summary>
         public  void Flash(float r, float g, float b)
         {
-            Module.xg(pGraphicEffect,r,g,b,500f);
+            Module.CTVGraphicEffect_Flash(pGraphicEffect,r,g,b,500f);
             return ;
         }
         public  void Flash(float r, float g, float b, float fSpeed)
         {
-            Module.xg(pGraphicEffect,r,g,b,fSpeed);
+            Module.CTVGraphicEffect_Flash(pGraphicEffect,r,g,b,fSpeed);
             return ;
         }
         public  void InstantFlash(float r, float g, float b, float fFlashFactor)
         {
-            Module.xh(pGraphicEffect,r,g,b,fFlashFactor);
+            Module.CTVGraphicEffect_InstantFlash(pGraphicEffect,r,g,b,fFlashFactor);
             return ;
         }
         public  void StopFade()
         {
-            Module.xi(pGraphicEffect);
+            Module.CTVGraphicEffect_StopFade(pGraphicEffect);
             return ;
         }
         public  void StopFlash()
         {
-            Module.xj(pGraphicEffect);
+            Module.CTVGraphicEffect_StopFlash(pGraphicEffect);
             return ;
         }
         public  bool IsFlashFinished()
         {
-            return Module.xk(pGraphicEffect);
+            return Module.CTVGraphicEffect_IsFlashFinished(pGraphicEffect);
         }
         public  bool IsFadeFinished()
         {
-            return Module.xl(pGraphicEffect);
+            return Module.CTVGraphicEffect_IsFadeFinished(pGraphicEffect);
         }
         /// <summary>
         /// A null mesh is passed to the engine as a null pointer rather than rejected here. The
@@ -650,7 +650,7 @@ namespace RALVEVEX
             {
                 pNativeMesh = pMesh.GetCorePointer();
             }
-            Module.xo(pGraphicEffect,pNativeMesh,bDirectional,fDirectionSpeedX,fDirectionSpeedZ);
+            Module.CTVGraphicEffect_SetWaterReflectionBumpAnimation(pGraphicEffect,pNativeMesh,bDirectional,fDirectionSpeedX,fDirectionSpeedZ);
             return ;
         }
         public  void InitGlowEffect(TVRenderSurface iRenderSurface)
@@ -661,37 +661,37 @@ namespace RALVEVEX
             {
                 pNativeRS = iRenderSurface.GetCorePointer();
             }
-            Module.xp(pGraphicEffect,pNativeRS);
+            Module.CTVGraphicEffect_InitGlowEffect(pGraphicEffect,pNativeRS);
             return ;
         }
         public  void UnloadGlowEffect()
         {
-            Module.xq(pGraphicEffect);
+            Module.CTVGraphicEffect_UnloadGlowEffect(pGraphicEffect);
             return ;
         }
         public  void UpdateGlow()
         {
-            Module.xr(pGraphicEffect);
+            Module.CTVGraphicEffect_UpdateGlow(pGraphicEffect);
             return ;
         }
         public  void DrawGlow()
         {
-            Module.xs(pGraphicEffect);
+            Module.CTVGraphicEffect_DrawGlow(pGraphicEffect);
             return ;
         }
         public  void DrawDepthOfField()
         {
-            Module.xt(pGraphicEffect);
+            Module.CTVGraphicEffect_DrawDepthOfField(pGraphicEffect);
             return ;
         }
         public  void UpdateDepthOfField()
         {
-            Module.xu(pGraphicEffect);
+            Module.CTVGraphicEffect_UpdateDepthOfField(pGraphicEffect);
             return ;
         }
         public  void SetDepthOfFieldParameters(float fFocalPlane, float fFocalRange, float fBlur)
         {
-            Module.xv(pGraphicEffect,fFocalPlane,fFocalRange,fBlur);
+            Module.CTVGraphicEffect_SetDepthOfFieldParameters(pGraphicEffect,fFocalPlane,fFocalRange,fBlur);
             return ;
         }
         /// <summary>
@@ -706,19 +706,19 @@ namespace RALVEVEX
             {
                 pNativeRS = iRenderSurfaceSource.GetCorePointer();
             }
-            return Module.xw(pGraphicEffect,iNumZLayers,pNativeRS);
+            return Module.CTVGraphicEffect_InitDepthOfField(pGraphicEffect,iNumZLayers,pNativeRS);
         }
         /// <summary>
         /// With no argument, the format is passed as the raw value 113, not a named enum member.
         /// </summary>
         public  void InitHDR()
         {
-            Module.xy(pGraphicEffect,113);
+            Module.CTVGraphicEffect_InitHDR(pGraphicEffect,113);
             return ;
         }
         public  void InitHDR(CONST_TV_RENDERSURFACEFORMAT eHDRFormat)
         {
-            Module.xy(pGraphicEffect,((int) eHDRFormat));
+            Module.CTVGraphicEffect_InitHDR(pGraphicEffect,((int) eHDRFormat));
             return ;
         }
         /// <summary>
@@ -727,17 +727,17 @@ namespace RALVEVEX
         /// </summary>
         public  void StartRenderHDR()
         {
-            Module.xz(pGraphicEffect);
+            Module.CTVGraphicEffect_StartRenderHDR(pGraphicEffect);
             return ;
         }
         public  void EndRenderHDR()
         {
-            Module.ya(pGraphicEffect);
+            Module.CTVGraphicEffect_EndRenderHDR(pGraphicEffect);
             return ;
         }
         public  void DrawHDR()
         {
-            Module.yb(pGraphicEffect);
+            Module.CTVGraphicEffect_DrawHDR(pGraphicEffect);
             return ;
         }
         public  void InitMotionBlur(TVRenderSurface pSceneRenderSurface)
@@ -748,7 +748,7 @@ namespace RALVEVEX
             {
                 pNativeRS = pSceneRenderSurface.GetCorePointer();
             }
-            Module.yc(pGraphicEffect,pNativeRS);
+            Module.CTVGraphicEffect_InitMotionBlur(pGraphicEffect,pNativeRS);
             return ;
         }
         /// <summary>
@@ -756,17 +756,17 @@ namespace RALVEVEX
         /// </summary>
         public  void StartRenderMotionBlur()
         {
-            Module.yd(pGraphicEffect);
+            Module.CTVGraphicEffect_StartRenderMotionBlur(pGraphicEffect);
             return ;
         }
         public  void EndRenderMotionBlur()
         {
-            Module.ye(pGraphicEffect);
+            Module.CTVGraphicEffect_EndRenderMotionBlur(pGraphicEffect);
             return ;
         }
         public  void DrawMotionBlur()
         {
-            Module.yf(pGraphicEffect);
+            Module.CTVGraphicEffect_DrawMotionBlur(pGraphicEffect);
             return ;
         }
         /// <summary>
@@ -774,12 +774,12 @@ namespace RALVEVEX
         /// </summary>
         public  void SetMotionBlurParameters()
         {
-            Module.yg(pGraphicEffect,1f);
+            Module.CTVGraphicEffect_SetMotionBlurParameters(pGraphicEffect,1f);
             return ;
         }
         public  void SetMotionBlurParameters(float fBlurScale)
         {
-            Module.yg(pGraphicEffect,fBlurScale);
+            Module.CTVGraphicEffect_SetMotionBlurParameters(pGraphicEffect,fBlurScale);
             return ;
         }
         public  void SetMotionBlurCamera(TVCamera cCam)
@@ -790,7 +790,7 @@ namespace RALVEVEX
             {
                 pNativeCamera = cCam.GetCorePointer();
             }
-            Module.yh(pGraphicEffect,pNativeCamera);
+            Module.CTVGraphicEffect_SetMotionBlurCamera(pGraphicEffect,pNativeCamera);
             return ;
         }
         protected  void __dtor()
@@ -808,7 +808,7 @@ namespace RALVEVEX
             pInputEngine = (CTVInputEngine*) (Module.@new(4u));
             CTVInputEngine* __result0;
             try {
-                __result0 = (pInputEngine != null) ? (CTVInputEngine*) (Module.yi(pInputEngine)) : null;
+                __result0 = (pInputEngine != null) ? (CTVInputEngine*) (Module.CTVInputEngine_Construct(pInputEngine)) : null;
             }
             catch {
                 Module.delete((void*) (pInputEngine));
@@ -823,7 +823,7 @@ namespace RALVEVEX
             {
                 if ((pInputEngine != null))
                 {
-                    Module.yj(pInputEngine);
+                    Module.CTVInputEngine_Destruct(pInputEngine);
                     Module.delete((void*) (pInputEngine));
                 }
             }
@@ -848,23 +848,23 @@ namespace RALVEVEX
         /// </summary>
         public  bool Initialize()
         {
-            return Module.yk(pInputEngine,true,true);
+            return Module.CTVInputEngine_Initialize(pInputEngine,true,true);
         }
         public  bool Initialize(bool bKeyboard)
         {
-            return Module.yk(pInputEngine,bKeyboard,true);
+            return Module.CTVInputEngine_Initialize(pInputEngine,bKeyboard,true);
         }
         public  bool Initialize(bool bKeyboard, bool bMouse)
         {
-            return Module.yk(pInputEngine,bKeyboard,bMouse);
+            return Module.CTVInputEngine_Initialize(pInputEngine,bKeyboard,bMouse);
         }
         public  bool IsKeyPressed(CONST_TV_KEY eKey)
         {
-            return Module.yl(pInputEngine,((int) eKey));
+            return Module.CTVInputEngine_IsKeyPressed(pInputEngine,((int) eKey));
         }
         public  void SetMouseSensitivity(float fSensitivity)
         {
-            Module.yo(pInputEngine,fSensitivity);
+            Module.CTVInputEngine_SetMouseSensitivity(pInputEngine,fSensitivity);
             return ;
         }
         /// <summary>
@@ -872,26 +872,26 @@ namespace RALVEVEX
         /// </summary>
         public  void SetRepetitionDelay(int iRepetitionDelayInMs)
         {
-            Module.yr(pInputEngine,iRepetitionDelayInMs,0);
+            Module.CTVInputEngine_SetRepetitionDelay(pInputEngine,iRepetitionDelayInMs,0);
             return ;
         }
         public  void SetRepetitionDelay(int iRepetitionDelayInMs, int iRepetitionPeriodInMs)
         {
-            Module.yr(pInputEngine,iRepetitionDelayInMs,iRepetitionPeriodInMs);
+            Module.CTVInputEngine_SetRepetitionDelay(pInputEngine,iRepetitionDelayInMs,iRepetitionPeriodInMs);
             return ;
         }
         public  int GetASCIIFromKey(CONST_TV_KEY eKey)
         {
-            return (Module.yt(pInputEngine,((int) eKey)));
+            return (Module.CTVInputEngine_GetASCIIFromKey(pInputEngine,((int) eKey)));
         }
         public  void ForceUpdate()
         {
-            Module.yu(pInputEngine);
+            Module.CTVInputEngine_ForceUpdate(pInputEngine);
             return ;
         }
         public  void SetMousePosition(int iX, int iY)
         {
-            Module.yv(pInputEngine,iX,iY);
+            Module.CTVInputEngine_SetMousePosition(pInputEngine,iX,iY);
             return ;
         }
         /// <summary>
@@ -901,7 +901,7 @@ namespace RALVEVEX
         {
             TVGameControllers controls;
             CTVGameControllers* pControls;
-            pControls = Module.yw(pInputEngine);
+            pControls = Module.CTVInputEngine_GetControllers(pInputEngine);
             if ((pControls == null))
                 return null;
             controls = new TVGameControllers();
@@ -910,11 +910,11 @@ namespace RALVEVEX
         }
         public  bool IsMouseButtonPressed(int iButtonId)
         {
-            return Module.yx(pInputEngine,iButtonId);
+            return Module.CTVInputEngine_IsMouseButtonPressed(pInputEngine,iButtonId);
         }
         public  void ClearKeyBuffer()
         {
-            Module.yy(pInputEngine);
+            Module.CTVInputEngine_ClearKeyBuffer(pInputEngine);
             return ;
         }
         /// <summary>
@@ -922,12 +922,12 @@ namespace RALVEVEX
         /// </summary>
         public  void EnableWindowsKey()
         {
-            Module.yz(pInputEngine,true);
+            Module.CTVInputEngine_EnableWindowsKey(pInputEngine,true);
             return ;
         }
         public  void EnableWindowsKey(bool bEnable)
         {
-            Module.yz(pInputEngine,bEnable);
+            Module.CTVInputEngine_EnableWindowsKey(pInputEngine,bEnable);
             return ;
         }
         protected  void __dtor()
@@ -945,7 +945,7 @@ namespace RALVEVEX
             pInternalObjects = (CTVInternalObjects*) (Module.@new(4u));
             CTVInternalObjects* __result0;
             try {
-                __result0 = (pInternalObjects != null) ? (CTVInternalObjects*) (Module.za(pInternalObjects)) : null;
+                __result0 = (pInternalObjects != null) ? (CTVInternalObjects*) (Module.CTVInternalObjects_Construct(pInternalObjects)) : null;
             }
             catch {
                 Module.delete((void*) (pInternalObjects));
@@ -960,7 +960,7 @@ namespace RALVEVEX
             {
                 if ((pInternalObjects != null))
                 {
-                    Module.zb(pInternalObjects);
+                    Module.CTVInternalObjects_Destruct(pInternalObjects);
                     Module.delete((void*) (pInternalObjects));
                 }
             }
@@ -987,54 +987,54 @@ namespace RALVEVEX
         public  System.IntPtr GetDevice3D()
         {
             System.IntPtr pDevice;
-            pDevice = new System.IntPtr((void*) (Module.zc(pInternalObjects)));
+            pDevice = new System.IntPtr((void*) (Module.CTVInternalObjects_GetDevice3D(pInternalObjects)));
             return pDevice;
         }
         public  System.IntPtr GetDirect3D()
         {
             System.IntPtr pDirect3D;
-            pDirect3D = new System.IntPtr((void*) (Module.zd(pInternalObjects)));
+            pDirect3D = new System.IntPtr((void*) (Module.CTVInternalObjects_GetDirect3D(pInternalObjects)));
             return pDirect3D;
         }
         public  System.IntPtr GetD3DMesh(int meshId)
         {
             System.IntPtr pMesh;
-            pMesh = new System.IntPtr((void*) (Module.ze(pInternalObjects,meshId)));
+            pMesh = new System.IntPtr((void*) (Module.CTVInternalObjects_GetD3DMesh(pInternalObjects,meshId)));
             return pMesh;
         }
         public  System.IntPtr GetTexture(int id)
         {
             System.IntPtr pTexture;
-            pTexture = new System.IntPtr((void*) (Module.zf(pInternalObjects,id)));
+            pTexture = new System.IntPtr((void*) (Module.CTVInternalObjects_GetTexture(pInternalObjects,id)));
             return pTexture;
         }
         public  System.IntPtr GetBackBuffer()
         {
             System.IntPtr pBackBuffer;
-            pBackBuffer = new System.IntPtr((void*) (Module.zg(pInternalObjects)));
+            pBackBuffer = new System.IntPtr((void*) (Module.CTVInternalObjects_GetBackBuffer(pInternalObjects)));
             return pBackBuffer;
         }
         public  void SetTexture(int iTextureID, IDirect3DBaseTexture9* pBaseTexture)
         {
-            Module.zh(pInternalObjects,iTextureID,pBaseTexture);
+            Module.CTVInternalObjects_SetTexture(pInternalObjects,iTextureID,pBaseTexture);
             return ;
         }
         public  System.IntPtr GetDirectInput()
         {
             System.IntPtr pDirectInput;
-            pDirectInput = new System.IntPtr((void*) (Module.zi(pInternalObjects)));
+            pDirectInput = new System.IntPtr((void*) (Module.CTVInternalObjects_GetDirectInput(pInternalObjects)));
             return pDirectInput;
         }
         public  System.IntPtr GetKeyboardDevice()
         {
             System.IntPtr pKeyboardDevice;
-            pKeyboardDevice = new System.IntPtr((void*) (Module.zj(pInternalObjects)));
+            pKeyboardDevice = new System.IntPtr((void*) (Module.CTVInternalObjects_GetKeyboardDevice(pInternalObjects)));
             return pKeyboardDevice;
         }
         public  System.IntPtr GetMouseDevice()
         {
             System.IntPtr pMouseDevice;
-            pMouseDevice = new System.IntPtr((void*) (Module.zk(pInternalObjects)));
+            pMouseDevice = new System.IntPtr((void*) (Module.CTVInternalObjects_GetMouseDevice(pInternalObjects)));
             return pMouseDevice;
         }
         /// <summary>
@@ -1049,7 +1049,7 @@ namespace RALVEVEX
             {
                 pNativeShader = pShader.GetCorePointer();
             }
-            Module.zl(pInternalObjects,pNativeShader,0);
+            Module.CTVInternalObjects_Shader_Begin(pInternalObjects,pNativeShader,0);
             return ;
         }
         public  void Shader_Begin(TVShader pShader, int iPass)
@@ -1060,7 +1060,7 @@ namespace RALVEVEX
             {
                 pNativeShader = pShader.GetCorePointer();
             }
-            Module.zl(pInternalObjects,pNativeShader,iPass);
+            Module.CTVInternalObjects_Shader_Begin(pInternalObjects,pNativeShader,iPass);
             return ;
         }
         public  void Shader_End(TVShader pShader)
@@ -1071,7 +1071,7 @@ namespace RALVEVEX
             {
                 pNativeShader = pShader.GetCorePointer();
             }
-            Module.zm(pInternalObjects,pNativeShader);
+            Module.CTVInternalObjects_Shader_End(pInternalObjects,pNativeShader);
             return ;
         }
         /// <summary>
@@ -1083,14 +1083,14 @@ namespace RALVEVEX
             sbyte* cName;
             int iResult;
             cName = Module.ConvertStringToChar(sTextureName);
-            iResult = Module.zn(pInternalObjects,pTexture,cName);
+            iResult = Module.CTVInternalObjects_RegisterTexture(pInternalObjects,pTexture,cName);
             if ((cName != null))
                 Module.delete((void*) (cName));
             return iResult;
         }
         public  void UpdateD3DMesh(int iMeshIndex)
         {
-            Module.zo(pInternalObjects,iMeshIndex);
+            Module.CTVInternalObjects_UpdateD3DMesh(pInternalObjects,iMeshIndex);
             return ;
         }
         protected  void __dtor()

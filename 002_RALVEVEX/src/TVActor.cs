@@ -50,7 +50,7 @@ namespace RALVEVEX
 			if (pPath != null) {
 				ctvPath = pPath.GetCorePointer();
 			}
-			Module.dj(pActor, ctvPath, true);
+			Module.CTVActor_SetPath(pActor, ctvPath, true);
 		}
 
 		public unsafe void SetPath(TVPath pPath, [MarshalAs(UnmanagedType.U1)] bool bOrientActor) {
@@ -58,18 +58,18 @@ namespace RALVEVEX
 			if (pPath != null) {
 				ctvPath = pPath.GetCorePointer();
 			}
-			Module.dj(pActor, ctvPath, bOrientActor);
+			Module.CTVActor_SetPath(pActor, ctvPath, bOrientActor);
 		}
 
 		/// <summary>
 		/// This overload passes false for bConstantSpeed.
 		/// </summary>
 		public unsafe void SetPathSpeed(float fSpeed) {
-			Module.dk(pActor, fSpeed, false);
+			Module.CTVActor_SetPathSpeed(pActor, fSpeed, false);
 		}
 
 		public unsafe void SetPathSpeed(float fSpeed, [MarshalAs(UnmanagedType.U1)] bool bConstantSpeed) {
-			Module.dk(pActor, fSpeed, bConstantSpeed);
+			Module.CTVActor_SetPathSpeed(pActor, fSpeed, bConstantSpeed);
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace RALVEVEX
 			// The buffer has to stay alive until dl returns, which is why the delete comes only
 			// after the call and not before it.
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dl(pActor, pSource, true, true);
+			bool ret = Module.CTVActor_Load(pActor, pSource, true, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -97,7 +97,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Load(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dl(pActor, pSource, bLoadTextures, true);
+			bool ret = Module.CTVActor_Load(pActor, pSource, bLoadTextures, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -107,7 +107,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Load(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures, [MarshalAs(UnmanagedType.U1)] bool bLoadMaterials) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dl(pActor, pSource, bLoadTextures, bLoadMaterials);
+			bool ret = Module.CTVActor_Load(pActor, pSource, bLoadTextures, bLoadMaterials);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -121,7 +121,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadTVA(string datasource) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dm(pActor, pSource, true, true);
+			bool ret = Module.CTVActor_LoadTVA(pActor, pSource, true, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -131,7 +131,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadTVA(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dm(pActor, pSource, bLoadTextures, true);
+			bool ret = Module.CTVActor_LoadTVA(pActor, pSource, bLoadTextures, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -141,7 +141,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadTVA(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures, [MarshalAs(UnmanagedType.U1)] bool bLoadMaterials) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dm(pActor, pSource, bLoadTextures, bLoadMaterials);
+			bool ret = Module.CTVActor_LoadTVA(pActor, pSource, bLoadTextures, bLoadMaterials);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -154,7 +154,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadXFile(string datasource) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dn(pActor, pSource, true, true);
+			bool ret = Module.CTVActor_LoadXFile(pActor, pSource, true, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -164,7 +164,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadXFile(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dn(pActor, pSource, bLoadTextures, true);
+			bool ret = Module.CTVActor_LoadXFile(pActor, pSource, bLoadTextures, true);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -174,7 +174,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadXFile(string datasource, [MarshalAs(UnmanagedType.U1)] bool bLoadTextures, [MarshalAs(UnmanagedType.U1)] bool bLoadMaterials) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dn(pActor, pSource, bLoadTextures, bLoadMaterials);
+			bool ret = Module.CTVActor_LoadXFile(pActor, pSource, bLoadTextures, bLoadMaterials);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -188,7 +188,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SaveTVA(string datasource) {
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
-			bool ret = Module.dp(pActor, pSource);
+			bool ret = Module.CTVActor_SaveTVA(pActor, pSource);
 			if (pSource != null) {
 				Module.delete((void *)pSource);
 			}
@@ -196,48 +196,48 @@ namespace RALVEVEX
 		}
 
 		public unsafe void SetAnimationID(int iAnimationID) {
-			Module.dq(pActor, iAnimationID);
+			Module.CTVActor_SetAnimationID(pActor, iAnimationID);
 		}
 
 		/// <summary>
 		/// Plays at speed 1, the same speed PlayAnimation(1f) would give.
 		/// </summary>
 		public unsafe void PlayAnimation() {
-			Module.dr(pActor, 1f);
+			Module.CTVActor_PlayAnimation(pActor, 1f);
 		}
 
 		public unsafe void PlayAnimation(float speed) {
-			Module.dr(pActor, speed);
+			Module.CTVActor_PlayAnimation(pActor, speed);
 		}
 
 		public unsafe void StopAnimation() {
-			Module.ds(pActor);
+			Module.CTVActor_StopAnimation(pActor);
 		}
 
 		public unsafe void PauseAnimation() {
-			Module.du(pActor);
+			Module.CTVActor_PauseAnimation(pActor);
 		}
 
 		/// <summary>
 		/// Uses a fixed 1-second transition when no length is given.
 		/// </summary>
 		public unsafe void BlendAnimationTo(int iNewAnimation) {
-			Module.dv(pActor, iNewAnimation, 1f);
+			Module.CTVActor_BlendAnimationTo(pActor, iNewAnimation, 1f);
 		}
 
 		public unsafe void BlendAnimationTo(int iNewAnimation, float fTransitionLengthSec) {
-			Module.dv(pActor, iNewAnimation, fTransitionLengthSec);
+			Module.CTVActor_BlendAnimationTo(pActor, iNewAnimation, fTransitionLengthSec);
 		}
 
 		/// <summary>
 		/// Passes -1 as the group.
 		/// </summary>
 		public unsafe void SetMaterial(int matid) {
-			Module.dw(pActor, matid, -1);
+			Module.CTVActor_SetMaterial(pActor, matid, -1);
 		}
 
 		public unsafe void SetMaterial(int matid, int group) {
-			Module.dw(pActor, matid, group);
+			Module.CTVActor_SetMaterial(pActor, matid, group);
 		}
 
 		/// <summary>
@@ -245,26 +245,26 @@ namespace RALVEVEX
 		/// SetMaterial(matid) do not address the same group value.
 		/// </summary>
 		public unsafe int GetMaterial() {
-			return Module.dx(pActor, 0);
+			return Module.CTVActor_GetMaterial(pActor, 0);
 		}
 
 		public unsafe int GetMaterial(int group) {
-			return Module.dx(pActor, group);
+			return Module.CTVActor_GetMaterial(pActor, group);
 		}
 
 		public unsafe void Update() {
-			Module.dy(pActor);
+			Module.CTVActor_Update(pActor);
 		}
 
 		/// <summary>
 		/// Passes true for bUpdate, so this is the same as Render(true).
 		/// </summary>
 		public unsafe void Render() {
-			Module.dz(pActor, true);
+			Module.CTVActor_Render(pActor, true);
 		}
 
 		public unsafe void Render([MarshalAs(UnmanagedType.U1)] bool bUpdate) {
-			Module.dz(pActor, bUpdate);
+			Module.CTVActor_Render(pActor, bUpdate);
 		}
 
 		/// <summary>
@@ -272,7 +272,7 @@ namespace RALVEVEX
 		/// false.
 		/// </summary>
 		public unsafe void SetBoneRotation(int iBone, float aRotateX, float aRotateY, float aRotateZ, [MarshalAs(UnmanagedType.U1)] bool bRelative) {
-			Module.ea(pActor, iBone, aRotateX, aRotateY, aRotateZ, bRelative);
+			Module.CTVActor_SetBoneRotation(pActor, iBone, aRotateX, aRotateY, aRotateZ, bRelative);
 		}
 
 		/// <summary>
@@ -280,23 +280,23 @@ namespace RALVEVEX
 		/// instead.
 		/// </summary>
 		public unsafe void SetBoneTranslation(int iBone, float fTranslationX, float fTranslationY, float fTranslationZ) {
-			Module.ed(pActor, iBone, fTranslationX, fTranslationY, fTranslationZ, false);
+			Module.CTVActor_SetBoneTranslation(pActor, iBone, fTranslationX, fTranslationY, fTranslationZ, false);
 		}
 
 		public unsafe void SetBoneTranslation(int iBone, float fTranslationX, float fTranslationY, float fTranslationZ, [MarshalAs(UnmanagedType.U1)] bool bRelative) {
-			Module.ed(pActor, iBone, fTranslationX, fTranslationY, fTranslationZ, bRelative);
+			Module.CTVActor_SetBoneTranslation(pActor, iBone, fTranslationX, fTranslationY, fTranslationZ, bRelative);
 		}
 
 		public unsafe void SetBoneScale(int iBone, float fScaleX, float fScaleY, float fScaleZ) {
-			Module.ee(pActor, iBone, fScaleX, fScaleY, fScaleZ);
+			Module.CTVActor_SetBoneScale(pActor, iBone, fScaleX, fScaleY, fScaleZ);
 		}
 
 		public unsafe int GetBoneParent(int iBone) {
-			return Module.ei(pActor, iBone);
+			return Module.CTVActor_GetBoneParent(pActor, iBone);
 		}
 
 		public unsafe int GetBoneCount() {
-			return Module.ej(pActor);
+			return Module.CTVActor_GetBoneCount(pActor);
 		}
 
 		/// <summary>
@@ -306,7 +306,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe string GetBoneName(int iBone) {
 			string sName = null;
-			Module.ConvertCharToString(Module.ek(pActor, iBone), ref sName);
+			Module.ConvertCharToString(Module.CTVActor_GetBoneName(pActor, iBone), ref sName);
 			return sName;
 		}
 
@@ -316,7 +316,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe int GetBoneID(string sBoneName) {
 			sbyte* pBoneName = Module.ConvertStringToChar(sBoneName);
-			int ret = Module.el(pActor, pBoneName);
+			int ret = Module.CTVActor_GetBoneID(pActor, pBoneName);
 			if (pBoneName != null) {
 				Module.delete((void *)pBoneName);
 			}
@@ -328,39 +328,39 @@ namespace RALVEVEX
 		/// up the angle rather than set it.
 		/// </summary>
 		public unsafe void RotateZ(float fAngleZ) {
-			Module.em(pActor, fAngleZ, true);
+			Module.CTVActor_RotateZ(pActor, fAngleZ, true);
 		}
 
 		public unsafe void RotateZ(float fAngleZ, [MarshalAs(UnmanagedType.U1)] bool bRelative) {
-			Module.em(pActor, fAngleZ, bRelative);
+			Module.CTVActor_RotateZ(pActor, fAngleZ, bRelative);
 		}
 
 		public unsafe void RotateY(float fAngleY) {
-			Module.en(pActor, fAngleY, true);
+			Module.CTVActor_RotateY(pActor, fAngleY, true);
 		}
 
 		public unsafe void RotateY(float fAngleY, [MarshalAs(UnmanagedType.U1)] bool bRelative) {
-			Module.en(pActor, fAngleY, bRelative);
+			Module.CTVActor_RotateY(pActor, fAngleY, bRelative);
 		}
 
 		public unsafe void RotateX(float fAngleX) {
-			Module.eo(pActor, fAngleX, true);
+			Module.CTVActor_RotateX(pActor, fAngleX, true);
 		}
 
 		public unsafe void RotateX(float fAngleX, [MarshalAs(UnmanagedType.U1)] bool bRelative) {
-			Module.eo(pActor, fAngleX, bRelative);
+			Module.CTVActor_RotateX(pActor, fAngleX, bRelative);
 		}
 
 		public unsafe void SetScale(float fScaleX, float fScaleY, float fScaleZ) {
-			Module.er(pActor, fScaleX, fScaleY, fScaleZ);
+			Module.CTVActor_SetScale(pActor, fScaleX, fScaleY, fScaleZ);
 		}
 
 		public unsafe void SetRotation(float fAngleX, float fAngleY, float fAngleZ) {
-			Module.es(pActor, fAngleX, fAngleY, fAngleZ);
+			Module.CTVActor_SetRotation(pActor, fAngleX, fAngleY, fAngleZ);
 		}
 
 		public unsafe void SetPosition(float x, float y, float z) {
-			Module.et(pActor, x, y, z);
+			Module.CTVActor_SetPosition(pActor, x, y, z);
 		}
 
 		/// <summary>
@@ -368,29 +368,29 @@ namespace RALVEVEX
 		/// CONST_TV_ACTORMODE therefore have to match what ez expects.
 		/// </summary>
 		public unsafe void SetActorMode(CONST_TV_ACTORMODE eActorMode) {
-			Module.ez(pActor, (int)eActorMode);
+			Module.CTVActor_SetActorMode(pActor, (int)eActorMode);
 		}
 
 		/// <summary>
 		/// Passes -1 as the group.
 		/// </summary>
 		public unsafe void SetTexture(int iTexture) {
-			Module.fa(pActor, iTexture, -1);
+			Module.CTVActor_SetTexture(pActor, iTexture, -1);
 		}
 
 		public unsafe void SetTexture(int iTexture, int iGroup) {
-			Module.fa(pActor, iTexture, iGroup);
+			Module.CTVActor_SetTexture(pActor, iTexture, iGroup);
 		}
 
 		/// <summary>
 		/// Passes -1 as the group. The layer is passed through unchanged.
 		/// </summary>
 		public unsafe void SetTextureEx(int iLayer, int iTexture) {
-			Module.fb(pActor, iLayer, iTexture, -1);
+			Module.CTVActor_SetTextureEx(pActor, iLayer, iTexture, -1);
 		}
 
 		public unsafe void SetTextureEx(int iLayer, int iTexture, int iGroup) {
-			Module.fb(pActor, iLayer, iTexture, iGroup);
+			Module.CTVActor_SetTextureEx(pActor, iLayer, iTexture, iGroup);
 		}
 
 		/// <summary>
@@ -398,15 +398,15 @@ namespace RALVEVEX
 		/// -1 for the point-light limit.
 		/// </summary>
 		public unsafe void SetLightingMode(CONST_TV_LIGHTINGMODE eLightMode) {
-			Module.fc(pActor, (int)eLightMode, -1, -1);
+			Module.CTVActor_SetLightingMode(pActor, (int)eLightMode, -1, -1);
 		}
 
 		public unsafe void SetLightingMode(CONST_TV_LIGHTINGMODE eLightMode, int iMaxDirLight) {
-			Module.fc(pActor, (int)eLightMode, iMaxDirLight, -1);
+			Module.CTVActor_SetLightingMode(pActor, (int)eLightMode, iMaxDirLight, -1);
 		}
 
 		public unsafe void SetLightingMode(CONST_TV_LIGHTINGMODE eLightMode, int iMaxDirLight, int iMaxPointLights) {
-			Module.fc(pActor, (int)eLightMode, iMaxDirLight, iMaxPointLights);
+			Module.CTVActor_SetLightingMode(pActor, (int)eLightMode, iMaxDirLight, iMaxPointLights);
 		}
 
 		/// <summary>
@@ -414,22 +414,22 @@ namespace RALVEVEX
 		/// this wrapper still pass that pointer to native code.
 		/// </summary>
 		public unsafe void Destroy() {
-			Module.fd(pActor);
+			Module.CTVActor_Destroy(pActor);
 		}
 
 		/// <summary>
 		/// bFastShadow defaults to false.
 		/// </summary>
 		public unsafe void SetShadowCast([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bUseAdditiveShadows) {
-			Module.fe(pActor, bEnable, bUseAdditiveShadows, false);
+			Module.CTVActor_SetShadowCast(pActor, bEnable, bUseAdditiveShadows, false);
 		}
 
 		public unsafe void SetShadowCast([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bUseAdditiveShadows, [MarshalAs(UnmanagedType.U1)] bool bFastShadow) {
-			Module.fe(pActor, bEnable, bUseAdditiveShadows, bFastShadow);
+			Module.CTVActor_SetShadowCast(pActor, bEnable, bUseAdditiveShadows, bFastShadow);
 		}
 
 		public unsafe void SetCullMode(CONST_TV_CULLING eCullMode) {
-			Module.ff(pActor, (int)eCullMode);
+			Module.CTVActor_SetCullMode(pActor, (int)eCullMode);
 		}
 
 		/// <summary>
@@ -438,7 +438,7 @@ namespace RALVEVEX
 		/// naming to the native side.
 		/// </summary>
 		public unsafe TVActor Duplicate() {
-			CTVActor* ctvActor = Module.fg(pActor, null);
+			CTVActor* ctvActor = Module.CTVActor_Duplicate(pActor, null);
 			if (ctvActor == null) {
 				return null;
 			}
@@ -454,7 +454,7 @@ namespace RALVEVEX
 		public unsafe TVActor Duplicate(string sNewActorName) {
 			sbyte* newActorName = Module.ConvertStringToChar(sNewActorName);
 			TVActor tvActor = null;
-			CTVActor* ctvActor = Module.fg(pActor, newActorName);
+			CTVActor* ctvActor = Module.CTVActor_Duplicate(pActor, newActorName);
 			if (newActorName != null) {
 				Module.delete((void *)newActorName);
 			}
@@ -466,29 +466,29 @@ namespace RALVEVEX
 		}
 
 		public unsafe int GetGroupCount() {
-			return Module.fh(pActor);
+			return Module.CTVActor_GetGroupCount(pActor);
 		}
 
 		/// <summary>
 		/// With no group given, the group is -1 and the test type is 0.
 		/// </summary>
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision) {
-			Module.fi(pActor, bEnableColision, -1, 0);
+			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, -1, 0);
 		}
 
 		/// <summary>
 		/// The default test type is passed as 0, not as a named CONST_TV_TESTTYPE member.
 		/// </summary>
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision, int iActorGroup) {
-			Module.fi(pActor, bEnableColision, iActorGroup, 0);
+			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, iActorGroup, 0);
 		}
 
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision, int iActorGroup, CONST_TV_TESTTYPE eDefaultTestType) {
-			Module.fi(pActor, bEnableColision, iActorGroup, (int)eDefaultTestType);
+			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, iActorGroup, (int)eDefaultTestType);
 		}
 
 		public unsafe int GetCurrentAnimation() {
-			return Module.fj(pActor);
+			return Module.CTVActor_GetCurrentAnimation(pActor);
 		}
 
 		/// <summary>
@@ -497,21 +497,21 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe string GetAnimationName(int iAnimationID) {
 			string sName = null;
-			Module.ConvertCharToString(Module.fk(pActor, iAnimationID), ref sName);
+			Module.ConvertCharToString(Module.CTVActor_GetAnimationName(pActor, iAnimationID), ref sName);
 			return sName;
 		}
 
 		public unsafe int GetAnimationCount() {
-			return Module.fl(pActor);
+			return Module.CTVActor_GetAnimationCount(pActor);
 		}
 
 		public unsafe float GetAnimationLength(int iAnimationID) {
-			return Module.fm(pActor, iAnimationID);
+			return Module.CTVActor_GetAnimationLength(pActor, iAnimationID);
 		}
 
 		public unsafe string GetName() {
 			string sName = null;
-			Module.ConvertCharToString(Module.fn(pActor), ref sName);
+			Module.ConvertCharToString(Module.CTVActor_GetName(pActor), ref sName);
 			return sName;
 		}
 
@@ -521,7 +521,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void SetName(string sNewName) {
 			sbyte* newName = Module.ConvertStringToChar(sNewName);
-			Module.fo(pActor, newName);
+			Module.CTVActor_SetName(pActor, newName);
 			if (newName != null) {
 				Module.delete((void *)newName);
 			}
@@ -529,85 +529,85 @@ namespace RALVEVEX
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsAnimationFinished() {
-			return Module.fp(pActor);
+			return Module.CTVActor_IsAnimationFinished(pActor);
 		}
 
 		public unsafe void SetAnimationLoop([MarshalAs(UnmanagedType.U1)] bool bLooped) {
-			Module.fq(pActor, bLooped);
+			Module.CTVActor_SetAnimationLoop(pActor, bLooped);
 		}
 
 		public unsafe void SetAnimationByName(string sAnimationName) {
 			sbyte* animationName = Module.ConvertStringToChar(sAnimationName);
-			Module.fr(pActor, animationName);
+			Module.CTVActor_SetAnimationByName(pActor, animationName);
 			if (animationName != null) {
 				Module.delete((void *)animationName);
 			}
 		}
 
 		public unsafe float GetKeyFrame() {
-			return Module.fs(pActor);
+			return Module.CTVActor_GetKeyFrame(pActor);
 		}
 
 		public unsafe void SetKeyFrame(float fKeyFrame) {
-			Module.ft(pActor, fKeyFrame);
+			Module.CTVActor_SetKeyFrame(pActor, fKeyFrame);
 		}
 
 		/// <summary>
 		/// The default alpha reference is 128, and depth-buffer writes are enabled.
 		/// </summary>
 		public unsafe void SetAlphaTest([MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.fw(pActor, bEnable, 128, true);
+			Module.CTVActor_SetAlphaTest(pActor, bEnable, 128, true);
 		}
 
 		/// <summary>
 		/// bWriteToDepthBuffer stays true in this overload.
 		/// </summary>
 		public unsafe void SetAlphaTest([MarshalAs(UnmanagedType.U1)] bool bEnable, int iAlphaRef) {
-			Module.fw(pActor, bEnable, iAlphaRef, true);
+			Module.CTVActor_SetAlphaTest(pActor, bEnable, iAlphaRef, true);
 		}
 
 		public unsafe void SetAlphaTest([MarshalAs(UnmanagedType.U1)] bool bEnable, int iAlphaRef, [MarshalAs(UnmanagedType.U1)] bool bWriteToDepthBuffer) {
-			Module.fw(pActor, bEnable, iAlphaRef, bWriteToDepthBuffer);
+			Module.CTVActor_SetAlphaTest(pActor, bEnable, iAlphaRef, bWriteToDepthBuffer);
 		}
 
 		public unsafe void Enable([MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.fx(pActor, bEnable);
+			Module.CTVActor_Enable(pActor, bEnable);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsEnabled() {
-			return Module.fy(pActor);
+			return Module.CTVActor_IsEnabled(pActor);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsVisible() {
-			return Module.fz(pActor);
+			return Module.CTVActor_IsVisible(pActor);
 		}
 
 		/// <summary>
 		/// Passes -1 as the group, the same default SetTexture uses.
 		/// </summary>
 		public unsafe int GetTexture() {
-			return Module.ga(pActor, -1);
+			return Module.CTVActor_GetTexture(pActor, -1);
 		}
 
 		public unsafe int GetTexture(int iGroup) {
-			return Module.ga(pActor, iGroup);
+			return Module.CTVActor_GetTexture(pActor, iGroup);
 		}
 
 		/// <summary>
 		/// Passes -1 as the group. The layer is passed through unchanged.
 		/// </summary>
 		public unsafe int GetTextureEx(int iLayer) {
-			return Module.gb(pActor, iLayer, -1);
+			return Module.CTVActor_GetTextureEx(pActor, iLayer, -1);
 		}
 
 		public unsafe int GetTextureEx(int iLayer, int iGroup) {
-			return Module.gb(pActor, iLayer, iGroup);
+			return Module.CTVActor_GetTextureEx(pActor, iLayer, iGroup);
 		}
 
 		public unsafe void MorphTargetCompiler_Clear() {
-			Module.gc(pActor);
+			Module.CTVActor_MorphTargetCompiler_Clear(pActor);
 		}
 
 		/// <summary>
@@ -620,7 +620,7 @@ namespace RALVEVEX
 			if (pMesh != null) {
 				ctvMesh = pMesh.GetCorePointer();
 			}
-			Module.gd(pActor, name, ctvMesh, false);
+			Module.CTVActor_MorphTargetCompiler_AddMorphTargetMesh(pActor, name, ctvMesh, false);
 			if (name != null) {
 				Module.delete((void *)name);
 			}
@@ -632,7 +632,7 @@ namespace RALVEVEX
 			if (pMesh != null) {
 				ctvMesh = pMesh.GetCorePointer();
 			}
-			Module.gd(pActor, name, ctvMesh, bReference);
+			Module.CTVActor_MorphTargetCompiler_AddMorphTargetMesh(pActor, name, ctvMesh, bReference);
 			if (name != null) {
 				Module.delete((void *)name);
 			}
@@ -640,34 +640,34 @@ namespace RALVEVEX
 
 		public unsafe void MorphTargetCompiler_DeleteMorphTargetMesh(string sName) {
 			sbyte* name = Module.ConvertStringToChar(sName);
-			Module.ge(pActor, name);
+			Module.CTVActor_MorphTargetCompiler_DeleteMorphTargetMesh(pActor, name);
 			if (name != null) {
 				Module.delete((void *)name);
 			}
 		}
 
 		public unsafe void MorphTargetCompiler_Compile() {
-			Module.gf(pActor);
+			Module.CTVActor_MorphTargetCompiler_Compile(pActor);
 		}
 
 		/// <summary>
 		/// bDynamic defaults to false.
 		/// </summary>
 		public unsafe void MorphTarget_Enable([MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.gg(pActor, bEnable, false);
+			Module.CTVActor_MorphTarget_Enable(pActor, bEnable, false);
 		}
 
 		public unsafe void MorphTarget_Enable([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bDynamic) {
-			Module.gg(pActor, bEnable, bDynamic);
+			Module.CTVActor_MorphTarget_Enable(pActor, bEnable, bDynamic);
 		}
 
 		public unsafe void MorphTarget_SetWeight(int iPose, float fWeight) {
-			Module.gh(pActor, iPose, fWeight);
+			Module.CTVActor_MorphTarget_SetWeight(pActor, iPose, fWeight);
 		}
 
 		public unsafe void MorphTarget_SetWeightByName(string sMorphTarget, float fWeight) {
 			sbyte* morphTarget = Module.ConvertStringToChar(sMorphTarget);
-			Module.gi(pActor, morphTarget, fWeight);
+			Module.CTVActor_MorphTarget_SetWeightByName(pActor, morphTarget, fWeight);
 			if (morphTarget != null) {
 				Module.delete((void *)morphTarget);
 			}
@@ -675,28 +675,28 @@ namespace RALVEVEX
 
 		public unsafe string MorphTarget_GetName(int iPose) {
 			string sName = null;
-			Module.ConvertCharToString(Module.gj(pActor, iPose), ref sName);
+			Module.ConvertCharToString(Module.CTVActor_MorphTarget_GetName(pActor, iPose), ref sName);
 			return sName;
 		}
 
 		public unsafe float MorphTarget_GetWeight(int iPose) {
-			return Module.gk(pActor, iPose);
+			return Module.CTVActor_MorphTarget_GetWeight(pActor, iPose);
 		}
 
 		public unsafe int MorphTarget_GetCount() {
-			return Module.gl(pActor);
+			return Module.CTVActor_MorphTarget_GetCount(pActor);
 		}
 
 		public unsafe int GetTriangleCount() {
-			return Module.gm(pActor);
+			return Module.CTVActor_GetTriangleCount(pActor);
 		}
 
 		public unsafe int GetVertexCount() {
-			return Module.gn(pActor);
+			return Module.CTVActor_GetVertexCount(pActor);
 		}
 
 		public unsafe void ComputeNormals() {
-			Module.go(pActor);
+			Module.CTVActor_ComputeNormals(pActor);
 		}
 
 		/// <summary>
@@ -705,7 +705,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe int GetAnimationIDByName(string sName) {
 			sbyte* name = Module.ConvertStringToChar(sName);
-			int num = Module.gp(pActor, name);
+			int num = Module.CTVActor_GetAnimationIDByName(pActor, name);
 			if (name != null) {
 				Module.delete((void *)name);
 			}
@@ -716,18 +716,18 @@ namespace RALVEVEX
 		/// The color defaults to -1 and hit boxes default to off.
 		/// </summary>
 		public unsafe void ShowBoundingBox([MarshalAs(UnmanagedType.U1)] bool bShow) {
-			Module.gq(pActor, bShow, -1, false);
+			Module.CTVActor_ShowBoundingBox(pActor, bShow, -1, false);
 		}
 
 		/// <summary>
 		/// bShowHitBoxes stays false here.
 		/// </summary>
 		public unsafe void ShowBoundingBox([MarshalAs(UnmanagedType.U1)] bool bShow, int cColor) {
-			Module.gq(pActor, bShow, cColor, false);
+			Module.CTVActor_ShowBoundingBox(pActor, bShow, cColor, false);
 		}
 
 		public unsafe void ShowBoundingBox([MarshalAs(UnmanagedType.U1)] bool bShow, int cColor, [MarshalAs(UnmanagedType.U1)] bool bShowHitBoxes) {
-			Module.gq(pActor, bShow, cColor, bShowHitBoxes);
+			Module.CTVActor_ShowBoundingBox(pActor, bShow, cColor, bShowHitBoxes);
 		}
 
 		/// <summary>
@@ -735,7 +735,7 @@ namespace RALVEVEX
 		/// produces.
 		/// </summary>
 		public unsafe int AddAnimationRange(int iAnimationSource, float fStartFrame, float fEndFrame) {
-			return Module.gr(pActor, iAnimationSource, fStartFrame, fEndFrame, null);
+			return Module.CTVActor_AddAnimationRange(pActor, iAnimationSource, fStartFrame, fEndFrame, null);
 		}
 
 		/// <summary>
@@ -743,7 +743,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe int AddAnimationRange(int iAnimationSource, float fStartFrame, float fEndFrame, string sNewAnimationName) {
 			sbyte* sNewName = Module.ConvertStringToChar(sNewAnimationName);
-			int ret = Module.gr(pActor, iAnimationSource, fStartFrame, fEndFrame, sNewName);
+			int ret = Module.CTVActor_AddAnimationRange(pActor, iAnimationSource, fStartFrame, fEndFrame, sNewName);
 			if (sNewName != null) {
 				Module.delete((void *)sNewName);
 			}
@@ -751,16 +751,16 @@ namespace RALVEVEX
 		}
 
 		public unsafe void SetAnimationRange(int iAnimationSource, float fStartFrame, float fEndFrame) {
-			Module.gs(pActor, iAnimationSource, fStartFrame, fEndFrame);
+			Module.CTVActor_SetAnimationRange(pActor, iAnimationSource, fStartFrame, fEndFrame);
 		}
 
 		public unsafe void SetCustomAnimation(float fStartFrame, float fEndFrame) {
-			Module.gt(pActor, fStartFrame, fEndFrame);
+			Module.CTVActor_SetCustomAnimation(pActor, fStartFrame, fEndFrame);
 		}
 
 		public unsafe void SetTag(string sTag) {
 			sbyte* tag = Module.ConvertStringToChar(sTag);
-			Module.gu(pActor, tag);
+			Module.CTVActor_SetTag(pActor, tag);
 			if (tag != null) {
 				Module.delete((void *)tag);
 			}
@@ -768,7 +768,7 @@ namespace RALVEVEX
 
 		public unsafe string GetTag() {
 			string sTag = null;
-			Module.ConvertCharToString(Module.gv(pActor), ref sTag);
+			Module.ConvertCharToString(Module.CTVActor_GetTag(pActor), ref sTag);
 			return sTag;
 		}
 
@@ -777,33 +777,33 @@ namespace RALVEVEX
 		/// this value.
 		/// </summary>
 		public unsafe void SetUserData(int i32bitsData) {
-			Module.gw(pActor, i32bitsData);
+			Module.CTVActor_SetUserData(pActor, i32bitsData);
 		}
 
 		public unsafe int GetUserData() {
-			return Module.gx(pActor);
+			return Module.CTVActor_GetUserData(pActor);
 		}
 
 		/// <summary>
 		/// bKeepMatrix defaults to true and bRemoveScale to false.
 		/// </summary>
 		public unsafe void AttachTo(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex) {
-			Module.gy(pActor, (int)eObjectType, iObjectIndex, iSubIndex, true, false);
+			Module.CTVActor_AttachTo(pActor, (int)eObjectType, iObjectIndex, iSubIndex, true, false);
 		}
 
 		/// <summary>
 		/// bRemoveScale stays false.
 		/// </summary>
 		public unsafe void AttachTo(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, [MarshalAs(UnmanagedType.U1)] bool bKeepMatrix) {
-			Module.gy(pActor, (int)eObjectType, iObjectIndex, iSubIndex, bKeepMatrix, false);
+			Module.CTVActor_AttachTo(pActor, (int)eObjectType, iObjectIndex, iSubIndex, bKeepMatrix, false);
 		}
 
 		public unsafe void AttachTo(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, [MarshalAs(UnmanagedType.U1)] bool bKeepMatrix, [MarshalAs(UnmanagedType.U1)] bool bRemoveScale) {
-			Module.gy(pActor, (int)eObjectType, iObjectIndex, iSubIndex, bKeepMatrix, bRemoveScale);
+			Module.CTVActor_AttachTo(pActor, (int)eObjectType, iObjectIndex, iSubIndex, bKeepMatrix, bRemoveScale);
 		}
 
 		public unsafe void SetParent(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex) {
-			Module.gz(pActor, (int)eObjectType, iObjectIndex, iSubIndex);
+			Module.CTVActor_SetParent(pActor, (int)eObjectType, iObjectIndex, iSubIndex);
 		}
 
 		/// <summary>
@@ -812,44 +812,44 @@ namespace RALVEVEX
 		/// offset.
 		/// </summary>
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, 0f, 0f, 0f, 0f, 0f, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, 0f, 0f, 0f, 0f, 0f, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, 0f, 0f, 0f, 0f, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, 0f, 0f, 0f, 0f, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, 0f, 0f, 0f, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, 0f, 0f, 0f, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, 0f, 0f, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, 0f, 0f, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, 0f, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, 0f, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, 0f, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, 0f, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY, float fRotationOffsetZ) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, fRotationOffsetZ, false);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, fRotationOffsetZ, false);
 		}
 
 		public unsafe void SetParentEx(CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY, float fRotationOffsetZ, [MarshalAs(UnmanagedType.U1)] bool bRemoveScale) {
-			Module.ha(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, fRotationOffsetZ, bRemoveScale);
+			Module.CTVActor_SetParentEx(pActor, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, fRotationOffsetZ, bRemoveScale);
 		}
 
 		public unsafe void SetGroupEnable(int iGroup, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.hf(pActor, iGroup, bEnable);
+			Module.CTVActor_SetGroupEnable(pActor, iGroup, bEnable);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool GetGroupEnable(int iGroup) {
-			return Module.hg(pActor, iGroup);
+			return Module.CTVActor_GetGroupEnable(pActor, iGroup);
 		}
 
 		/// <summary>
@@ -857,7 +857,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void ExportAnimations(string sDatasource) {
 			sbyte* strDatasource = Module.ConvertStringToChar(sDatasource);
-			Module.hh(pActor, strDatasource, -1);
+			Module.CTVActor_ExportAnimations(pActor, strDatasource, -1);
 			if (strDatasource != null) {
 				Module.delete((void *)strDatasource);
 			}
@@ -865,7 +865,7 @@ namespace RALVEVEX
 
 		public unsafe void ExportAnimations(string sDatasource, int iSpecificAnimation) {
 			sbyte* strDatasource = Module.ConvertStringToChar(sDatasource);
-			Module.hh(pActor, strDatasource, iSpecificAnimation);
+			Module.CTVActor_ExportAnimations(pActor, strDatasource, iSpecificAnimation);
 			if (strDatasource != null) {
 				Module.delete((void *)strDatasource);
 			}
@@ -877,7 +877,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ImportAnimations(string sDatasource) {
 			sbyte* strDatasource = Module.ConvertStringToChar(sDatasource);
-			bool ret = Module.hi(pActor, strDatasource, true, true);
+			bool ret = Module.CTVActor_ImportAnimations(pActor, strDatasource, true, true);
 			if (strDatasource != null) {
 				Module.delete((void *)strDatasource);
 			}
@@ -890,7 +890,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ImportAnimations(string sDatasource, [MarshalAs(UnmanagedType.U1)] bool bAppendAnimations) {
 			sbyte* strDatasource = Module.ConvertStringToChar(sDatasource);
-			bool ret = Module.hi(pActor, strDatasource, bAppendAnimations, true);
+			bool ret = Module.CTVActor_ImportAnimations(pActor, strDatasource, bAppendAnimations, true);
 			if (strDatasource != null) {
 				Module.delete((void *)strDatasource);
 			}
@@ -900,7 +900,7 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ImportAnimations(string sDatasource, [MarshalAs(UnmanagedType.U1)] bool bAppendAnimations, [MarshalAs(UnmanagedType.U1)] bool bMatchBoneNames) {
 			sbyte* strDatasource = Module.ConvertStringToChar(sDatasource);
-			bool ret = Module.hi(pActor, strDatasource, bAppendAnimations, bMatchBoneNames);
+			bool ret = Module.CTVActor_ImportAnimations(pActor, strDatasource, bAppendAnimations, bMatchBoneNames);
 			if (strDatasource != null) {
 				Module.delete((void *)strDatasource);
 			}
@@ -911,22 +911,22 @@ namespace RALVEVEX
 		/// Passes zero for all three axes.
 		/// </summary>
 		public unsafe void MoveRelative() {
-			Module.hj(pActor, 0f, 0f, 0f);
+			Module.CTVActor_MoveRelative(pActor, 0f, 0f, 0f);
 		}
 
 		/// <summary>
 		/// Unspecified axes are passed as 0. The argument order sent to hj is front, up, right.
 		/// </summary>
 		public unsafe void MoveRelative(float fFront) {
-			Module.hj(pActor, fFront, 0f, 0f);
+			Module.CTVActor_MoveRelative(pActor, fFront, 0f, 0f);
 		}
 
 		public unsafe void MoveRelative(float fFront, float fUp) {
-			Module.hj(pActor, fFront, fUp, 0f);
+			Module.CTVActor_MoveRelative(pActor, fFront, fUp, 0f);
 		}
 
 		public unsafe void MoveRelative(float fFront, float fUp, float fRight) {
-			Module.hj(pActor, fFront, fUp, fRight);
+			Module.CTVActor_MoveRelative(pActor, fFront, fUp, fRight);
 		}
 
 		/// <summary>
@@ -937,7 +937,7 @@ namespace RALVEVEX
 			if (sShader != null) {
 				ctvShader = sShader.GetCorePointer();
 			}
-			Module.hk(pActor, ctvShader);
+			Module.CTVActor_SetShader(pActor, ctvShader);
 		}
 
 		/// <summary>
@@ -948,61 +948,61 @@ namespace RALVEVEX
 			if (sShader != null) {
 				ctvShader = sShader.GetCorePointer();
 			}
-			Module.hl(pActor, ctvShader, bMatchActorFormat, iGroupIndex);
+			Module.CTVActor_SetShaderEx(pActor, ctvShader, bMatchActorFormat, iGroupIndex);
 		}
 
 		public unsafe void SetMaxUpdateFrequency([MarshalAs(UnmanagedType.U1)] bool bEnableLimit, int iMaxUpdateFPS) {
-			Module.hm(pActor, bEnableLimit, iMaxUpdateFPS);
+			Module.CTVActor_SetMaxUpdateFrequency(pActor, bEnableLimit, iMaxUpdateFPS);
 		}
 
 		public unsafe void RenameAnimation(int iAnimationID, string sNewName) {
 			sbyte* newName = Module.ConvertStringToChar(sNewName);
-			Module.hn(pActor, iAnimationID, newName);
+			Module.CTVActor_RenameAnimation(pActor, iAnimationID, newName);
 			if (newName != null) {
 				Module.delete((void *)newName);
 			}
 		}
 
 		public unsafe void InvertNormals() {
-			Module.ho(pActor);
+			Module.CTVActor_InvertNormals(pActor);
 		}
 
 		public unsafe int GetEntityIndex() {
-			return Module.hp(pActor);
+			return Module.CTVActor_GetEntityIndex(pActor);
 		}
 
 		public unsafe void SetBlendingModeEx(CONST_TV_BLENDEX eSourceBlend, CONST_TV_BLENDEX eDestBlend) {
-			Module.hq(pActor, (int)eSourceBlend, (int)eDestBlend);
+			Module.CTVActor_SetBlendingModeEx(pActor, (int)eSourceBlend, (int)eDestBlend);
 		}
 
 		public unsafe void SetBlendingMode(CONST_TV_BLENDINGMODE eBlending) {
-			Module.hr(pActor, (int)eBlending);
+			Module.CTVActor_SetBlendingMode(pActor, (int)eBlending);
 		}
 
 		/// <summary>
 		/// bForLighting defaults to false.
 		/// </summary>
 		public unsafe void SetColor(int cColor) {
-			Module.hs(pActor, cColor, false);
+			Module.CTVActor_SetColor(pActor, cColor, false);
 		}
 
 		public unsafe void SetColor(int cColor, [MarshalAs(UnmanagedType.U1)] bool bForLighting) {
-			Module.hs(pActor, cColor, bForLighting);
+			Module.CTVActor_SetColor(pActor, cColor, bForLighting);
 		}
 
 		public unsafe void SetAttachMode([MarshalAs(UnmanagedType.U1)] bool bRemoveParentScale, [MarshalAs(UnmanagedType.U1)] bool bOnlyPosition) {
-			Module.ht(pActor, bRemoveParentScale, bOnlyPosition);
+			Module.CTVActor_SetAttachMode(pActor, bRemoveParentScale, bOnlyPosition);
 		}
 
 		public unsafe string GetGroupName(int iGroup) {
 			string sName = null;
-			Module.ConvertCharToString(Module.hu(pActor, iGroup), ref sName);
+			Module.ConvertCharToString(Module.CTVActor_GetGroupName(pActor, iGroup), ref sName);
 			return sName;
 		}
 
 		public unsafe void SetGroupName(int iGroup, string sGroupName) {
 			sbyte* groupName = Module.ConvertStringToChar(sGroupName);
-			Module.hv(pActor, iGroup, groupName);
+			Module.CTVActor_SetGroupName(pActor, iGroup, groupName);
 			if (groupName != null) {
 				Module.delete((void *)groupName);
 			}
@@ -1010,7 +1010,7 @@ namespace RALVEVEX
 
 		public unsafe int GetGroupByName(string sGroup) {
 			sbyte* strGroup = Module.ConvertStringToChar(sGroup);
-			int ret = Module.hw(pActor, strGroup);
+			int ret = Module.CTVActor_GetGroupByName(pActor, strGroup);
 			if (strGroup != null) {
 				Module.delete((void *)strGroup);
 			}
@@ -1018,7 +1018,7 @@ namespace RALVEVEX
 		}
 
 		public unsafe void EnableMotionBlur([MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.hx(pActor, bEnable);
+			Module.CTVActor_EnableMotionBlur(pActor, bEnable);
 		}
 
 		/// <summary>
@@ -1026,15 +1026,15 @@ namespace RALVEVEX
 		/// without a layer argument targets layer 0.
 		/// </summary>
 		public unsafe void SetBlendedAnimationID(int iAnimationID) {
-			Module.hy(pActor, iAnimationID, 1f, 0);
+			Module.CTVActor_SetBlendedAnimationID(pActor, iAnimationID, 1f, 0);
 		}
 
 		public unsafe void SetBlendedAnimationID(int iAnimationID, float fWeight) {
-			Module.hy(pActor, iAnimationID, fWeight, 0);
+			Module.CTVActor_SetBlendedAnimationID(pActor, iAnimationID, fWeight, 0);
 		}
 
 		public unsafe void SetBlendedAnimationID(int iAnimationID, float fWeight, int iBlendedAnimationLayer) {
-			Module.hy(pActor, iAnimationID, fWeight, iBlendedAnimationLayer);
+			Module.CTVActor_SetBlendedAnimationID(pActor, iAnimationID, fWeight, iBlendedAnimationLayer);
 		}
 
 		/// <summary>
@@ -1043,7 +1043,7 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void SetBlendedAnimationByName(string sAnimationName) {
 			sbyte* anim = Module.ConvertStringToChar(sAnimationName);
-			Module.hz(pActor, anim, 1f, 0);
+			Module.CTVActor_SetBlendedAnimationByName(pActor, anim, 1f, 0);
 			if (anim != null) {
 				Module.delete((void *)anim);
 			}
@@ -1051,7 +1051,7 @@ namespace RALVEVEX
 
 		public unsafe void SetBlendedAnimationByName(string sAnimationName, float fWeight) {
 			sbyte* anim = Module.ConvertStringToChar(sAnimationName);
-			Module.hz(pActor, anim, fWeight, 0);
+			Module.CTVActor_SetBlendedAnimationByName(pActor, anim, fWeight, 0);
 			if (anim != null) {
 				Module.delete((void *)anim);
 			}
@@ -1059,7 +1059,7 @@ namespace RALVEVEX
 
 		public unsafe void SetBlendedAnimationByName(string sAnimationName, float fWeight, int iBlendedAnimationLayer) {
 			sbyte* anim = Module.ConvertStringToChar(sAnimationName);
-			Module.hz(pActor, anim, fWeight, iBlendedAnimationLayer);
+			Module.CTVActor_SetBlendedAnimationByName(pActor, anim, fWeight, iBlendedAnimationLayer);
 			if (anim != null) {
 				Module.delete((void *)anim);
 			}
@@ -1069,106 +1069,106 @@ namespace RALVEVEX
 		/// Targets layer 0.
 		/// </summary>
 		public unsafe void PlayBlendedAnimation(float fAnimationSpeed) {
-			Module.ia(pActor, fAnimationSpeed, 0);
+			Module.CTVActor_PlayBlendedAnimation(pActor, fAnimationSpeed, 0);
 		}
 
 		public unsafe void PlayBlendedAnimation(float fAnimationSpeed, int iBlendedAnimationLayer) {
-			Module.ia(pActor, fAnimationSpeed, iBlendedAnimationLayer);
+			Module.CTVActor_PlayBlendedAnimation(pActor, fAnimationSpeed, iBlendedAnimationLayer);
 		}
 
 		public unsafe void PauseBlendedAnimation() {
-			Module.ib(pActor, 0);
+			Module.CTVActor_PauseBlendedAnimation(pActor, 0);
 		}
 
 		public unsafe void PauseBlendedAnimation(int iBlendedAnimationLayer) {
-			Module.ib(pActor, iBlendedAnimationLayer);
+			Module.CTVActor_PauseBlendedAnimation(pActor, iBlendedAnimationLayer);
 		}
 
 		public unsafe void StopBlendedAnimation() {
-			Module.ic(pActor, 0);
+			Module.CTVActor_StopBlendedAnimation(pActor, 0);
 		}
 
 		public unsafe void StopBlendedAnimation(int iBlendedAnimationLayer) {
-			Module.ic(pActor, iBlendedAnimationLayer);
+			Module.CTVActor_StopBlendedAnimation(pActor, iBlendedAnimationLayer);
 		}
 
 		public unsafe void SetBlendedAnimationWeight(float fWeight) {
-			Module.ie(pActor, fWeight, 0);
+			Module.CTVActor_SetBlendedAnimationWeight(pActor, fWeight, 0);
 		}
 
 		public unsafe void SetBlendedAnimationWeight(float fWeight, int iBlendedAnimationLayer) {
-			Module.ie(pActor, fWeight, iBlendedAnimationLayer);
+			Module.CTVActor_SetBlendedAnimationWeight(pActor, fWeight, iBlendedAnimationLayer);
 		}
 
 		public unsafe void SetBlendedAnimationLoop([MarshalAs(UnmanagedType.U1)] bool bLooping) {
-			Module.ig(pActor, bLooping, 0);
+			Module.CTVActor_SetBlendedAnimationLoop(pActor, bLooping, 0);
 		}
 
 		public unsafe void SetBlendedAnimationLoop([MarshalAs(UnmanagedType.U1)] bool bLooping, int iBlendedAnimationLayer) {
-			Module.ig(pActor, bLooping, iBlendedAnimationLayer);
+			Module.CTVActor_SetBlendedAnimationLoop(pActor, bLooping, iBlendedAnimationLayer);
 		}
 
 		/// <summary>
 		/// Passes 0 as the node key.
 		/// </summary>
 		public unsafe void ResetPath() {
-			Module.ii(pActor, 0f);
+			Module.CTVActor_ResetPath(pActor, 0f);
 		}
 
 		public unsafe void ResetPath(float fNodeKey) {
-			Module.ii(pActor, fNodeKey);
+			Module.CTVActor_ResetPath(pActor, fNodeKey);
 		}
 
 		public unsafe void SetOverlay([MarshalAs(UnmanagedType.U1)] bool bOverlayEnable) {
-			Module.ij(pActor, bOverlayEnable);
+			Module.CTVActor_SetOverlay(pActor, bOverlayEnable);
 		}
 
 		public unsafe void ForceMatrixUpdate() {
-			Module.ik(pActor);
+			Module.CTVActor_ForceMatrixUpdate(pActor);
 		}
 
 		public unsafe void SetClamping([MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.il(pActor, bEnable);
+			Module.CTVActor_SetClamping(pActor, bEnable);
 		}
 
 		public unsafe int GetAnimationID() {
-			return Module.im(pActor);
+			return Module.CTVActor_GetAnimationID(pActor);
 		}
 
 		public unsafe int GetBlendedAnimationID(int iBlendedAnimationLayer) {
-			return Module.io(pActor, iBlendedAnimationLayer);
+			return Module.CTVActor_GetBlendedAnimationID(pActor, iBlendedAnimationLayer);
 		}
 
 		public unsafe void SetBoneEnable(int iBoneId, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
-			Module.ip(pActor, iBoneId, bEnable);
+			Module.CTVActor_SetBoneEnable(pActor, iBoneId, bEnable);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsBoneEnabled(int iBoneId) {
-			return Module.iq(pActor, iBoneId);
+			return Module.CTVActor_IsBoneEnabled(pActor, iBoneId);
 		}
 
 		public unsafe void SetBlendedAnimationKeyFrame(float fKeyFrame) {
-			Module.ir(pActor, fKeyFrame, 0);
+			Module.CTVActor_SetBlendedAnimationKeyFrame(pActor, fKeyFrame, 0);
 		}
 
 		public unsafe void SetBlendedAnimationKeyFrame(float fKeyFrame, int iBlendedAnimationLayer) {
-			Module.ir(pActor, fKeyFrame, iBlendedAnimationLayer);
+			Module.CTVActor_SetBlendedAnimationKeyFrame(pActor, fKeyFrame, iBlendedAnimationLayer);
 		}
 
 		/// <summary>
 		/// Reads layer 0.
 		/// </summary>
 		public unsafe float GetBlendedAnimationKeyFrame() {
-			return Module.it(pActor, 0);
+			return Module.CTVActor_GetBlendedAnimationKeyFrame(pActor, 0);
 		}
 
 		public unsafe float GetBlendedAnimationKeyFrame(int iBlendedAnimationLayer) {
-			return Module.it(pActor, iBlendedAnimationLayer);
+			return Module.CTVActor_GetBlendedAnimationKeyFrame(pActor, iBlendedAnimationLayer);
 		}
 
 		public unsafe void OptimizeAnimations() {
-			Module.iu(pActor);
+			Module.CTVActor_OptimizeAnimations(pActor);
 		}
 
 		/// <summary>
@@ -1177,7 +1177,7 @@ namespace RALVEVEX
 		/// not by reference. Returns null when iy returns null.
 		/// </summary>
 		public unsafe TVMesh GetDeformedMesh() {
-			CTVMesh* ctvMesh = Module.iy(pActor);
+			CTVMesh* ctvMesh = Module.CTVActor_GetDeformedMesh(pActor);
 			if (ctvMesh == null) {
 				return null;
 			}
@@ -1191,7 +1191,7 @@ namespace RALVEVEX
 		/// between results does not hold.
 		/// </summary>
 		public unsafe TVShader GetShader() {
-			CTVShader* ctvShader = Module.ja(pActor, -1);
+			CTVShader* ctvShader = Module.CTVActor_GetShader(pActor, -1);
 			if (ctvShader == null) {
 				return null;
 			}
@@ -1205,7 +1205,7 @@ namespace RALVEVEX
 		/// wrapper.
 		/// </summary>
 		public unsafe TVShader GetShader(int iGroup) {
-			CTVShader* ctvShader = Module.ja(pActor, iGroup);
+			CTVShader* ctvShader = Module.CTVActor_GetShader(pActor, iGroup);
 			if (ctvShader == null) {
 				return null;
 			}
@@ -1215,11 +1215,11 @@ namespace RALVEVEX
 		}
 
 		public unsafe void DeleteAnimationRange(int iAnimationIDRange) {
-			Module.jb(pActor, iAnimationIDRange);
+			Module.CTVActor_DeleteAnimationRange(pActor, iAnimationIDRange);
 		}
 
 		public unsafe void SetAnimationRangeInfo(int iAnimationID, int iSourceAnimation, float fStartKeyFrame, float fEndKeyFrame) {
-			Module.jd(pActor, iAnimationID, iSourceAnimation, fStartKeyFrame, fEndKeyFrame);
+			Module.CTVActor_SetAnimationRangeInfo(pActor, iAnimationID, iSourceAnimation, fStartKeyFrame, fEndKeyFrame);
 		}
 
 		/// <summary>
@@ -1230,15 +1230,15 @@ namespace RALVEVEX
 			if (pParentActor != null) {
 				pParentActor2 = pParentActor.GetCorePointer();
 			}
-			Module.je(pActor, pParentActor2);
+			Module.CTVActor_BindToActor(pActor, pParentActor2);
 		}
 
 		public unsafe void ResetTime() {
-			Module.jg(pActor);
+			Module.CTVActor_ResetTime(pActor);
 		}
 
 		public unsafe float GetPathCurrentNode() {
-			return Module.jh(pActor);
+			return Module.CTVActor_GetPathCurrentNode(pActor);
 		}
 
 		/// <summary>
@@ -1246,36 +1246,36 @@ namespace RALVEVEX
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsBlendedAnimationFinished(int iBlendAnimationLayer) {
-			return Module.ji(pActor, iBlendAnimationLayer);
+			return Module.CTVActor_IsBlendedAnimationFinished(pActor, iBlendAnimationLayer);
 		}
 
 		public unsafe void UpdateEx(float fElapsedTime) {
-			Module.jj(pActor, fElapsedTime);
+			Module.CTVActor_UpdateEx(pActor, fElapsedTime);
 		}
 
 		/// <summary>
 		/// bUseAdjacency defaults to true.
 		/// </summary>
 		public unsafe void SetTangentParameters(float fMaxAngleForSharedNormals, float fMaxAngleForSharedTangents) {
-			Module.jm(pActor, fMaxAngleForSharedNormals, fMaxAngleForSharedTangents, true);
+			Module.CTVActor_SetTangentParameters(pActor, fMaxAngleForSharedNormals, fMaxAngleForSharedTangents, true);
 		}
 
 		public unsafe void SetTangentParameters(float fMaxAngleForSharedNormals, float fMaxAngleForSharedTangents, [MarshalAs(UnmanagedType.U1)] bool bUseAdjacency) {
-			Module.jm(pActor, fMaxAngleForSharedNormals, fMaxAngleForSharedTangents, bUseAdjacency);
+			Module.CTVActor_SetTangentParameters(pActor, fMaxAngleForSharedNormals, fMaxAngleForSharedTangents, bUseAdjacency);
 		}
 
 		/// <summary>
 		/// Passes 0 as the light count and 0 as the fourth argument.
 		/// </summary>
 		public unsafe void SetCustomLights([MarshalAs(UnmanagedType.U1)] bool bUseCustomManagedLights) {
-			Module.jn(pActor, bUseCustomManagedLights, 0, 0);
+			Module.CTVActor_SetCustomLights(pActor, bUseCustomManagedLights, 0, 0);
 		}
 
 		/// <summary>
 		/// The fourth argument to jn stays 0 in every overload.
 		/// </summary>
 		public unsafe void SetCustomLights([MarshalAs(UnmanagedType.U1)] bool bUseCustomManagedLights, int iNumLights) {
-			Module.jn(pActor, bUseCustomManagedLights, iNumLights, 0);
+			Module.CTVActor_SetCustomLights(pActor, bUseCustomManagedLights, iNumLights, 0);
 		}
 
 		/// <summary>
@@ -1283,19 +1283,19 @@ namespace RALVEVEX
 		/// to 0.
 		/// </summary>
 		public unsafe void WeldVertices() {
-			Module.jo(pActor, 0f, 0f, 0f);
+			Module.CTVActor_WeldVertices(pActor, 0f, 0f, 0f);
 		}
 
 		public unsafe void WeldVertices(float fPositionEpsilon) {
-			Module.jo(pActor, fPositionEpsilon, 0f, 0f);
+			Module.CTVActor_WeldVertices(pActor, fPositionEpsilon, 0f, 0f);
 		}
 
 		public unsafe void WeldVertices(float fPositionEpsilon, float fNormalEpsilon) {
-			Module.jo(pActor, fPositionEpsilon, fNormalEpsilon, 0f);
+			Module.CTVActor_WeldVertices(pActor, fPositionEpsilon, fNormalEpsilon, 0f);
 		}
 
 		public unsafe void WeldVertices(float fPositionEpsilon, float fNormalEpsilon, float fUVEpsilon) {
-			Module.jo(pActor, fPositionEpsilon, fNormalEpsilon, fUVEpsilon);
+			Module.CTVActor_WeldVertices(pActor, fPositionEpsilon, fNormalEpsilon, fUVEpsilon);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace RALVEVEX
 			CTVMesh* returnValue;
 			// A null native result means nothing of that kind was hit, so callers get null rather
 			// than an empty wrapper.
-			if ((returnValue = Module.qu(pCollisionResult)) == null)
+			if ((returnValue = Module.CTVCollisionResult_GetCollisionMesh(pCollisionResult)) == null)
 			{
 				return null;
 			}
@@ -53,7 +53,7 @@ namespace RALVEVEX
 		public unsafe TVActor GetCollisionActor()
 		{
 			CTVActor* returnValue;
-			if ((returnValue = Module.qv(pCollisionResult)) == null)
+			if ((returnValue = Module.CTVCollisionResult_GetCollisionActor(pCollisionResult)) == null)
 			{
 				return null;
 			}
@@ -65,13 +65,13 @@ namespace RALVEVEX
 
 		public unsafe float GetCollisionDistance()
 		{
-			return Module.qw(pCollisionResult);
+			return Module.CTVCollisionResult_GetCollisionDistance(pCollisionResult);
 		}
 
 		public unsafe TVLandscape GetCollisionLandscape()
 		{
 			CTVLandscape* returnValue;
-			if ((returnValue = Module.qx(pCollisionResult)) == null)
+			if ((returnValue = Module.CTVCollisionResult_GetCollisionLandscape(pCollisionResult)) == null)
 			{
 				return null;
 			}
@@ -83,33 +83,33 @@ namespace RALVEVEX
 
 		public unsafe CONST_TV_OBJECT_TYPE GetCollisionObjectType()
 		{
-			return (CONST_TV_OBJECT_TYPE)Module.qy(pCollisionResult);
+			return (CONST_TV_OBJECT_TYPE)Module.CTVCollisionResult_GetCollisionObjectType(pCollisionResult);
 		}
 
 		public unsafe int GetCollisionLandscapeChunk()
 		{
-			return Module.rd(pCollisionResult);
+			return Module.CTVCollisionResult_GetCollisionLandscapeChunk(pCollisionResult);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsCollision()
 		{
-			return Module.re(pCollisionResult);
+			return Module.CTVCollisionResult_IsCollision(pCollisionResult);
 		}
 
 		public unsafe int GetCollisionBone()
 		{
-			return Module.rf(pCollisionResult);
+			return Module.CTVCollisionResult_GetCollisionBone(pCollisionResult);
 		}
 
 		public unsafe int GetCollisionGroup()
 		{
-			return Module.rg(pCollisionResult);
+			return Module.CTVCollisionResult_GetCollisionGroup(pCollisionResult);
 		}
 
 		public unsafe int GetCollisionFaceId()
 		{
-			return Module.rh(pCollisionResult);
+			return Module.CTVCollisionResult_GetCollisionFaceId(pCollisionResult);
 		}
 
 		protected void __dtor()

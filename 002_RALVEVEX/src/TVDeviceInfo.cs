@@ -22,7 +22,7 @@ namespace RALVEVEX
 				if ((temp1 = (CTVDeviceInfo*)Module.@new(4U)) != null)
 				{
 					CTVDeviceInfo* newObj;
-					newObj = Module.ri(temp1);
+					newObj = Module.CTVDeviceInfo_Construct(temp1);
 					// The flag is set only after the constructor returns, so the finally block
 					// frees the raw memory just when construction threw.
 					flag = true;
@@ -53,7 +53,7 @@ namespace RALVEVEX
 				{
 					// Runs the native destructor before freeing, then takes the new pointer
 					// without copying it, so the caller must not free pCore separately.
-					Module.rj(temp2);
+					Module.CTVDeviceInfo_Destruct(temp2);
 					Module.delete((void*)temp2);
 				}
 			}
@@ -79,63 +79,63 @@ namespace RALVEVEX
 
 		public unsafe int GetAdapterCount()
 		{
-			return Module.rk(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetAdapterCount(pDeviceInfo);
 		}
 
 		public unsafe void SetCurrentAdapter(int iAdapter)
 		{
-			Module.rl(pDeviceInfo, iAdapter);
+			Module.CTVDeviceInfo_SetCurrentAdapter(pDeviceInfo, iAdapter);
 		}
 
 		public unsafe int GetDisplayModeCount()
 		{
-			return Module.rm(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetDisplayModeCount(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsPixelShaderSupported()
 		{
-			return Module.rp(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsPixelShaderSupported(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsVertexShaderSupported()
 		{
-			return Module.rq(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsVertexShaderSupported(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsStencilShadowsSupported()
 		{
-			return Module.rr(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsStencilShadowsSupported(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsBumpmappingSupported()
 		{
-			return Module.rs(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsBumpmappingSupported(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsReflectionSupported()
 		{
-			return Module.rt(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsReflectionSupported(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsDoubleSidedStencilSupported()
 		{
-			return Module.ru(pDeviceInfo);
+			return Module.CTVDeviceInfo_IsDoubleSidedStencilSupported(pDeviceInfo);
 		}
 
 		public unsafe float GetMaxPixelShaderVersion()
 		{
-			return Module.rv(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetMaxPixelShaderVersion(pDeviceInfo);
 		}
 
 		public unsafe float GetMaxVertexShaderVersion()
 		{
-			return Module.rw(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetMaxVertexShaderVersion(pDeviceInfo);
 		}
 
 		public unsafe string GetAdapterName()
@@ -143,49 +143,49 @@ namespace RALVEVEX
 			string destination = null;
 			// The native call returns a C string; a managed copy is built, so later native changes
 			// do not affect the returned value.
-			Module.ConvertCharToString(Module.rx(pDeviceInfo), ref destination);
+			Module.ConvertCharToString(Module.CTVDeviceInfo_GetAdapterName(pDeviceInfo), ref destination);
 			return destination;
 		}
 
 		public unsafe string GetDriverName()
 		{
 			string destination = null;
-			Module.ConvertCharToString(Module.ry(pDeviceInfo), ref destination);
+			Module.ConvertCharToString(Module.CTVDeviceInfo_GetDriverName(pDeviceInfo), ref destination);
 			return destination;
 		}
 
 		public unsafe int GetAdapterID()
 		{
-			return Module.rz(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetAdapterID(pDeviceInfo);
 		}
 
 		public unsafe int GetMaxAnisotropy()
 		{
-			return Module.sa(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetMaxAnisotropy(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsAntialiasingSupported(CONST_TV_MULTISAMPLE_TYPE eMultiSampleNumber)
 		{
 			// Omitting bWindowed tests full-screen support, because false is passed.
-			return Module.sb(pDeviceInfo, (int)eMultiSampleNumber, false);
+			return Module.CTVDeviceInfo_IsAntialiasingSupported(pDeviceInfo, (int)eMultiSampleNumber, false);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsAntialiasingSupported(CONST_TV_MULTISAMPLE_TYPE eMultiSampleNumber, [MarshalAs(UnmanagedType.U1)] bool bWindowed)
 		{
-			return Module.sb(pDeviceInfo, (int)eMultiSampleNumber, bWindowed);
+			return Module.CTVDeviceInfo_IsAntialiasingSupported(pDeviceInfo, (int)eMultiSampleNumber, bWindowed);
 		}
 
 		public unsafe int GetMaxMRTCount()
 		{
-			return Module.sc(pDeviceInfo);
+			return Module.CTVDeviceInfo_GetMaxMRTCount(pDeviceInfo);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsRenderSurfaceFormatSupported(int iRenderSurfaceFormat)
 		{
-			return Module.sd(pDeviceInfo, iRenderSurfaceFormat);
+			return Module.CTVDeviceInfo_IsRenderSurfaceFormatSupported(pDeviceInfo, iRenderSurfaceFormat);
 		}
 
 		protected unsafe void __dtor()

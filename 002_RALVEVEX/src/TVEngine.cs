@@ -22,7 +22,7 @@ namespace RALVEVEX
 				if ((temp1 = (CTVEngine*)Module.@new(4U)) != null)
 				{
 					CTVEngine* newObj;
-					newObj = Module.sf(temp1);
+					newObj = Module.CTVEngine_Construct(temp1);
 					flag = true;
 					pEngine = newObj;
 				}
@@ -50,7 +50,7 @@ namespace RALVEVEX
 				{
 					// Destroys and frees the old engine before storing pCore; the caller hands its
 					// ownership over.
-					Module.sg(temp2);
+					Module.CTVEngine_Destruct(temp2);
 					Module.delete((void*)temp2);
 				}
 			}
@@ -77,13 +77,13 @@ namespace RALVEVEX
 		public unsafe bool Init3DWindowed(IntPtr hWnd)
 		{
 			// The short overload enables TL by passing true.
-			return Module.sh(pEngine, (HWND__*)hWnd.ToPointer(), true);
+			return Module.CTVEngine_Init3DWindowed(pEngine, (HWND__*)hWnd.ToPointer(), true);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DWindowed(IntPtr hWnd, [MarshalAs(UnmanagedType.U1)] bool bEnableTL)
 		{
-			return Module.sh(pEngine, (HWND__*)hWnd.ToPointer(), bEnableTL);
+			return Module.CTVEngine_Init3DWindowed(pEngine, (HWND__*)hWnd.ToPointer(), bEnableTL);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -91,63 +91,63 @@ namespace RALVEVEX
 		{
 			// Defaults are 32 bpp, TnL on, vsync off, depth format 0, gamma 1.0 and no form
 			// handle.
-			return Module.si(pEngine, iWidth, iHeight, 32, true, false, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, 32, true, false, 0, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, true, false, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, true, false, 0, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, false, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, false, 0, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, 0, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, float fGamma)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, float fGamma, IntPtr iOptionalFormHandle)
 		{
-			return Module.si(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, (HWND__*)iOptionalFormHandle.ToPointer());
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)eDepthBufferFormat, fGamma, (HWND__*)iOptionalFormHandle.ToPointer());
 		}
 
 		public unsafe int RenderToScreen()
 		{
-			return Module.sj(pEngine);
+			return Module.CTVEngine_RenderToScreen(pEngine);
 		}
 
 		public unsafe int Clear()
 		{
-			return Module.sk(pEngine, false);
+			return Module.CTVEngine_Clear(pEngine, false);
 		}
 
 		public unsafe int Clear([MarshalAs(UnmanagedType.U1)] bool bOnlyZBuffer)
 		{
-			return Module.sk(pEngine, bOnlyZBuffer);
+			return Module.CTVEngine_Clear(pEngine, bOnlyZBuffer);
 		}
 
 		public unsafe int GetFPS()
 		{
-			return Module.sl(pEngine);
+			return Module.CTVEngine_GetFPS(pEngine);
 		}
 
 		public unsafe void AddToLog(string text)
@@ -155,7 +155,7 @@ namespace RALVEVEX
 			// The string is converted to a native copy and freed right after the call, so native
 			// code must not keep the pointer.
 			sbyte* temp0 = Module.ConvertStringToChar(text);
-			Module.sm(pEngine, temp0);
+			Module.CTVEngine_AddToLog(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -171,13 +171,13 @@ namespace RALVEVEX
 				temp0 = newViewport.GetCorePointer();
 			}
 
-			Module.sn(pEngine, temp0);
+			Module.CTVEngine_SetViewport(pEngine, temp0);
 		}
 
 		public unsafe TVViewport GetViewport()
 		{
 			CTVViewport* returnValue;
-			if ((returnValue = Module.so(pEngine)) == null)
+			if ((returnValue = Module.CTVEngine_GetViewport(pEngine)) == null)
 			{
 				return null;
 			}
@@ -194,7 +194,7 @@ namespace RALVEVEX
 			sbyte* temp2 = Module.ConvertStringToChar(sViewportName);
 			// The name buffer is freed before the null check, so it is released whether or not
 			// creation succeeded.
-			CTVViewport* returnValue = Module.sp(pEngine, (HWND__*)newHwnd.ToPointer(), temp2);
+			CTVViewport* returnValue = Module.CTVEngine_CreateViewport(pEngine, (HWND__*)newHwnd.ToPointer(), temp2);
 			if (temp2 != null)
 			{
 				Module.delete((void*)temp2);
@@ -213,7 +213,7 @@ namespace RALVEVEX
 		public unsafe TVCamera GetCamera()
 		{
 			CTVCamera* returnValue;
-			if ((returnValue = Module.sq(pEngine)) == null)
+			if ((returnValue = Module.CTVEngine_GetCamera(pEngine)) == null)
 			{
 				return null;
 			}
@@ -231,23 +231,23 @@ namespace RALVEVEX
 				temp0 = newCamera.GetCorePointer();
 			}
 
-			Module.sr(pEngine, temp0);
+			Module.CTVEngine_SetCamera(pEngine, temp0);
 		}
 
 		public unsafe float TimeElapsed()
 		{
-			return Module.ss(pEngine);
+			return Module.CTVEngine_TimeElapsed(pEngine);
 		}
 
 		public unsafe float AccurateTimeElapsed()
 		{
-			return Module.st(pEngine);
+			return Module.CTVEngine_AccurateTimeElapsed(pEngine);
 		}
 
 		public unsafe void SetSearchDirectory(string sSearchDirectory)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sSearchDirectory);
-			Module.su(pEngine, temp0);
+			Module.CTVEngine_SetSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -256,29 +256,29 @@ namespace RALVEVEX
 
 		public unsafe int TickCount()
 		{
-			return Module.sw(pEngine);
+			return Module.CTVEngine_TickCount(pEngine);
 		}
 
 		public unsafe void SetAngleSystem(CONST_TV_ANGLE eAngleSystem)
 		{
-			Module.sy(pEngine, (int)eAngleSystem);
+			Module.CTVEngine_SetAngleSystem(pEngine, (int)eAngleSystem);
 		}
 
 		public unsafe void DisplayFPS([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
 			// Omitting the color passes 0.
-			Module.sz(pEngine, bEnable, 0);
+			Module.CTVEngine_DisplayFPS(pEngine, bEnable, 0);
 		}
 
 		public unsafe void DisplayFPS([MarshalAs(UnmanagedType.U1)] bool bEnable, int iColor)
 		{
-			Module.sz(pEngine, bEnable, iColor);
+			Module.CTVEngine_DisplayFPS(pEngine, bEnable, iColor);
 		}
 
 		public unsafe void Screenshot(string sFilename, CONST_TV_IMAGEFORMAT eImageFormat)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sFilename);
-			Module.ta(pEngine, temp0, (int)eImageFormat);
+			Module.CTVEngine_Screenshot(pEngine, temp0, (int)eImageFormat);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -290,50 +290,50 @@ namespace RALVEVEX
 		{
 			// -1 for bpp and a handle of -1 mark those values as not given, unlike SwitchWindowed,
 			// which passes null for "no handle".
-			return Module.tb(pEngine, iWidth, iHeight, -1, 0, (HWND__*)(-1));
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, -1, 0, (HWND__*)(-1));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP)
 		{
-			return Module.tb(pEngine, iWidth, iHeight, iBPP, 0, (HWND__*)(-1));
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, iBPP, 0, (HWND__*)(-1));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat)
 		{
-			return Module.tb(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)(-1));
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)(-1));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP, CONST_TV_DEPTHBUFFERFORMAT eDepthBufferFormat, IntPtr hOptionalNewHandle)
 		{
-			return Module.tb(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)hOptionalNewHandle.ToPointer());
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, iBPP, (int)eDepthBufferFormat, (HWND__*)hOptionalNewHandle.ToPointer());
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchWindowed()
 		{
 			// A null handle keeps the current window.
-			return Module.tc(pEngine, null);
+			return Module.CTVEngine_SwitchWindowed(pEngine, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchWindowed(IntPtr hOptionalNewHandle)
 		{
-			return Module.tc(pEngine, (HWND__*)hOptionalNewHandle.ToPointer());
+			return Module.CTVEngine_SwitchWindowed(pEngine, (HWND__*)hOptionalNewHandle.ToPointer());
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ResizeDevice()
 		{
-			return Module.td(pEngine);
+			return Module.CTVEngine_ResizeDevice(pEngine);
 		}
 
 		public unsafe void SetDebugFile(string sDebugFile)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sDebugFile);
-			Module.te(pEngine, temp0);
+			Module.CTVEngine_SetDebugFile(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -343,105 +343,105 @@ namespace RALVEVEX
 		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
 			// Shorter overloads pass false for every omitted output or minidump flag.
-			Module.tf(pEngine, bEnable, false, false, false);
+			Module.CTVEngine_SetDebugMode(pEngine, bEnable, false, false, false);
 		}
 
 		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole)
 		{
-			Module.tf(pEngine, bEnable, bWriteToDebugConsole, false, false);
+			Module.CTVEngine_SetDebugMode(pEngine, bEnable, bWriteToDebugConsole, false, false);
 		}
 
 		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole, [MarshalAs(UnmanagedType.U1)] bool bWriteToStdOut)
 		{
-			Module.tf(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, false);
+			Module.CTVEngine_SetDebugMode(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, false);
 		}
 
 		public unsafe void SetDebugMode([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bWriteToDebugConsole, [MarshalAs(UnmanagedType.U1)] bool bWriteToStdOut, [MarshalAs(UnmanagedType.U1)] bool bEnableMiniDump)
 		{
-			Module.tf(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, bEnableMiniDump);
+			Module.CTVEngine_SetDebugMode(pEngine, bEnable, bWriteToDebugConsole, bWriteToStdOut, bEnableMiniDump);
 		}
 
 		public unsafe void SetFPUPrecision([MarshalAs(UnmanagedType.U1)] bool bKeepDoublePrecision)
 		{
-			Module.tg(pEngine, bKeepDoublePrecision);
+			Module.CTVEngine_SetFPUPrecision(pEngine, bKeepDoublePrecision);
 		}
 
 		public unsafe void ShowWinCursor([MarshalAs(UnmanagedType.U1)] bool bShow)
 		{
-			Module.th(pEngine, bShow);
+			Module.CTVEngine_ShowWinCursor(pEngine, bShow);
 		}
 
 		public unsafe void SetVSync([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
-			Module.ti(pEngine, bEnable);
+			Module.CTVEngine_SetVSync(pEngine, bEnable);
 		}
 
 		public unsafe void SetAntialiasing([MarshalAs(UnmanagedType.U1)] bool bEnable, CONST_TV_MULTISAMPLE_TYPE eNumSamples)
 		{
-			Module.tj(pEngine, bEnable, (int)eNumSamples);
+			Module.CTVEngine_SetAntialiasing(pEngine, bEnable, (int)eNumSamples);
 		}
 
 		public unsafe void SetWatermarkParameters(CONST_TV_WATERMARKPLACE ePlace)
 		{
 			// The default watermark alpha is 0.8.
-			Module.tk(pEngine, (int)ePlace, 0.8f);
+			Module.CTVEngine_SetWatermarkParameters(pEngine, (int)ePlace, 0.8f);
 		}
 
 		public unsafe void SetWatermarkParameters(CONST_TV_WATERMARKPLACE ePlace, float fAlpha)
 		{
-			Module.tk(pEngine, (int)ePlace, fAlpha);
+			Module.CTVEngine_SetWatermarkParameters(pEngine, (int)ePlace, fAlpha);
 		}
 
 		public unsafe void ReleaseAll()
 		{
-			Module.tl(pEngine);
+			Module.CTVEngine_ReleaseAll(pEngine);
 		}
 
 		public unsafe void AllowMultithreading([MarshalAs(UnmanagedType.U1)] bool bAllow)
 		{
-			Module.tm(pEngine, bAllow);
+			Module.CTVEngine_AllowMultithreading(pEngine, bAllow);
 		}
 
 		public unsafe void SetInitAdapter(int iAdapter)
 		{
-			Module.tn(pEngine, iAdapter);
+			Module.CTVEngine_SetInitAdapter(pEngine, iAdapter);
 		}
 
 		public unsafe int RenderToOtherHWND(IntPtr hWnd)
 		{
-			return Module.to(pEngine, (HWND__*)hWnd.ToPointer());
+			return Module.CTVEngine_RenderToOtherHWND(pEngine, (HWND__*)hWnd.ToPointer());
 		}
 
 		public unsafe void EnableProfiler([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
-			Module.tp(pEngine, bEnable, false);
+			Module.CTVEngine_EnableProfiler(pEngine, bEnable, false);
 		}
 
 		public unsafe void EnableProfiler([MarshalAs(UnmanagedType.U1)] bool bEnable, [MarshalAs(UnmanagedType.U1)] bool bSilentProfiler)
 		{
-			Module.tp(pEngine, bEnable, bSilentProfiler);
+			Module.CTVEngine_EnableProfiler(pEngine, bEnable, bSilentProfiler);
 		}
 
 		public unsafe void EnableSmoothTime([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
 			// Smoothing averages over 10 frames when no count is given.
-			Module.tq(pEngine, bEnable, 10);
+			Module.CTVEngine_EnableSmoothTime(pEngine, bEnable, 10);
 		}
 
 		public unsafe void EnableSmoothTime([MarshalAs(UnmanagedType.U1)] bool bEnable, int iFramesAverage)
 		{
-			Module.tq(pEngine, bEnable, iFramesAverage);
+			Module.CTVEngine_EnableSmoothTime(pEngine, bEnable, iFramesAverage);
 		}
 
 		public unsafe void SetInternalShaderVersion(CONST_TV_SHADERMODEL eShaderModel)
 		{
-			Module.tr(pEngine, (int)eShaderModel);
+			Module.CTVEngine_SetInternalShaderVersion(pEngine, (int)eShaderModel);
 		}
 
 		public unsafe void SetWindowTitle(string sWindowName)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sWindowName);
-			Module.ts(pEngine, temp0);
+			Module.CTVEngine_SetWindowTitle(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -450,34 +450,34 @@ namespace RALVEVEX
 
 		public unsafe CONST_TV_SHADERMODEL GetInternalShaderVersion()
 		{
-			return (CONST_TV_SHADERMODEL)Module.tt(pEngine);
+			return (CONST_TV_SHADERMODEL)Module.CTVEngine_GetInternalShaderVersion(pEngine);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DNoRender(IntPtr hWnd)
 		{
-			return Module.tw(pEngine, (HWND__*)hWnd.ToPointer());
+			return Module.CTVEngine_Init3DNoRender(pEngine, (HWND__*)hWnd.ToPointer());
 		}
 
 		public unsafe CONST_TV_ANGLE GetAngleSystem()
 		{
-			return (CONST_TV_ANGLE)Module.ua(pEngine);
+			return (CONST_TV_ANGLE)Module.CTVEngine_GetAngleSystem(pEngine);
 		}
 
 		public unsafe void SetEffectCompileMode([MarshalAs(UnmanagedType.U1)] bool bForcePS20Compile)
 		{
-			Module.ub(pEngine, bForcePS20Compile);
+			Module.CTVEngine_SetEffectCompileMode(pEngine, bForcePS20Compile);
 		}
 
 		public unsafe void ClearSearchDirectories()
 		{
-			Module.uc(pEngine);
+			Module.CTVEngine_ClearSearchDirectories(pEngine);
 		}
 
 		public unsafe void RemoveSearchDirectory(string sRemoveSearchDirectory)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sRemoveSearchDirectory);
-			Module.ud(pEngine, temp0);
+			Module.CTVEngine_RemoveSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -487,7 +487,7 @@ namespace RALVEVEX
 		public unsafe void AddSearchDirectory(string sNewSearchDirectory)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sNewSearchDirectory);
-			Module.ue(pEngine, temp0);
+			Module.CTVEngine_AddSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -496,13 +496,13 @@ namespace RALVEVEX
 
 		public unsafe void SetREFMode([MarshalAs(UnmanagedType.U1)] bool bEnable)
 		{
-			Module.uf(pEngine, bEnable);
+			Module.CTVEngine_SetREFMode(pEngine, bEnable);
 		}
 
 		public unsafe void SetLicenseFile(string sLicenseFile)
 		{
 			sbyte* temp0 = Module.ConvertStringToChar(sLicenseFile);
-			Module.ug(pEngine, temp0);
+			Module.CTVEngine_SetLicenseFile(pEngine, temp0);
 			if (temp0 != null)
 			{
 				Module.delete((void*)temp0);
@@ -511,25 +511,25 @@ namespace RALVEVEX
 
 		public unsafe void ClearDepthBuffer()
 		{
-			Module.uh(pEngine);
+			Module.CTVEngine_ClearDepthBuffer(pEngine);
 		}
 
 		public unsafe string GetShaderProfile()
 		{
 			string destination = null;
-			Module.ConvertCharToString(Module.ui(pEngine), ref destination);
+			Module.ConvertCharToString(Module.CTVEngine_GetShaderProfile(pEngine), ref destination);
 			return destination;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsFullscreen()
 		{
-			return Module.uj(pEngine);
+			return Module.CTVEngine_IsFullscreen(pEngine);
 		}
 
 		public unsafe void SetMainBufferAlpha([MarshalAs(UnmanagedType.U1)] bool bForce32BitsAlphaFormat)
 		{
-			Module.uk(pEngine, bForce32BitsAlphaFormat);
+			Module.CTVEngine_SetMainBufferAlpha(pEngine, bForce32BitsAlphaFormat);
 		}
 
 		protected unsafe void __dtor()

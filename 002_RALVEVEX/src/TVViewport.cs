@@ -21,7 +21,7 @@ namespace RALVEVEX
 				if ((temp1 = (CTVViewport*)Module.@new(4U)) != null)
 				{
 					CTVViewport* newObj;
-					newObj = Module.bpi(temp1);
+					newObj = Module.CTVViewport_Construct(temp1);
 					flag = true;
 					pViewport = newObj;
 				}
@@ -49,7 +49,7 @@ namespace RALVEVEX
 				{
 					// Destroys and frees the currently held viewport before taking pCore, so
 					// calling this twice with the same pointer would destroy it.
-					Module.bpj(temp2);
+					Module.CTVViewport_Destruct(temp2);
 					Module.delete((void*)temp2);
 				}
 			}
@@ -74,12 +74,12 @@ namespace RALVEVEX
 
 		public unsafe void SetBackgroundColor(int iBackGroundColor)
 		{
-			Module.bpk(pViewport, iBackGroundColor);
+			Module.CTVViewport_SetBackgroundColor(pViewport, iBackGroundColor);
 		}
 
 		public unsafe void SetAutoResize([MarshalAs(UnmanagedType.U1)] bool bAutoResize)
 		{
-			Module.bpl(pViewport, bAutoResize);
+			Module.CTVViewport_SetAutoResize(pViewport, bAutoResize);
 		}
 
 		public unsafe IntPtr GetHWND()
@@ -87,19 +87,19 @@ namespace RALVEVEX
 			IntPtr intPtr;
 			intPtr = default(IntPtr);
 			// The native window handle is returned unchanged as an IntPtr.
-			intPtr = new IntPtr((void*)Module.bpm(pViewport));
+			intPtr = new IntPtr((void*)Module.CTVViewport_GetHWND(pViewport));
 			return intPtr;
 		}
 
 		public unsafe void SetHWND(IntPtr hWnd)
 		{
-			Module.bpn(pViewport, (HWND__*)hWnd.ToPointer());
+			Module.CTVViewport_SetHWND(pViewport, (HWND__*)hWnd.ToPointer());
 		}
 
 		public unsafe TVCamera GetCamera()
 		{
 			CTVCamera* returnValue;
-			if ((returnValue = Module.bpo(pViewport)) == null)
+			if ((returnValue = Module.CTVViewport_GetCamera(pViewport)) == null)
 			{
 				return null;
 			}
@@ -113,12 +113,12 @@ namespace RALVEVEX
 
 		public unsafe void SetTargetArea(int x, int y, int lWidth, int lHeight)
 		{
-			Module.bpp(pViewport, x, y, lWidth, lHeight);
+			Module.CTVViewport_SetTargetArea(pViewport, x, y, lWidth, lHeight);
 		}
 
 		public unsafe void Resize()
 		{
-			Module.bpr(pViewport);
+			Module.CTVViewport_Resize(pViewport);
 		}
 
 		public unsafe void SetCamera(TVCamera cCameraObject)
@@ -130,33 +130,33 @@ namespace RALVEVEX
 				temp0 = cCameraObject.GetCorePointer();
 			}
 
-			Module.bps(pViewport, temp0);
+			Module.CTVViewport_SetCamera(pViewport, temp0);
 		}
 
 		public unsafe int GetViewportIndex()
 		{
-			return Module.bpt(pViewport);
+			return Module.CTVViewport_GetViewportIndex(pViewport);
 		}
 
 		public unsafe void SetViewportIndex(int index)
 		{
-			Module.bpu(pViewport, index);
+			Module.CTVViewport_SetViewportIndex(pViewport, index);
 		}
 
 		public unsafe int GetWidth()
 		{
-			return Module.bpv(pViewport);
+			return Module.CTVViewport_GetWidth(pViewport);
 		}
 
 		public unsafe int GetHeight()
 		{
-			return Module.bpw(pViewport);
+			return Module.CTVViewport_GetHeight(pViewport);
 		}
 
 		public unsafe string GetName()
 		{
 			string destination = null;
-			Module.ConvertCharToString(Module.bpx(pViewport), ref destination);
+			Module.ConvertCharToString(Module.CTVViewport_GetName(pViewport), ref destination);
 			return destination;
 		}
 

@@ -11,120 +11,120 @@ public unsafe struct CTVDeviceInfo
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVDeviceInfo..ctor.</summary>
-    public static CTVDeviceInfo* ri(CTVDeviceInfo* temp1) {
-        Trace("ri", (IntPtr)temp1);
+    public static CTVDeviceInfo* CTVDeviceInfo_Construct(CTVDeviceInfo* temp1) {
+        Trace("CTVDeviceInfo_Construct", (IntPtr)temp1);
         return temp1;
     }
 
     /// <summary>Called by TVDeviceInfo.SetCorePointer.</summary>
-    public static void rj(CTVDeviceInfo* temp2) {
-        Trace("rj", (IntPtr)temp2);
+    public static void CTVDeviceInfo_Destruct(CTVDeviceInfo* temp2) {
+        Trace("CTVDeviceInfo_Destruct", (IntPtr)temp2);
     }
 
     /// <summary>Called by TVDeviceInfo.GetAdapterCount.</summary>
-    public static int rk(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rk", (IntPtr)pDeviceInfo);
+    public static int CTVDeviceInfo_GetAdapterCount(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetAdapterCount", (IntPtr)pDeviceInfo);
         return 0;
     }
 
     /// <summary>Called by TVDeviceInfo.SetCurrentAdapter.</summary>
-    public static void rl(CTVDeviceInfo* pDeviceInfo, int iAdapter) {
-        Trace("rl", (IntPtr)pDeviceInfo, iAdapter);
+    public static void CTVDeviceInfo_SetCurrentAdapter(CTVDeviceInfo* pDeviceInfo, int iAdapter) {
+        Trace("CTVDeviceInfo_SetCurrentAdapter", (IntPtr)pDeviceInfo, iAdapter);
     }
 
     /// <summary>Called by TVDeviceInfo.GetDisplayModeCount.</summary>
-    public static int rm(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rm", (IntPtr)pDeviceInfo);
+    public static int CTVDeviceInfo_GetDisplayModeCount(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetDisplayModeCount", (IntPtr)pDeviceInfo);
         return 0;
     }
 
     /// <summary>Called by TVDeviceInfo.IsPixelShaderSupported.</summary>
-    public static bool rp(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rp", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsPixelShaderSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsPixelShaderSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.IsVertexShaderSupported.</summary>
-    public static bool rq(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rq", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsVertexShaderSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsVertexShaderSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.IsStencilShadowsSupported.</summary>
-    public static bool rr(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rr", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsStencilShadowsSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsStencilShadowsSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.IsBumpmappingSupported.</summary>
-    public static bool rs(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rs", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsBumpmappingSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsBumpmappingSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.IsReflectionSupported.</summary>
-    public static bool rt(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rt", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsReflectionSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsReflectionSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.IsDoubleSidedStencilSupported.</summary>
-    public static bool ru(CTVDeviceInfo* pDeviceInfo) {
-        Trace("ru", (IntPtr)pDeviceInfo);
+    public static bool CTVDeviceInfo_IsDoubleSidedStencilSupported(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_IsDoubleSidedStencilSupported", (IntPtr)pDeviceInfo);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.GetMaxPixelShaderVersion.</summary>
-    public static float rv(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rv", (IntPtr)pDeviceInfo);
+    public static float CTVDeviceInfo_GetMaxPixelShaderVersion(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetMaxPixelShaderVersion", (IntPtr)pDeviceInfo);
         return default;
     }
 
     /// <summary>Called by TVDeviceInfo.GetMaxVertexShaderVersion.</summary>
-    public static float rw(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rw", (IntPtr)pDeviceInfo);
+    public static float CTVDeviceInfo_GetMaxVertexShaderVersion(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetMaxVertexShaderVersion", (IntPtr)pDeviceInfo);
         return default;
     }
 
     /// <summary>Called by TVDeviceInfo.GetAdapterName.</summary>
-    public static sbyte* rx(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rx", (IntPtr)pDeviceInfo);
+    public static sbyte* CTVDeviceInfo_GetAdapterName(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetAdapterName", (IntPtr)pDeviceInfo);
         return EmptyText();
     }
 
     /// <summary>Called by TVDeviceInfo.GetDriverName.</summary>
-    public static sbyte* ry(CTVDeviceInfo* pDeviceInfo) {
-        Trace("ry", (IntPtr)pDeviceInfo);
+    public static sbyte* CTVDeviceInfo_GetDriverName(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetDriverName", (IntPtr)pDeviceInfo);
         return EmptyText();
     }
 
     /// <summary>Called by TVDeviceInfo.GetAdapterID.</summary>
-    public static int rz(CTVDeviceInfo* pDeviceInfo) {
-        Trace("rz", (IntPtr)pDeviceInfo);
+    public static int CTVDeviceInfo_GetAdapterID(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetAdapterID", (IntPtr)pDeviceInfo);
         return 0;
     }
 
     /// <summary>Called by TVDeviceInfo.GetMaxAnisotropy.</summary>
-    public static int sa(CTVDeviceInfo* pDeviceInfo) {
-        Trace("sa", (IntPtr)pDeviceInfo);
+    public static int CTVDeviceInfo_GetMaxAnisotropy(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetMaxAnisotropy", (IntPtr)pDeviceInfo);
         return 0;
     }
 
     /// <summary>Called by TVDeviceInfo.IsAntialiasingSupported.</summary>
-    public static bool sb(CTVDeviceInfo* pDeviceInfo, int eMultiSampleNumber, bool bWindowed) {
-        Trace("sb", (IntPtr)pDeviceInfo, eMultiSampleNumber, bWindowed);
+    public static bool CTVDeviceInfo_IsAntialiasingSupported(CTVDeviceInfo* pDeviceInfo, int eMultiSampleNumber, bool bWindowed) {
+        Trace("CTVDeviceInfo_IsAntialiasingSupported", (IntPtr)pDeviceInfo, eMultiSampleNumber, bWindowed);
         return false;
     }
 
     /// <summary>Called by TVDeviceInfo.GetMaxMRTCount.</summary>
-    public static int sc(CTVDeviceInfo* pDeviceInfo) {
-        Trace("sc", (IntPtr)pDeviceInfo);
+    public static int CTVDeviceInfo_GetMaxMRTCount(CTVDeviceInfo* pDeviceInfo) {
+        Trace("CTVDeviceInfo_GetMaxMRTCount", (IntPtr)pDeviceInfo);
         return 0;
     }
 
     /// <summary>Called by TVDeviceInfo.IsRenderSurfaceFormatSupported.</summary>
-    public static bool sd(CTVDeviceInfo* pDeviceInfo, int iRenderSurfaceFormat) {
-        Trace("sd", (IntPtr)pDeviceInfo, iRenderSurfaceFormat);
+    public static bool CTVDeviceInfo_IsRenderSurfaceFormatSupported(CTVDeviceInfo* pDeviceInfo, int iRenderSurfaceFormat) {
+        Trace("CTVDeviceInfo_IsRenderSurfaceFormatSupported", (IntPtr)pDeviceInfo, iRenderSurfaceFormat);
         return false;
     }
 

@@ -11,74 +11,74 @@ public unsafe struct CTVInputEngine
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVInputEngine..ctor.</summary>
-    public static CTVInputEngine* yi(CTVInputEngine* pInputEngine) {
-        Trace("yi", (IntPtr)pInputEngine);
+    public static CTVInputEngine* CTVInputEngine_Construct(CTVInputEngine* pInputEngine) {
+        Trace("CTVInputEngine_Construct", (IntPtr)pInputEngine);
         return pInputEngine;
     }
 
     /// <summary>Called by TVInputEngine.SetCorePointer.</summary>
-    public static void yj(CTVInputEngine* pInputEngine) {
-        Trace("yj", (IntPtr)pInputEngine);
+    public static void CTVInputEngine_Destruct(CTVInputEngine* pInputEngine) {
+        Trace("CTVInputEngine_Destruct", (IntPtr)pInputEngine);
     }
 
     /// <summary>Called by TVInputEngine.Initialize.</summary>
-    public static bool yk(CTVInputEngine* pInputEngine, bool bKeyboard, bool bMouse) {
-        Trace("yk", (IntPtr)pInputEngine, bKeyboard, bMouse);
+    public static bool CTVInputEngine_Initialize(CTVInputEngine* pInputEngine, bool bKeyboard, bool bMouse) {
+        Trace("CTVInputEngine_Initialize", (IntPtr)pInputEngine, bKeyboard, bMouse);
         return true;
     }
 
     /// <summary>Called by TVInputEngine.IsKeyPressed.</summary>
-    public static bool yl(CTVInputEngine* pInputEngine, int eKey) {
-        Trace("yl", (IntPtr)pInputEngine, eKey);
+    public static bool CTVInputEngine_IsKeyPressed(CTVInputEngine* pInputEngine, int eKey) {
+        Trace("CTVInputEngine_IsKeyPressed", (IntPtr)pInputEngine, eKey);
         return KeyDown(eKey);
     }
 
     /// <summary>Called by TVInputEngine.SetMouseSensitivity.</summary>
-    public static void yo(CTVInputEngine* pInputEngine, float fSensitivity) {
-        Trace("yo", (IntPtr)pInputEngine, fSensitivity);
+    public static void CTVInputEngine_SetMouseSensitivity(CTVInputEngine* pInputEngine, float fSensitivity) {
+        Trace("CTVInputEngine_SetMouseSensitivity", (IntPtr)pInputEngine, fSensitivity);
     }
 
     /// <summary>Called by TVInputEngine.SetRepetitionDelay.</summary>
-    public static void yr(CTVInputEngine* pInputEngine, int iRepetitionDelayInMs, int iRepetitionPeriodInMs) {
-        Trace("yr", (IntPtr)pInputEngine, iRepetitionDelayInMs, iRepetitionPeriodInMs);
+    public static void CTVInputEngine_SetRepetitionDelay(CTVInputEngine* pInputEngine, int iRepetitionDelayInMs, int iRepetitionPeriodInMs) {
+        Trace("CTVInputEngine_SetRepetitionDelay", (IntPtr)pInputEngine, iRepetitionDelayInMs, iRepetitionPeriodInMs);
     }
 
     /// <summary>Called by TVInputEngine.GetASCIIFromKey.</summary>
-    public static int yt(CTVInputEngine* pInputEngine, int eKey) {
-        Trace("yt", (IntPtr)pInputEngine, eKey);
+    public static int CTVInputEngine_GetASCIIFromKey(CTVInputEngine* pInputEngine, int eKey) {
+        Trace("CTVInputEngine_GetASCIIFromKey", (IntPtr)pInputEngine, eKey);
         return 0;
     }
 
     /// <summary>Called by TVInputEngine.ForceUpdate.</summary>
-    public static void yu(CTVInputEngine* pInputEngine) {
-        Trace("yu", (IntPtr)pInputEngine);
+    public static void CTVInputEngine_ForceUpdate(CTVInputEngine* pInputEngine) {
+        Trace("CTVInputEngine_ForceUpdate", (IntPtr)pInputEngine);
     }
 
     /// <summary>Called by TVInputEngine.SetMousePosition.</summary>
-    public static void yv(CTVInputEngine* pInputEngine, int iX, int iY) {
-        Trace("yv", (IntPtr)pInputEngine, iX, iY);
+    public static void CTVInputEngine_SetMousePosition(CTVInputEngine* pInputEngine, int iX, int iY) {
+        Trace("CTVInputEngine_SetMousePosition", (IntPtr)pInputEngine, iX, iY);
     }
 
     /// <summary>Called by TVInputEngine.GetControllers.</summary>
-    public static CTVGameControllers* yw(CTVInputEngine* pInputEngine) {
-        Trace("yw", (IntPtr)pInputEngine);
+    public static CTVGameControllers* CTVInputEngine_GetControllers(CTVInputEngine* pInputEngine) {
+        Trace("CTVInputEngine_GetControllers", (IntPtr)pInputEngine);
         return Make<CTVGameControllers>();
     }
 
     /// <summary>Called by TVInputEngine.IsMouseButtonPressed.</summary>
-    public static bool yx(CTVInputEngine* pInputEngine, int iButtonId) {
-        Trace("yx", (IntPtr)pInputEngine, iButtonId);
+    public static bool CTVInputEngine_IsMouseButtonPressed(CTVInputEngine* pInputEngine, int iButtonId) {
+        Trace("CTVInputEngine_IsMouseButtonPressed", (IntPtr)pInputEngine, iButtonId);
         return MouseButtonDown(iButtonId);
     }
 
     /// <summary>Called by TVInputEngine.ClearKeyBuffer.</summary>
-    public static void yy(CTVInputEngine* pInputEngine) {
-        Trace("yy", (IntPtr)pInputEngine);
+    public static void CTVInputEngine_ClearKeyBuffer(CTVInputEngine* pInputEngine) {
+        Trace("CTVInputEngine_ClearKeyBuffer", (IntPtr)pInputEngine);
     }
 
     /// <summary>Called by TVInputEngine.EnableWindowsKey.</summary>
-    public static void yz(CTVInputEngine* pInputEngine, bool bEnable) {
-        Trace("yz", (IntPtr)pInputEngine, bEnable);
+    public static void CTVInputEngine_EnableWindowsKey(CTVInputEngine* pInputEngine, bool bEnable) {
+        Trace("CTVInputEngine_EnableWindowsKey", (IntPtr)pInputEngine, bEnable);
     }
 
     /// <summary>Destructor, called by module.cs's Delete_CTVInputEngine.</summary>

@@ -11,88 +11,88 @@ public unsafe struct CTVInternalObjects
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVInternalObjects..ctor.</summary>
-    public static CTVInternalObjects* za(CTVInternalObjects* pInternalObjects) {
-        Trace("za", (IntPtr)pInternalObjects);
+    public static CTVInternalObjects* CTVInternalObjects_Construct(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_Construct", (IntPtr)pInternalObjects);
         return pInternalObjects;
     }
 
     /// <summary>Called by TVInternalObjects.SetCorePointer.</summary>
-    public static void zb(CTVInternalObjects* pInternalObjects) {
-        Trace("zb", (IntPtr)pInternalObjects);
+    public static void CTVInternalObjects_Destruct(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_Destruct", (IntPtr)pInternalObjects);
     }
 
     /// <summary>Called by TVInternalObjects.GetDevice3D.</summary>
-    public static void* zc(CTVInternalObjects* pInternalObjects) {
-        Trace("zc", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetDevice3D(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetDevice3D", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetDirect3D.</summary>
-    public static void* zd(CTVInternalObjects* pInternalObjects) {
-        Trace("zd", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetDirect3D(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetDirect3D", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetD3DMesh.</summary>
-    public static void* ze(CTVInternalObjects* pInternalObjects, int meshId) {
-        Trace("ze", (IntPtr)pInternalObjects, meshId);
+    public static void* CTVInternalObjects_GetD3DMesh(CTVInternalObjects* pInternalObjects, int meshId) {
+        Trace("CTVInternalObjects_GetD3DMesh", (IntPtr)pInternalObjects, meshId);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetTexture.</summary>
-    public static void* zf(CTVInternalObjects* pInternalObjects, int id) {
-        Trace("zf", (IntPtr)pInternalObjects, id);
+    public static void* CTVInternalObjects_GetTexture(CTVInternalObjects* pInternalObjects, int id) {
+        Trace("CTVInternalObjects_GetTexture", (IntPtr)pInternalObjects, id);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetBackBuffer.</summary>
-    public static void* zg(CTVInternalObjects* pInternalObjects) {
-        Trace("zg", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetBackBuffer(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetBackBuffer", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.SetTexture.</summary>
-    public static void zh(CTVInternalObjects* pInternalObjects, int iTextureID, IDirect3DBaseTexture9* pBaseTexture) {
-        Trace("zh", (IntPtr)pInternalObjects, iTextureID, (IntPtr)pBaseTexture);
+    public static void CTVInternalObjects_SetTexture(CTVInternalObjects* pInternalObjects, int iTextureID, IDirect3DBaseTexture9* pBaseTexture) {
+        Trace("CTVInternalObjects_SetTexture", (IntPtr)pInternalObjects, iTextureID, (IntPtr)pBaseTexture);
     }
 
     /// <summary>Called by TVInternalObjects.GetDirectInput.</summary>
-    public static void* zi(CTVInternalObjects* pInternalObjects) {
-        Trace("zi", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetDirectInput(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetDirectInput", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetKeyboardDevice.</summary>
-    public static void* zj(CTVInternalObjects* pInternalObjects) {
-        Trace("zj", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetKeyboardDevice(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetKeyboardDevice", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.GetMouseDevice.</summary>
-    public static void* zk(CTVInternalObjects* pInternalObjects) {
-        Trace("zk", (IntPtr)pInternalObjects);
+    public static void* CTVInternalObjects_GetMouseDevice(CTVInternalObjects* pInternalObjects) {
+        Trace("CTVInternalObjects_GetMouseDevice", (IntPtr)pInternalObjects);
         return null;
     }
 
     /// <summary>Called by TVInternalObjects.Shader_Begin.</summary>
-    public static void zl(CTVInternalObjects* pInternalObjects, CTVShader* pNativeShader, int iPass) {
-        Trace("zl", (IntPtr)pInternalObjects, (IntPtr)pNativeShader, iPass);
+    public static void CTVInternalObjects_Shader_Begin(CTVInternalObjects* pInternalObjects, CTVShader* pNativeShader, int iPass) {
+        Trace("CTVInternalObjects_Shader_Begin", (IntPtr)pInternalObjects, (IntPtr)pNativeShader, iPass);
     }
 
     /// <summary>Called by TVInternalObjects.Shader_End.</summary>
-    public static void zm(CTVInternalObjects* pInternalObjects, CTVShader* pNativeShader) {
-        Trace("zm", (IntPtr)pInternalObjects, (IntPtr)pNativeShader);
+    public static void CTVInternalObjects_Shader_End(CTVInternalObjects* pInternalObjects, CTVShader* pNativeShader) {
+        Trace("CTVInternalObjects_Shader_End", (IntPtr)pInternalObjects, (IntPtr)pNativeShader);
     }
 
     /// <summary>Called by TVInternalObjects.RegisterTexture.</summary>
-    public static int zn(CTVInternalObjects* pInternalObjects, IDirect3DBaseTexture9* pTexture, sbyte* cName) {
-        Trace("zn", (IntPtr)pInternalObjects, (IntPtr)pTexture, Text(cName));
+    public static int CTVInternalObjects_RegisterTexture(CTVInternalObjects* pInternalObjects, IDirect3DBaseTexture9* pTexture, sbyte* cName) {
+        Trace("CTVInternalObjects_RegisterTexture", (IntPtr)pInternalObjects, (IntPtr)pTexture, Text(cName));
         return 0;
     }
 
     /// <summary>Called by TVInternalObjects.UpdateD3DMesh.</summary>
-    public static void zo(CTVInternalObjects* pInternalObjects, int iMeshIndex) {
-        Trace("zo", (IntPtr)pInternalObjects, iMeshIndex);
+    public static void CTVInternalObjects_UpdateD3DMesh(CTVInternalObjects* pInternalObjects, int iMeshIndex) {
+        Trace("CTVInternalObjects_UpdateD3DMesh", (IntPtr)pInternalObjects, iMeshIndex);
     }
 
     /// <summary>Destructor, called by module.cs's Delete_CTVInternalObjects.</summary>

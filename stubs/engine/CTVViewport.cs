@@ -11,84 +11,84 @@ public unsafe struct CTVViewport
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVViewport..ctor.</summary>
-    public static CTVViewport* bpi(CTVViewport* temp1) {
-        Trace("bpi", (IntPtr)temp1);
+    public static CTVViewport* CTVViewport_Construct(CTVViewport* temp1) {
+        Trace("CTVViewport_Construct", (IntPtr)temp1);
         return temp1;
     }
 
     /// <summary>Called by TVViewport.SetCorePointer.</summary>
-    public static void bpj(CTVViewport* temp2) {
-        Trace("bpj", (IntPtr)temp2);
+    public static void CTVViewport_Destruct(CTVViewport* temp2) {
+        Trace("CTVViewport_Destruct", (IntPtr)temp2);
     }
 
     /// <summary>Called by TVViewport.SetBackgroundColor.</summary>
-    public static void bpk(CTVViewport* pViewport, int iBackGroundColor) {
-        Trace("bpk", (IntPtr)pViewport, iBackGroundColor);
+    public static void CTVViewport_SetBackgroundColor(CTVViewport* pViewport, int iBackGroundColor) {
+        Trace("CTVViewport_SetBackgroundColor", (IntPtr)pViewport, iBackGroundColor);
     }
 
     /// <summary>Called by TVViewport.SetAutoResize.</summary>
-    public static void bpl(CTVViewport* pViewport, bool bAutoResize) {
-        Trace("bpl", (IntPtr)pViewport, bAutoResize);
+    public static void CTVViewport_SetAutoResize(CTVViewport* pViewport, bool bAutoResize) {
+        Trace("CTVViewport_SetAutoResize", (IntPtr)pViewport, bAutoResize);
     }
 
     /// <summary>Called by TVViewport.GetHWND.</summary>
-    public static void* bpm(CTVViewport* pViewport) {
-        Trace("bpm", (IntPtr)pViewport);
+    public static void* CTVViewport_GetHWND(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetHWND", (IntPtr)pViewport);
         return null;
     }
 
     /// <summary>Called by TVViewport.SetHWND.</summary>
-    public static void bpn(CTVViewport* pViewport, HWND__* arg1) {
-        Trace("bpn", (IntPtr)pViewport, (IntPtr)arg1);
+    public static void CTVViewport_SetHWND(CTVViewport* pViewport, HWND__* arg1) {
+        Trace("CTVViewport_SetHWND", (IntPtr)pViewport, (IntPtr)arg1);
     }
 
     /// <summary>Called by TVViewport.GetCamera.</summary>
-    public static CTVCamera* bpo(CTVViewport* pViewport) {
-        Trace("bpo", (IntPtr)pViewport);
+    public static CTVCamera* CTVViewport_GetCamera(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetCamera", (IntPtr)pViewport);
         return Make<CTVCamera>();
     }
 
     /// <summary>Called by TVViewport.SetTargetArea.</summary>
-    public static void bpp(CTVViewport* pViewport, int x, int y, int lWidth, int lHeight) {
-        Trace("bpp", (IntPtr)pViewport, x, y, lWidth, lHeight);
+    public static void CTVViewport_SetTargetArea(CTVViewport* pViewport, int x, int y, int lWidth, int lHeight) {
+        Trace("CTVViewport_SetTargetArea", (IntPtr)pViewport, x, y, lWidth, lHeight);
     }
 
     /// <summary>Called by TVViewport.Resize.</summary>
-    public static void bpr(CTVViewport* pViewport) {
-        Trace("bpr", (IntPtr)pViewport);
+    public static void CTVViewport_Resize(CTVViewport* pViewport) {
+        Trace("CTVViewport_Resize", (IntPtr)pViewport);
     }
 
     /// <summary>Called by TVViewport.SetCamera.</summary>
-    public static void bps(CTVViewport* pViewport, CTVCamera* temp0) {
-        Trace("bps", (IntPtr)pViewport, (IntPtr)temp0);
+    public static void CTVViewport_SetCamera(CTVViewport* pViewport, CTVCamera* temp0) {
+        Trace("CTVViewport_SetCamera", (IntPtr)pViewport, (IntPtr)temp0);
     }
 
     /// <summary>Called by TVViewport.GetViewportIndex.</summary>
-    public static int bpt(CTVViewport* pViewport) {
-        Trace("bpt", (IntPtr)pViewport);
+    public static int CTVViewport_GetViewportIndex(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetViewportIndex", (IntPtr)pViewport);
         return 0;
     }
 
     /// <summary>Called by TVViewport.SetViewportIndex.</summary>
-    public static void bpu(CTVViewport* pViewport, int index) {
-        Trace("bpu", (IntPtr)pViewport, index);
+    public static void CTVViewport_SetViewportIndex(CTVViewport* pViewport, int index) {
+        Trace("CTVViewport_SetViewportIndex", (IntPtr)pViewport, index);
     }
 
     /// <summary>Called by TVViewport.GetWidth.</summary>
-    public static int bpv(CTVViewport* pViewport) {
-        Trace("bpv", (IntPtr)pViewport);
+    public static int CTVViewport_GetWidth(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetWidth", (IntPtr)pViewport);
         return WindowWidth();
     }
 
     /// <summary>Called by TVViewport.GetHeight.</summary>
-    public static int bpw(CTVViewport* pViewport) {
-        Trace("bpw", (IntPtr)pViewport);
+    public static int CTVViewport_GetHeight(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetHeight", (IntPtr)pViewport);
         return WindowHeight();
     }
 
     /// <summary>Called by TVViewport.GetName.</summary>
-    public static sbyte* bpx(CTVViewport* pViewport) {
-        Trace("bpx", (IntPtr)pViewport);
+    public static sbyte* CTVViewport_GetName(CTVViewport* pViewport) {
+        Trace("CTVViewport_GetName", (IntPtr)pViewport);
         return EmptyText();
     }
 
