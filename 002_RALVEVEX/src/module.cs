@@ -14,11 +14,9 @@ unsafe public static sbyte* ConvertStringToChar(string str)
     sbyte* p, q;
     long len;
     
-    IntPtr p1_0001 = new IntPtr();
     // StringToHGlobalAnsi gives a temporary global buffer. Its contents are copied out and the
     // buffer is freed before returning, so only the @new copy survives.
-    p1_0001 = Marshal.StringToHGlobalAnsi(str);
-    memptr = p1_0001.ToPointer();
+    memptr = Marshal.StringToHGlobalAnsi(str).ToPointer();
     if (memptr != null) {
         // One extra byte holds the terminator: "abc" has strlen 3, so 4 bytes are allocated.
         len = (long)strlen((sbyte*)memptr) + 1L;
@@ -26,11 +24,9 @@ unsafe public static sbyte* ConvertStringToChar(string str)
         q = (sbyte*)memptr;
         while ((*p++ = *q++) != 0) ;
         
-        IntPtr p3_0001 = new IntPtr();
-        p3_0001 = new IntPtr((void*)memptr);
         // The global buffer must be freed after the copy loop, since the loop reads from it.
         // Freeing it earlier would copy freed memory.
-        Marshal.FreeHGlobal(p3_0001);
+        Marshal.FreeHGlobal(new IntPtr(memptr));
         return retstr;
     }
     return null;
@@ -56,9 +52,7 @@ unsafe public static ushort* ConvertStringToCharUnicode(string str)
     ushort* q; ushort* p;
     ulong len;
     
-    IntPtr p4_0001 = new IntPtr();
-    p4_0001 = (System.IntPtr)Marshal.StringToHGlobalUni(str);
-    memptr = p4_0001.ToPointer();
+    memptr = Marshal.StringToHGlobalUni(str).ToPointer();
     if (memptr != null) {
         // The size is in bytes: two per code unit plus two for the terminator. For "abc", wcslen
         // is 3, so 3*2+2 = 8 bytes.
@@ -66,9 +60,7 @@ unsafe public static ushort* ConvertStringToCharUnicode(string str)
         retstr = p = (ushort*)@new((uint)len);
         q = (ushort*)memptr;
         while ((*p++ = *q++) != 0x0000) ;
-        IntPtr p6_0001 = new IntPtr();
-        p6_0001 = new IntPtr((void*)memptr);
-        Marshal.FreeHGlobal(p6_0001);
+        Marshal.FreeHGlobal(new IntPtr(memptr));
         return retstr;
     }
     return null;
@@ -166,7 +158,7 @@ unsafe public static void* Delete_CTVAI(CTVAI* ptr, uint flags) {
     Destruct_CTVAI(ptr);
     // Only bit 0 is tested. With flags 0 the object is destructed but its memory stays allocated
     // for the caller.
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -174,7 +166,7 @@ unsafe public static void* Delete_CTVAI(CTVAI* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVAtmosphere(CTVAtmosphere* ptr, uint flags) {
     Destruct_CTVAtmosphere(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -182,7 +174,7 @@ unsafe public static void* Delete_CTVAtmosphere(CTVAtmosphere* ptr, uint flags) 
 
 unsafe public static void* Delete_CTVCamera(CTVCamera* ptr, uint flags) {
     Destruct_CTVCamera(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -190,7 +182,7 @@ unsafe public static void* Delete_CTVCamera(CTVCamera* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVCameraFactory(CTVCameraFactory* ptr, uint flags) {
     Destruct_CTVCameraFactory(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -198,7 +190,7 @@ unsafe public static void* Delete_CTVCameraFactory(CTVCameraFactory* ptr, uint f
 
 unsafe public static void* Delete_CTVDeviceInfo(CTVDeviceInfo* ptr, uint flags) {
     Destruct_CTVDeviceInfo(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -206,7 +198,7 @@ unsafe public static void* Delete_CTVDeviceInfo(CTVDeviceInfo* ptr, uint flags) 
 
 unsafe public static void* Delete_CTVEngine(CTVEngine* ptr, uint flags) {
     Destruct_CTVEngine(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -214,7 +206,7 @@ unsafe public static void* Delete_CTVEngine(CTVEngine* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVGameController(CTVGameController* ptr, uint flags) {
     Destruct_CTVGameController(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -222,7 +214,7 @@ unsafe public static void* Delete_CTVGameController(CTVGameController* ptr, uint
 
 unsafe public static void* Delete_CTVGameControllers(CTVGameControllers* ptr, uint flags) {
     Destruct_CTVGameControllers(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -230,7 +222,7 @@ unsafe public static void* Delete_CTVGameControllers(CTVGameControllers* ptr, ui
 
 unsafe public static void* Delete_CTVGlobals(CTVGlobals* ptr, uint flags) {
     Destruct_CTVGlobals(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -238,7 +230,7 @@ unsafe public static void* Delete_CTVGlobals(CTVGlobals* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVGraphicEffect(CTVGraphicEffect* ptr, uint flags) {
     Destruct_CTVGraphicEffect(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -246,7 +238,7 @@ unsafe public static void* Delete_CTVGraphicEffect(CTVGraphicEffect* ptr, uint f
 
 unsafe public static void* Delete_CTVInputEngine(CTVInputEngine* ptr, uint flags) {
     Destruct_CTVInputEngine(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -254,7 +246,7 @@ unsafe public static void* Delete_CTVInputEngine(CTVInputEngine* ptr, uint flags
 
 unsafe public static void* Delete_CTVInternalObjects(CTVInternalObjects* ptr, uint flags) {
     Destruct_CTVInternalObjects(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -262,7 +254,7 @@ unsafe public static void* Delete_CTVInternalObjects(CTVInternalObjects* ptr, ui
 
 unsafe public static void* Delete_CTVLandscape(CTVLandscape* ptr, uint flags) {
     Destruct_CTVLandscape(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -270,7 +262,7 @@ unsafe public static void* Delete_CTVLandscape(CTVLandscape* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVLightEngine(CTVLightEngine* ptr, uint flags) {
     Destruct_CTVLightEngine(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -278,7 +270,7 @@ unsafe public static void* Delete_CTVLightEngine(CTVLightEngine* ptr, uint flags
 
 unsafe public static void* Delete_CTVMaterialFactory(CTVMaterialFactory* ptr, uint flags) {
     Destruct_CTVMaterialFactory(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -286,7 +278,7 @@ unsafe public static void* Delete_CTVMaterialFactory(CTVMaterialFactory* ptr, ui
 
 unsafe public static void* Delete_CTVMathLibrary(CTVMathLibrary* ptr, uint flags) {
     Destruct_CTVMathLibrary(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -294,7 +286,7 @@ unsafe public static void* Delete_CTVMathLibrary(CTVMathLibrary* ptr, uint flags
 
 unsafe public static void* Delete_CTVMiniMesh(CTVMiniMesh* ptr, uint flags) {
     Destruct_CTVMiniMesh(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -302,7 +294,7 @@ unsafe public static void* Delete_CTVMiniMesh(CTVMiniMesh* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVNode(CTVNode* ptr, uint flags) {
     Destruct_CTVNode(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -310,7 +302,7 @@ unsafe public static void* Delete_CTVNode(CTVNode* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVParticleSystem(CTVParticleSystem* ptr, uint flags) {
     Destruct_CTVParticleSystem(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -318,7 +310,7 @@ unsafe public static void* Delete_CTVParticleSystem(CTVParticleSystem* ptr, uint
 
 unsafe public static void* Delete_CTVPath(CTVPath* ptr, uint flags) {
     Destruct_CTVPath(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -326,7 +318,7 @@ unsafe public static void* Delete_CTVPath(CTVPath* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVRenderSurface(CTVRenderSurface* ptr, uint flags) {
     Destruct_CTVRenderSurface(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -334,7 +326,7 @@ unsafe public static void* Delete_CTVRenderSurface(CTVRenderSurface* ptr, uint f
 
 unsafe public static void* Delete_CTVScene(CTVScene* ptr, uint flags) {
     Destruct_CTVScene(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -342,7 +334,7 @@ unsafe public static void* Delete_CTVScene(CTVScene* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVScreen2DImmediate(CTVScreen2DImmediate* ptr, uint flags) {
     Destruct_CTVScreen2DImmediate(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -350,7 +342,7 @@ unsafe public static void* Delete_CTVScreen2DImmediate(CTVScreen2DImmediate* ptr
 
 unsafe public static void* Delete_CTVScreen2DText(CTVScreen2DText* ptr, uint flags) {
     Destruct_CTVScreen2DText(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -358,7 +350,7 @@ unsafe public static void* Delete_CTVScreen2DText(CTVScreen2DText* ptr, uint fla
 
 unsafe public static void* Delete_CTVShader(CTVShader* ptr, uint flags) {
     Destruct_CTVShader(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -366,7 +358,7 @@ unsafe public static void* Delete_CTVShader(CTVShader* ptr, uint flags) {
 
 unsafe public static void* Delete_CTVTextureFactory(CTVTextureFactory* ptr, uint flags) {
     Destruct_CTVTextureFactory(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
@@ -374,7 +366,7 @@ unsafe public static void* Delete_CTVTextureFactory(CTVTextureFactory* ptr, uint
 
 unsafe public static void* Delete_CTVViewport(CTVViewport* ptr, uint flags) {
     Destruct_CTVViewport(ptr);
-    if (((uint)(flags & 1) != 0)) {
+    if ((flags & 1) != 0) {
         delete(ptr);
     }
     return ptr;
