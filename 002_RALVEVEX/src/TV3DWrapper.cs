@@ -709,11 +709,11 @@ namespace RALVEVEX
             return Module.CTVGraphicEffect_InitDepthOfField(pGraphicEffect,iNumZLayers,pNativeRS);
         }
         /// <summary>
-        /// With no argument, the format is passed as the raw value 113, not a named enum member.
+        /// With no argument, the format is the 16-bit float HDR format.
         /// </summary>
         public  void InitHDR()
         {
-            Module.CTVGraphicEffect_InitHDR(pGraphicEffect,113);
+            Module.CTVGraphicEffect_InitHDR(pGraphicEffect,(int)CONST_TV_RENDERSURFACEFORMAT.TV_TEXTUREFORMAT_HDR_FLOAT16);
             return ;
         }
         public  void InitHDR(CONST_TV_RENDERSURFACEFORMAT eHDRFormat)

@@ -470,17 +470,14 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// With no group given, the group is -1 and the test type is 0.
+		/// With no group given, the group is -1 and the test type the default.
 		/// </summary>
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision) {
-			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, -1, 0);
+			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, -1, (int)CONST_TV_TESTTYPE.TV_TESTTYPE_DEFAULT);
 		}
 
-		/// <summary>
-		/// The default test type is passed as 0, not as a named CONST_TV_TESTTYPE member.
-		/// </summary>
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision, int iActorGroup) {
-			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, iActorGroup, 0);
+			Module.CTVActor_SetCollisionEnable(pActor, bEnableColision, iActorGroup, (int)CONST_TV_TESTTYPE.TV_TESTTYPE_DEFAULT);
 		}
 
 		public unsafe void SetCollisionEnable([MarshalAs(UnmanagedType.U1)] bool bEnableColision, int iActorGroup, CONST_TV_TESTTYPE eDefaultTestType) {

@@ -89,27 +89,27 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight)
 		{
-			// Defaults are 32 bpp, TnL on, vsync off, depth format 0, gamma 1.0 and no form
-			// handle.
-			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, 32, true, false, 0, 1f, null);
+			// Defaults are 32 bpp, TnL on, vsync off, the best depth buffer, gamma 1.0 and no
+			// form handle.
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, 32, true, false, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP)
 		{
-			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, true, false, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, true, false, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL)
 		{
-			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, false, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, false, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Init3DFullscreen(int iWidth, int iHeight, int iBPP, [MarshalAs(UnmanagedType.U1)] bool bEnableTNL, [MarshalAs(UnmanagedType.U1)] bool bEnableVSync)
 		{
-			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, 0, 1f, null);
+			return Module.CTVEngine_Init3DFullscreen(pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, 1f, null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -290,13 +290,13 @@ namespace RALVEVEX
 		{
 			// -1 for bpp and a handle of -1 mark those values as not given, unlike SwitchWindowed,
 			// which passes null for "no handle".
-			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, -1, 0, (HWND__*)(-1));
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, -1, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, (HWND__*)(-1));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SwitchFullscreen(int iWidth, int iHeight, int iBPP)
 		{
-			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, iBPP, 0, (HWND__*)(-1));
+			return Module.CTVEngine_SwitchFullscreen(pEngine, iWidth, iHeight, iBPP, (int)CONST_TV_DEPTHBUFFERFORMAT.TV_DEPTHBUFFER_BESTBUFFER, (HWND__*)(-1));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

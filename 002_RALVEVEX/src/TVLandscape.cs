@@ -142,12 +142,12 @@ namespace RALVEVEX
         }
 
         /// <summary>
-        /// The parameterless overload passes mode 2, and -1 for both light counts, leaving the
-        /// light limits to the native default.
+        /// The parameterless overload passes managed lighting, and -1 for both light counts,
+        /// leaving the light limits to the native default.
         /// </summary>
         public unsafe void SetLightingMode()
         {
-            Module.CTVLandscape_SetLightingMode(this.pLandscape, 2, -1, -1);
+            Module.CTVLandscape_SetLightingMode(this.pLandscape, (int)CONST_TV_LIGHTINGMODE.TV_LIGHTING_MANAGED, -1, -1);
         }
 
         public unsafe void SetLightingMode(CONST_TV_LIGHTINGMODE eLightingMode)

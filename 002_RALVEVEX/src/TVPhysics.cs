@@ -329,7 +329,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, 0, (bool)(true));
+    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)CONST_TV_PHYSICSBODY_BOUNDING.TV_BODY_BOX, (bool)(true));
     return iRes;
   }
 

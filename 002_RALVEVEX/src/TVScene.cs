@@ -160,8 +160,8 @@ namespace RALVEVEX {
 
         public unsafe TVRenderSurface CreateRenderSurface(int iWidth, int iHeight) {
             TVRenderSurface retModel;
-            // The defaults are a depth buffer on, format 0, and no name.
-            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurface(this.pScene, iWidth, iHeight, true, 0, null);
+            // The defaults are a depth buffer on, the default format, and no name.
+            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurface(this.pScene, iWidth, iHeight, true, (int)CONST_TV_RENDERSURFACEFORMAT.TV_TEXTUREFORMAT_DEFAULT, null);
             if (core_ptr == null) {
                 return null;
             }
@@ -172,9 +172,9 @@ namespace RALVEVEX {
 
         public unsafe TVRenderSurface CreateRenderSurface(int iWidth, int iHeight, [MarshalAs(UnmanagedType.U1)] bool bUseDepthBuffer) {
             TVRenderSurface retModel;
-            // Format 0 and no name are passed here, the same defaults as the two-argument
+            // The default format and no name are passed here, the same defaults as the two-argument
             // overload.
-            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurface(this.pScene, iWidth, iHeight, bUseDepthBuffer, 0, null);
+            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurface(this.pScene, iWidth, iHeight, bUseDepthBuffer, (int)CONST_TV_RENDERSURFACEFORMAT.TV_TEXTUREFORMAT_DEFAULT, null);
             if (core_ptr == null) {
                 return null;
             }
@@ -470,9 +470,8 @@ namespace RALVEVEX {
         /// </summary>
         public unsafe TVCollisionResult MousePick(int iMouseX, int iMouseY) {
             TVCollisionResult retModel;
-            // Zero for both the object type and the test type are the defaults passed to the
-            // native pick.
-            CTVCollisionResult* core_ptr = Module.CTVScene_MousePick(this.pScene, iMouseX, iMouseY, 0, 0);
+            // Object type 0 and the default test type are passed to the native pick.
+            CTVCollisionResult* core_ptr = Module.CTVScene_MousePick(this.pScene, iMouseX, iMouseY, 0, (int)CONST_TV_TESTTYPE.TV_TESTTYPE_DEFAULT);
             if (core_ptr == null) {
                 return null;
             }
@@ -484,7 +483,7 @@ namespace RALVEVEX {
         public unsafe TVCollisionResult MousePick(int iMouseX, int iMouseY, int eObjectTypeToTest) {
             TVCollisionResult retModel;
             // eObjectTypeToTest is a plain int, so any value reaches the native side unchanged.
-            CTVCollisionResult* core_ptr = Module.CTVScene_MousePick(this.pScene, iMouseX, iMouseY, eObjectTypeToTest, 0);
+            CTVCollisionResult* core_ptr = Module.CTVScene_MousePick(this.pScene, iMouseX, iMouseY, eObjectTypeToTest, (int)CONST_TV_TESTTYPE.TV_TESTTYPE_DEFAULT);
             if (core_ptr == null) {
                 return null;
             }

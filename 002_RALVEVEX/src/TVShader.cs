@@ -379,12 +379,11 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// This overload passes object type 0 and no technique name, leaving both choices to the
-		/// native side.
+		/// This overload passes all object types and no technique name.
 		/// </summary>
 		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal)
 		{
-			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, 0, null);
+			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)CONST_TV_SHADEROBJECT_TYPE.TV_SHADEROBJECT_ALL, null);
 		}
 
 		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal, CONST_TV_SHADEROBJECT_TYPE eObjectType)

@@ -88,7 +88,7 @@ namespace RALVEVEX
 			// the call covers a conversion that returned null.
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			// A null texture name is passed when no name is given.
-			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, null, -1, -1, 0, true);
+			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, null, -1, -1, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, true);
 			if (pFilename != null)
 			{
 				Module.delete((void *)pFilename);
@@ -99,7 +99,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, -1, -1, 0, true);
+			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, -1, -1, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, true);
 			// The native buffers are freed only after the native call returns, so the callee never
 			// sees freed strings. Their order of release does not matter.
 			if (pTextureName != null)
@@ -116,7 +116,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, iWidth, -1, 0, true);
+			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, iWidth, -1, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, true);
 			if (pTextureName != null)
 			{
 				Module.delete((void *)pTextureName);
@@ -131,7 +131,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, iWidth, iHeight, 0, true);
+			int iResult = Module.TVTextureFactory_LoadTexture(this.pTextureFactory, pFilename, pTextureName, iWidth, iHeight, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, true);
 			if (pTextureName != null)
 			{
 				Module.delete((void *)pTextureName);
@@ -268,7 +268,7 @@ namespace RALVEVEX
 		public unsafe int LoadVolumeTexture(string sFilename)
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
-			int iResult = Module.TVTextureFactory_LoadVolumeTexture(this.pTextureFactory, pFilename, null, 0, false);
+			int iResult = Module.TVTextureFactory_LoadVolumeTexture(this.pTextureFactory, pFilename, null, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, false);
 			if (pFilename != null)
 			{
 				Module.delete((void *)pFilename);
@@ -279,7 +279,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadVolumeTexture(this.pTextureFactory, pFilename, pTextureName, 0, false);
+			int iResult = Module.TVTextureFactory_LoadVolumeTexture(this.pTextureFactory, pFilename, pTextureName, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, false);
 			if (pTextureName != null)
 			{
 				Module.delete((void *)pTextureName);
@@ -326,7 +326,7 @@ namespace RALVEVEX
 		public unsafe int LoadCubeTexture(string sFilename)
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
-			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, null, -1, 0, false);
+			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, null, -1, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, false);
 			if (pFilename != null)
 			{
 				Module.delete((void *)pFilename);
@@ -337,7 +337,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, pTextureName, -1, 0, false);
+			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, pTextureName, -1, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, false);
 			if (pTextureName != null)
 			{
 				Module.delete((void *)pTextureName);
@@ -352,7 +352,7 @@ namespace RALVEVEX
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
 			sbyte *pTextureName = Module.ConvertStringToChar(sTextureName);
-			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, pTextureName, iCubeSize, 0, false);
+			int iResult = Module.TVTextureFactory_LoadCubeTexture(this.pTextureFactory, pFilename, pTextureName, iCubeSize, (int)CONST_TV_COLORKEY.TV_COLORKEY_NO, false);
 			if (pTextureName != null)
 			{
 				Module.delete((void *)pTextureName);
@@ -546,13 +546,13 @@ namespace RALVEVEX
 			return Module.TVTextureFactory_SetTextureMode(this.pTextureFactory, (int)eTextureMode);
 		}
 		/// <summary>
-		/// Format 0 is passed when no CONST_TV_IMAGEFORMAT is given. The result is whatever the
+		/// BMP is the format when no CONST_TV_IMAGEFORMAT is given. The result is whatever the
 		/// native save reports.
 		/// </summary>
 		public unsafe bool SaveTexture(int iTextureID, string sFilename)
 		{
 			sbyte *pFilename = Module.ConvertStringToChar(sFilename);
-			bool bResult = Module.TVTextureFactory_SaveTexture(this.pTextureFactory, iTextureID, pFilename, 0);
+			bool bResult = Module.TVTextureFactory_SaveTexture(this.pTextureFactory, iTextureID, pFilename, (int)CONST_TV_IMAGEFORMAT.TV_IMAGE_BMP);
 			if (pFilename != null)
 			{
 				Module.delete((void *)pFilename);
