@@ -17,7 +17,7 @@ namespace RALVEVEX
                 __result0 = (pGlobals != null) ? (CTVGlobals*) (Module.CTVGlobals_Construct(pGlobals)) : null;
             }
             catch {
-                Module.delete((void*) (pGlobals));
+                Module.delete(pGlobals);
                 throw;
             }
             this.pGlobals = __result0;
@@ -34,7 +34,7 @@ namespace RALVEVEX
                 if ((pGlobals != null))
                 {
                     Module.CTVGlobals_Destruct(pGlobals);
-                    Module.delete((void*) (pGlobals));
+                    Module.delete(pGlobals);
                 }
             }
             pGlobals = pCore;
@@ -72,7 +72,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(cMaterialName);
             iResult = Module.CTVGlobals_GetMat(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             return iResult;
         }
         public  int GetTex(string sTextureName)
@@ -82,7 +82,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sTextureName);
             iResult = Module.CTVGlobals_GetTex(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             return iResult;
         }
         public  int GetLight(string sLightName)
@@ -92,7 +92,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sLightName);
             iResult = Module.CTVGlobals_GetLight(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             return iResult;
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sShaderName);
             pNativeShader = Module.CTVGlobals_GetShader(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNativeShader == null))
                 return null;
             pShader = new TVShader();
@@ -138,7 +138,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sMeshName);
             pNative = Module.CTVGlobals_GetMesh(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pMesh = new TVMesh();
@@ -164,7 +164,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sActorName);
             pNative = Module.CTVGlobals_GetActor(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pActor = new TVActor();
@@ -203,7 +203,7 @@ namespace RALVEVEX
             filename = Module.ConvertStringToChar(sFilename);
             Module.ConvertCharToString(Module.CTVGlobals_GetDataSourceFromFilePart(pGlobals,filename,iByteOffset,iDataSize), ref value);
             if ((filename != null))
-                Module.delete((void*) (filename));
+                Module.delete(filename);
             return value;
         }
         public  TVActor GetActorFromEntityID(int iEntityID)
@@ -236,7 +236,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sLandName);
             pNative = Module.CTVGlobals_GetLandscape(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pLand = new TVLandscape();
@@ -262,7 +262,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sMiniMeshName);
             pNative = Module.CTVGlobals_GetMiniMesh(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pMini = new TVMiniMesh();
@@ -293,7 +293,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sViewportName);
             pNative = Module.CTVGlobals_GetViewport(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pViewport = new TVViewport();
@@ -330,7 +330,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sCameraName);
             pNative = Module.CTVGlobals_GetCamera(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pCamera = new TVCamera();
@@ -367,7 +367,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sNodeName);
             pNative = Module.CTVGlobals_GetNode(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pNode = new TVNode();
@@ -382,7 +382,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sParticleSystemName);
             pNative = Module.CTVGlobals_GetParticleSystem(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pParticleSystem = new TVParticleSystem();
@@ -419,7 +419,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sName);
             pNative = Module.CTVGlobals_GetRenderSurface(pGlobals,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             if ((pNative == null))
                 return null;
             pSurface = new TVRenderSurface();
@@ -538,7 +538,7 @@ namespace RALVEVEX
                 __result0 = (pGraphicEffect != null) ? (CTVGraphicEffect*) (Module.CTVGraphicEffect_Construct(pGraphicEffect)) : null;
             }
             catch {
-                Module.delete((void*) (pGraphicEffect));
+                Module.delete(pGraphicEffect);
                 throw;
             }
             this.pGraphicEffect = __result0;
@@ -551,7 +551,7 @@ namespace RALVEVEX
                 if ((pGraphicEffect != null))
                 {
                     Module.CTVGraphicEffect_Destruct(pGraphicEffect);
-                    Module.delete((void*) (pGraphicEffect));
+                    Module.delete(pGraphicEffect);
                 }
             }
             pGraphicEffect = pCore;
@@ -811,7 +811,7 @@ namespace RALVEVEX
                 __result0 = (pInputEngine != null) ? (CTVInputEngine*) (Module.CTVInputEngine_Construct(pInputEngine)) : null;
             }
             catch {
-                Module.delete((void*) (pInputEngine));
+                Module.delete(pInputEngine);
                 throw;
             }
             this.pInputEngine = __result0;
@@ -824,7 +824,7 @@ namespace RALVEVEX
                 if ((pInputEngine != null))
                 {
                     Module.CTVInputEngine_Destruct(pInputEngine);
-                    Module.delete((void*) (pInputEngine));
+                    Module.delete(pInputEngine);
                 }
             }
             pInputEngine = pCore;
@@ -948,7 +948,7 @@ namespace RALVEVEX
                 __result0 = (pInternalObjects != null) ? (CTVInternalObjects*) (Module.CTVInternalObjects_Construct(pInternalObjects)) : null;
             }
             catch {
-                Module.delete((void*) (pInternalObjects));
+                Module.delete(pInternalObjects);
                 throw;
             }
             this.pInternalObjects = __result0;
@@ -961,7 +961,7 @@ namespace RALVEVEX
                 if ((pInternalObjects != null))
                 {
                     Module.CTVInternalObjects_Destruct(pInternalObjects);
-                    Module.delete((void*) (pInternalObjects));
+                    Module.delete(pInternalObjects);
                 }
             }
             pInternalObjects = pCore;
@@ -1085,7 +1085,7 @@ namespace RALVEVEX
             cName = Module.ConvertStringToChar(sTextureName);
             iResult = Module.CTVInternalObjects_RegisterTexture(pInternalObjects,pTexture,cName);
             if ((cName != null))
-                Module.delete((void*) (cName));
+                Module.delete(cName);
             return iResult;
         }
         public  void UpdateD3DMesh(int iMeshIndex)

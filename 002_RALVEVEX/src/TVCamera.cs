@@ -38,7 +38,7 @@ public class TVCamera
 		{
 			if (!bConstructed)
 			{
-				Module.delete((void*)pMemory);
+				Module.delete(pMemory);
 			}
 		}
 
@@ -59,7 +59,7 @@ public class TVCamera
 			if (pDummy != null) 
 			{
 				Module.CTVCamera__destructor(pDummy);
-				Module.delete((void*)pDummy);
+				Module.delete(pDummy);
 			}
 		}
 
@@ -435,7 +435,7 @@ public class TVCamera
 
 		// Null only if the conversion produced no buffer; deleting is then skipped.
 		if (pDummysName != null) 
-			Module.delete((void*)pDummysName);
+			Module.delete(pDummysName);
 	}
 
 	/// <summary>
@@ -577,7 +577,7 @@ public class TVCamera
 		} // End of unsafe Block
 
 		if (pDummysTag != null) 
-			Module.delete((void*)pDummysTag);
+			Module.delete(pDummysTag);
 	}
 
 	public unsafe void SetUserData(int i32bitsUserData)

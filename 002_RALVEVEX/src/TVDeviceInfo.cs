@@ -38,7 +38,7 @@ namespace RALVEVEX
 			{
 				if (!flag)
 				{
-					Module.delete((void*)temp1);
+					Module.delete(temp1);
 				}
 			}
 		}
@@ -54,7 +54,7 @@ namespace RALVEVEX
 					// Runs the native destructor before freeing, then takes the new pointer
 					// without copying it, so the caller must not free pCore separately.
 					Module.CTVDeviceInfo_Destruct(temp2);
-					Module.delete((void*)temp2);
+					Module.delete(temp2);
 				}
 			}
 

@@ -36,7 +36,7 @@ namespace RALVEVEX
 			{
 				if (!flag)
 				{
-					Module.delete((void*)temp1);
+					Module.delete(temp1);
 				}
 			}
 		}
@@ -51,7 +51,7 @@ namespace RALVEVEX
 					// Destroys and frees the old engine before storing pCore; the caller hands its
 					// ownership over.
 					Module.CTVEngine_Destruct(temp2);
-					Module.delete((void*)temp2);
+					Module.delete(temp2);
 				}
 			}
 
@@ -158,7 +158,7 @@ namespace RALVEVEX
 			Module.CTVEngine_AddToLog(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace RALVEVEX
 			CTVViewport* returnValue = Module.CTVEngine_CreateViewport(pEngine, (HWND__*)newHwnd.ToPointer(), temp2);
 			if (temp2 != null)
 			{
-				Module.delete((void*)temp2);
+				Module.delete(temp2);
 			}
 
 			if (returnValue == null)
@@ -250,7 +250,7 @@ namespace RALVEVEX
 			Module.CTVEngine_SetSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace RALVEVEX
 			Module.CTVEngine_Screenshot(pEngine, temp0, (int)eImageFormat);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace RALVEVEX
 			Module.CTVEngine_SetDebugFile(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -444,7 +444,7 @@ namespace RALVEVEX
 			Module.CTVEngine_SetWindowTitle(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -480,7 +480,7 @@ namespace RALVEVEX
 			Module.CTVEngine_RemoveSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace RALVEVEX
 			Module.CTVEngine_AddSearchDirectory(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 
@@ -505,7 +505,7 @@ namespace RALVEVEX
 			Module.CTVEngine_SetLicenseFile(pEngine, temp0);
 			if (temp0 != null)
 			{
-				Module.delete((void*)temp0);
+				Module.delete(temp0);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace RALVEVEX {
             {
                 // Only the raw block is released when construction throws, since no destructor
                 // should run on an object that never finished constructing.
-                Module.delete((void*)memory);
+                Module.delete(memory);
                 throw;
             }
         }
@@ -33,7 +33,7 @@ namespace RALVEVEX {
             CTVGameController * oldCore = this.pGameController;
             if (oldCore != null) {
               Module.CTVGameController_Destruct(oldCore);
-              Module.delete((void*)oldCore);
+              Module.delete(oldCore);
             }
           }
           // Assigned after the old object is freed; passing null leaves the wrapper with no native

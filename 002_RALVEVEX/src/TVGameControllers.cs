@@ -16,7 +16,7 @@ namespace RALVEVEX {
             }
             catch
             {
-                Module.delete((void*)memory);
+                Module.delete(memory);
                 throw;
             }
         }
@@ -31,7 +31,7 @@ namespace RALVEVEX {
             CTVGameControllers * oldCore = this.pGameControllers;
             if (oldCore != null) {
               Module.CTVGameControllers_Destruct(oldCore);
-              Module.delete((void*)oldCore);
+              Module.delete(oldCore);
             }
           }
           this.pGameControllers = pCore;
@@ -120,7 +120,7 @@ namespace RALVEVEX {
           // The buffer is freed before the null check on the result, so it is released whether or
           // not a controller is found.
           if (name != null)
-            Module.delete((void*)name);
+            Module.delete(name);
           if (core == null)
             return null;
           TVGameController controller = new TVGameController();
@@ -133,7 +133,7 @@ namespace RALVEVEX {
           sbyte* productName = Module.ConvertStringToChar(sProductName);
           CTVGameController * core = (*pGameControllers).GetControllerByProductName(productName);
           if (productName != null)
-            Module.delete((void*)productName);
+            Module.delete(productName);
           if (core == null)
             return null;
           TVGameController controller = new TVGameController();
@@ -146,7 +146,7 @@ namespace RALVEVEX {
           sbyte* instanceName = Module.ConvertStringToChar(sInstanceName);
           CTVGameController * core = (*pGameControllers).GetControllerByInstanceName(instanceName);
           if (instanceName != null)
-            Module.delete((void*)instanceName);
+            Module.delete(instanceName);
           if (core == null)
             return null;
           TVGameController controller = new TVGameController();

@@ -16,7 +16,7 @@ namespace RALVEVEX {
             }
             catch
             {
-                Module.delete((void*)memory);
+                Module.delete(memory);
                 throw;
             }
         }
@@ -31,7 +31,7 @@ namespace RALVEVEX {
             CTVNode * oldCore = this.pNode;
             if (oldCore != null) {
               Module.CTVNode_Destruct(oldCore);
-              Module.delete((void*)oldCore);
+              Module.delete(oldCore);
             }
           }
           this.pNode = pCore;
@@ -191,7 +191,7 @@ namespace RALVEVEX {
           sbyte* tag = Module.ConvertStringToChar(sTag);
           (*pNode).SetTag(tag);
           if (tag != null)
-            Module.delete((void*)tag);
+            Module.delete(tag);
         }
 
   private CTVNode* pNode;

@@ -129,19 +129,19 @@ namespace RALVEVEX {
 
         public unsafe void SetBillboard(int iEmitter, int iTexture) {
             // The defaults give a 1 by 1 billboard with no random variation in width or height.
-            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, (float)(1.0f), (float)(1.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, 1.0f, 1.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboard(int iEmitter, int iTexture, float fDefaultWidth) {
-            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, (float)(1.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, 1.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboard(int iEmitter, int iTexture, float fDefaultWidth, float fDefaultHeight) {
-            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, fDefaultHeight, (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, fDefaultHeight, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboard(int iEmitter, int iTexture, float fDefaultWidth, float fDefaultHeight, float fDefaultWidthRandom) {
-            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, fDefaultHeight, fDefaultWidthRandom, (float)(0.0f));
+            Module.__TVParticleSystemSetBillboard(pParticleSystem, iEmitter, iTexture, fDefaultWidth, fDefaultHeight, fDefaultWidthRandom, 0.0f);
         }
 
         public unsafe void SetBillboard(int iEmitter, int iTexture, float fDefaultWidth, float fDefaultHeight, float fDefaultWidthRandom, float fDefaultHeightRandom) {
@@ -164,23 +164,23 @@ namespace RALVEVEX {
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture) {
             // The defaults give a size of 32 with auto scaling on and scale factors of 0, 0 and 1.
-            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, (float)(32.0f), (true), (float)(0.0f), (float)(0.0f), (float)(1.0f));
+            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, 32.0f, true, 0.0f, 0.0f, 1.0f);
         }
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture, float fDefaultSize) {
-            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, (true), (float)(0.0f), (float)(0.0f), (float)(1.0f));
+            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, true, 0.0f, 0.0f, 1.0f);
         }
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture, float fDefaultSize, [MarshalAs(UnmanagedType.U1)] bool bAutoScale) {
-            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, (float)(0.0f), (float)(0.0f), (float)(1.0f));
+            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, 0.0f, 0.0f, 1.0f);
         }
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture, float fDefaultSize, [MarshalAs(UnmanagedType.U1)] bool bAutoScale, float fScaleA) {
-            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, fScaleA, (float)(0.0f), (float)(1.0f));
+            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, fScaleA, 0.0f, 1.0f);
         }
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture, float fDefaultSize, [MarshalAs(UnmanagedType.U1)] bool bAutoScale, float fScaleA, float fScaleB) {
-            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, fScaleA, fScaleB, (float)(1.0f));
+            Module.__TVParticleSystemSetPointSprite(pParticleSystem, iEmitter, iTexture, fDefaultSize, bAutoScale, fScaleA, fScaleB, 1.0f);
         }
 
         public unsafe void SetPointSprite(int iEmitter, int iTexture, float fDefaultSize, [MarshalAs(UnmanagedType.U1)] bool bAutoScale, float fScaleA, float fScaleB, float fScaleC) {
@@ -202,11 +202,11 @@ namespace RALVEVEX {
         public unsafe void SetEmitterPower(int iEmitter, float fPower, float fParticleLifeTime) {
             // Omitted random ranges are passed as 0, so power and lifetime stay fixed for every
             // particle.
-            Module.__TVParticleSystemSetEmitterPower(pParticleSystem, iEmitter, fPower, fParticleLifeTime, (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetEmitterPower(pParticleSystem, iEmitter, fPower, fParticleLifeTime, 0.0f, 0.0f);
         }
 
         public unsafe void SetEmitterPower(int iEmitter, float fPower, float fParticleLifeTime, float fPowerRandom) {
-            Module.__TVParticleSystemSetEmitterPower(pParticleSystem, iEmitter, fPower, fParticleLifeTime, fPowerRandom, (float)(0.0f));
+            Module.__TVParticleSystemSetEmitterPower(pParticleSystem, iEmitter, fPower, fParticleLifeTime, fPowerRandom, 0.0f);
         }
 
         public unsafe void SetEmitterPower(int iEmitter, float fPower, float fParticleLifeTime, float fPowerRandom, float fParticleLifeTimeRandom) {
@@ -250,11 +250,11 @@ namespace RALVEVEX {
 
         public unsafe void SetEmitterAlphaTest(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bAlphaTest) {
             // Omitted arguments use an alpha reference of 8 with depth writes off.
-            Module.__TVParticleSystemSetEmitterAlphaTest(pParticleSystem, iEmitter, bAlphaTest, (int)8, (false));
+            Module.__TVParticleSystemSetEmitterAlphaTest(pParticleSystem, iEmitter, bAlphaTest, 8, false);
         }
 
         public unsafe void SetEmitterAlphaTest(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bAlphaTest, int iAlphaRef) {
-            Module.__TVParticleSystemSetEmitterAlphaTest(pParticleSystem, iEmitter, bAlphaTest, iAlphaRef, (false));
+            Module.__TVParticleSystemSetEmitterAlphaTest(pParticleSystem, iEmitter, bAlphaTest, iAlphaRef, false);
         }
 
         public unsafe void SetEmitterAlphaTest(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bAlphaTest, int iAlphaRef, [MarshalAs(UnmanagedType.U1)] bool bDepthWrite) {
@@ -271,7 +271,7 @@ namespace RALVEVEX {
 
         public unsafe int CreateAttractor() {
             // By default the attractor is not a directional field.
-            return Module.__TVParticleSystemCreateAttractor(pParticleSystem, (false));
+            return Module.__TVParticleSystemCreateAttractor(pParticleSystem, false);
         }
 
         public unsafe int CreateAttractor([MarshalAs(UnmanagedType.U1)] bool bDirectionalField) {
@@ -301,7 +301,7 @@ namespace RALVEVEX {
 
         public unsafe void AttachTo(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex) {
             // This overload keeps the emitter's current matrix when it attaches.
-            Module.__TVParticleSystemAttachTo(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, (true));
+            Module.__TVParticleSystemAttachTo(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, true);
         }
 
         public unsafe void AttachTo(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, [MarshalAs(UnmanagedType.U1)] bool bKeepMatrix) {
@@ -315,27 +315,27 @@ namespace RALVEVEX {
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex) {
             // Every offset that is not given is 0, so the emitter sits exactly on the parent with
             // no extra rotation.
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX) {
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY) {
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, 0.0f, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ) {
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX) {
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, 0.0f, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY) {
-            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, (float)(0.0f));
+            Module.__TVParticleSystemSetParentEx(pParticleSystem, iEmitter, (int)eObjectType, iObjectIndex, iSubIndex, fTranslationOffsetX, fTranslationOffsetY, fTranslationOffsetZ, fRotationOffsetX, fRotationOffsetY, 0.0f);
         }
 
         public unsafe void SetParentEx(int iEmitter, CONST_TV_NODETYPE eObjectType, int iObjectIndex, int iSubIndex, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY, float fRotationOffsetZ) {
@@ -503,19 +503,19 @@ namespace RALVEVEX {
         }
 
         public unsafe void SetBillboardRotation(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fAngularSpeed) {
-            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, (float)(0.0f), (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, 0.0f, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboardRotation(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fAngularSpeed, float fAngularSpeedRandom) {
-            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, (float)(0.0f), (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, 0.0f, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboardRotation(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fAngularSpeed, float fAngularSpeedRandom, float fAirFriction) {
-            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, fAirFriction, (float)(0.0f), (float)(0.0f));
+            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, fAirFriction, 0.0f, 0.0f);
         }
 
         public unsafe void SetBillboardRotation(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fAngularSpeed, float fAngularSpeedRandom, float fAirFriction, float fStartAngle) {
-            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, fAirFriction, fStartAngle, (float)(0.0f));
+            Module.__TVParticleSystemSetBillboardRotation(pParticleSystem, iEmitter, bEnable, fAngularSpeed, fAngularSpeedRandom, fAirFriction, fStartAngle, 0.0f);
         }
 
         public unsafe void SetBillboardRotation(int iEmitter, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fAngularSpeed, float fAngularSpeedRandom, float fAirFriction, float fStartAngle, float fStartAngleRandom) {
@@ -525,7 +525,7 @@ namespace RALVEVEX {
         public unsafe void SetGlobalScale(float fScaleX, float fScaleY, float fScaleZ) {
             // The extra billboard scale defaults to 1, which leaves billboards at the global
             // scale.
-            Module.__TVParticleSystemSetGlobalScale(pParticleSystem, fScaleX, fScaleY, fScaleZ, (float)(1.0f));
+            Module.__TVParticleSystemSetGlobalScale(pParticleSystem, fScaleX, fScaleY, fScaleZ, 1.0f);
         }
 
         public unsafe void SetGlobalScale(float fScaleX, float fScaleY, float fScaleZ, float fAdditionalBillboardScale) {

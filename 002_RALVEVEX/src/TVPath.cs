@@ -36,7 +36,7 @@ public class TVPath
 		{
 			if (!bConstructed)
 			{
-				Module.delete((void*)pMemory);
+				Module.delete(pMemory);
 			}
 		}
 
@@ -56,7 +56,7 @@ public class TVPath
 			if (pDummy != null) 
 			{
 				Module.CTVPath__destructor(pDummy);
-				Module.delete((void*)pDummy);
+				Module.delete(pDummy);
 			}
 		}
 
@@ -156,7 +156,7 @@ public class TVPath
 
 		// The temporary file-name buffer is released after saving.
 		if (pDummysDataSource != null) 
-			Module.delete((void*)pDummysDataSource);
+			Module.delete(pDummysDataSource);
 	}
 
 	[return: MarshalAs (UnmanagedType.U1)]
@@ -171,7 +171,7 @@ public class TVPath
 		bool result = Module.CTVPath_Load(pPath, pDummysDataSource);
 
 		if (pDummysDataSource != null) 
-			Module.delete((void*)pDummysDataSource);
+			Module.delete(pDummysDataSource);
 
 		return result;
 	}

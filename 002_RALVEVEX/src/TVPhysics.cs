@@ -17,7 +17,7 @@ public class TVPhysics
   public unsafe void SetCorePointer (CTVPhysics* pCore)
   {
     if (pPhysics != null) {
-      Module.delete ((void*)pPhysics);
+      Module.delete (pPhysics);
     }
     pPhysics = pCore;
   }
@@ -92,7 +92,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, (bool)(false), (bool)(true));
+    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, false, true);
     return iRes;
   }
 
@@ -103,7 +103,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, (bool)(true));
+    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, true);
     return iRes;
   }
 
@@ -148,7 +148,7 @@ public class TVPhysics
 
   public unsafe void SetJointBreakage (int iJoint, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fMaxForceOnTheJoint)
   {
-    Module.CTVPhysics_SetJointBreakage (pPhysics, iJoint, bEnable, fMaxForceOnTheJoint, (bool)(true));
+    Module.CTVPhysics_SetJointBreakage (pPhysics, iJoint, bEnable, fMaxForceOnTheJoint, true);
   }
 
   public unsafe void SetJointBreakage (int iJoint, [MarshalAs(UnmanagedType.U1)] bool bEnable, float fMaxForceOnTheJoint, [MarshalAs(UnmanagedType.U1)] bool bAutoRemoveJoint)
@@ -163,7 +163,7 @@ public class TVPhysics
 
   public unsafe void DestroyBody (int iBody)
   {
-    Module.CTVPhysics_DestroyBody (pPhysics, iBody, (bool)(false));
+    Module.CTVPhysics_DestroyBody (pPhysics, iBody, false);
   }
 
   public unsafe void DestroyBody (int iBody, [MarshalAs(UnmanagedType.U1)] bool bDisableAttachedMeshes)
@@ -182,7 +182,7 @@ public class TVPhysics
     System.SByte* sOptionalNameNative = Module.ConvertStringToChar (sOptionalName);
     int iRes = Module.CTVPhysics_CreateMaterialGroup (pPhysics, sOptionalNameNative);
     if (sOptionalNameNative != null) {
-      Module.delete ((void*)sOptionalNameNative);
+      Module.delete (sOptionalNameNative);
     }
     
     return iRes;
@@ -216,17 +216,17 @@ public class TVPhysics
 
   public unsafe void SetMaterialInteractionEvents (int iMaterialGroup1, int iMaterialGroup2)
   {
-    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, (bool)(true), (bool)(true), (bool)(false));
+    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, true, true, false);
   }
 
   public unsafe void SetMaterialInteractionEvents (int iMaterialGroup1, int iMaterialGroup2, [MarshalAs(UnmanagedType.U1)] bool bRaiseCollisionEvents)
   {
-    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, bRaiseCollisionEvents, (bool)(true), (bool)(false));
+    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, bRaiseCollisionEvents, true, false);
   }
 
   public unsafe void SetMaterialInteractionEvents (int iMaterialGroup1, int iMaterialGroup2, [MarshalAs(UnmanagedType.U1)] bool bRaiseCollisionEvents, [MarshalAs(UnmanagedType.U1)] bool bOneEventPerBodyPairs)
   {
-    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, bRaiseCollisionEvents, bOneEventPerBodyPairs, (bool)(false));
+    Module.CTVPhysics_SetMaterialInteractionEvents (pPhysics, iMaterialGroup1, iMaterialGroup2, bRaiseCollisionEvents, bOneEventPerBodyPairs, false);
   }
 
   public unsafe void SetMaterialInteractionEvents (int iMaterialGroup1, int iMaterialGroup2, [MarshalAs(UnmanagedType.U1)] bool bRaiseCollisionEvents, [MarshalAs(UnmanagedType.U1)] bool bOneEventPerBodyPairs, [MarshalAs(UnmanagedType.U1)] bool bDisableCollision)
@@ -269,7 +269,7 @@ public class TVPhysics
 
   public unsafe void SetAutoFreeze (int iBody)
   {
-    Module.CTVPhysics_SetAutoFreeze (pPhysics, iBody, (bool)(true), 0.001F, 0.001F, 20);
+    Module.CTVPhysics_SetAutoFreeze (pPhysics, iBody, true, 0.001F, 0.001F, 20);
   }
 
   public unsafe void SetAutoFreeze (int iBody, [MarshalAs(UnmanagedType.U1)] bool bAutoFreezeEnable)
@@ -295,14 +295,14 @@ public class TVPhysics
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsBodyFrozen (int iBody)
   {
-    bool bRes = (bool)Module.CTVPhysics_IsBodyFrozen (pPhysics, iBody);
+    bool bRes = Module.CTVPhysics_IsBodyFrozen (pPhysics, iBody);
     return bRes;
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsJointBroken (int iJoint)
   {
-    bool bRes = (bool)Module.CTVPhysics_IsJointBroken (pPhysics, iJoint);
+    bool bRes = Module.CTVPhysics_IsJointBroken (pPhysics, iJoint);
     return bRes;
   }
 
@@ -311,7 +311,7 @@ public class TVPhysics
     System.SByte* sMaterialGroupNameNative = Module.ConvertStringToChar (sMaterialGroupName);
     int iRes = Module.CTVPhysics_GetMaterialGroupByName (pPhysics, sMaterialGroupNameNative);
     if (sMaterialGroupNameNative != null) {
-      Module.delete ((void*)sMaterialGroupNameNative);
+      Module.delete (sMaterialGroupNameNative);
     }
     
     return iRes;
@@ -329,7 +329,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)CONST_TV_PHYSICSBODY_BOUNDING.TV_BODY_BOX, (bool)(true));
+    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)CONST_TV_PHYSICSBODY_BOUNDING.TV_BODY_BOX, true);
     return iRes;
   }
 
@@ -340,7 +340,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), (bool)(true));
+    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), true);
     return iRes;
   }
 
@@ -484,7 +484,7 @@ public class TVPhysics
 
   public unsafe void EnableDebugInfo (int iBodyIndex)
   {
-    Module.CTVPhysics_EnableDebugInfo (pPhysics, iBodyIndex, (bool)(true), -1);
+    Module.CTVPhysics_EnableDebugInfo (pPhysics, iBodyIndex, true, -1);
   }
 
   public unsafe void EnableDebugInfo (int iBodyIndex, [MarshalAs(UnmanagedType.U1)] bool bEnable)
@@ -502,7 +502,7 @@ public class TVPhysics
     System.SByte* sTagNative = Module.ConvertStringToChar (sTag);
     Module.CTVPhysics_SetBodyTag (pPhysics, iBody, sTagNative);
     if (sTagNative != null) {
-      Module.delete ((void*)sTagNative);
+      Module.delete (sTagNative);
     }
     
   }
@@ -609,21 +609,21 @@ public class TVPhysics
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelColliding (int iVehicle, int iWheelIndex)
   {
-    bool bRes = (bool)Module.CTVPhysics_IsVehicleWheelColliding (pPhysics, iVehicle, iWheelIndex);
+    bool bRes = Module.CTVPhysics_IsVehicleWheelColliding (pPhysics, iVehicle, iWheelIndex);
     return bRes;
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelLosingTraction (int iVehicle, int iWheelIndex)
   {
-    bool bRes = (bool)Module.CTVPhysics_IsVehicleWheelLosingTraction (pPhysics, iVehicle, iWheelIndex);
+    bool bRes = Module.CTVPhysics_IsVehicleWheelLosingTraction (pPhysics, iVehicle, iWheelIndex);
     return bRes;
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelLosingSideGrip (int iVehicle, int iWheelIndex)
   {
-    bool bRes = (bool)Module.CTVPhysics_IsVehicleWheelLosingSideGrip (pPhysics, iVehicle, iWheelIndex);
+    bool bRes = Module.CTVPhysics_IsVehicleWheelLosingSideGrip (pPhysics, iVehicle, iWheelIndex);
     return bRes;
   }
 
@@ -635,7 +635,7 @@ public class TVPhysics
 
   public unsafe void SetBodyContinuousCollision (int iBody)
   {
-    Module.CTVPhysics_SetBodyContinuousCollision (pPhysics, iBody, (bool)(true));
+    Module.CTVPhysics_SetBodyContinuousCollision (pPhysics, iBody, true);
   }
 
   public unsafe void SetBodyContinuousCollision (int iBody, [MarshalAs(UnmanagedType.U1)] bool bEnableContinuousCollision)
@@ -651,7 +651,7 @@ public class TVPhysics
 
   public unsafe void SetBodyCoriolisForces (int iBody)
   {
-    Module.CTVPhysics_SetBodyCoriolisForces (pPhysics, iBody, (bool)(false));
+    Module.CTVPhysics_SetBodyCoriolisForces (pPhysics, iBody, false);
   }
 
   public unsafe void SetBodyCoriolisForces (int iBody, [MarshalAs(UnmanagedType.U1)] bool bEnableCoriolisForce)
@@ -835,7 +835,7 @@ public class TVPhysics
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool TestCollision (int iBody1, int iBody2, [MarshalAs(UnmanagedType.U1)] bool bFillEvents)
   {
-    bool bRes = (bool)Module.CTVPhysics_TestCollision (pPhysics, iBody1, iBody2, bFillEvents);
+    bool bRes = Module.CTVPhysics_TestCollision (pPhysics, iBody1, iBody2, bFillEvents);
     return bRes;
   }
 

@@ -14,7 +14,7 @@ namespace RALVEVEX {
             }
             catch
             {
-                Module.delete((void*)memory);
+                Module.delete(memory);
                 throw;
             }
         }
@@ -29,7 +29,7 @@ namespace RALVEVEX {
             CTVRenderSurface * oldCore = this.pRenderSurface;
             if (oldCore != null) {
               Module.CTVRenderSurface_Destruct(oldCore);
-              Module.delete((void*)oldCore);
+              Module.delete(oldCore);
             }
           }
           this.pRenderSurface = pCore;
@@ -83,7 +83,7 @@ namespace RALVEVEX {
           // The result is held in a local so the name buffer can be freed before returning.
           int texture = (*pRenderSurface).CreateStaticTextureFromRenderSurface(iWidth, iHeight, iColorKey, name, true);
           if (name != null)
-            Module.delete((void*)name);
+            Module.delete(name);
           return texture;
         }
 
@@ -92,7 +92,7 @@ namespace RALVEVEX {
           sbyte* name = Module.ConvertStringToChar(sName);
           int texture = (*pRenderSurface).CreateStaticTextureFromRenderSurface(iWidth, iHeight, iColorKey, name, bGenerateMipmaps);
           if (name != null)
-            Module.delete((void*)name);
+            Module.delete(name);
           return texture;
         }
 
@@ -111,7 +111,7 @@ namespace RALVEVEX {
           sbyte* name = Module.ConvertStringToChar(sName);
           int cubeMap = (*pRenderSurface).CreateStaticCubeMapFromRenderSurface(iColorKey, name, true);
           if (name != null)
-            Module.delete((void*)name);
+            Module.delete(name);
           return cubeMap;
         }
 
@@ -120,7 +120,7 @@ namespace RALVEVEX {
           sbyte* name = Module.ConvertStringToChar(sName);
           int cubeMap = (*pRenderSurface).CreateStaticCubeMapFromRenderSurface(iColorKey, name, bGenerateMipmaps);
           if (name != null)
-            Module.delete((void*)name);
+            Module.delete(name);
           return cubeMap;
         }
 
@@ -192,7 +192,7 @@ namespace RALVEVEX {
           sbyte* dataPlace = Module.ConvertStringToChar(sDataPlace);
           (*pRenderSurface).SaveTexture(dataPlace, CONST_TV_IMAGEFORMAT.TV_IMAGE_TGA);
           if (dataPlace != null)
-            Module.delete((void*)dataPlace);
+            Module.delete(dataPlace);
         }
 
         unsafe public void SaveTexture(string sDataPlace, CONST_TV_IMAGEFORMAT fFormat)
@@ -200,7 +200,7 @@ namespace RALVEVEX {
           sbyte* dataPlace = Module.ConvertStringToChar(sDataPlace);
           (*pRenderSurface).SaveTexture(dataPlace, fFormat);
           if (dataPlace != null)
-            Module.delete((void*)dataPlace);
+            Module.delete(dataPlace);
         }
 
         unsafe public bool BltFromMainBuffer()

@@ -151,7 +151,7 @@ namespace RALVEVEX {
         public unsafe void SetBackgroundColor(float r, float g, float b) {
             // The three-component overload forces alpha to 1.0, so the background is drawn fully
             // opaque.
-            Module.CTVScene_SetBackgroundColor(this.pScene, r, g, b, ((float)(1)));
+            Module.CTVScene_SetBackgroundColor(this.pScene, r, g, b, 1f);
         }
 
         public unsafe void SetBackgroundColor(float r, float g, float b, float a) {
@@ -578,22 +578,22 @@ namespace RALVEVEX {
 
         public unsafe void SetCursor([MarshalAs(UnmanagedType.U1)] bool bEnable, int iTextureCursor) {
             // The defaults are a hotspot at 0,0, both sizes 0, and no hardware cursor.
-            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, 0, 0, ((float)(0)), ((float)(0)), false);
+            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, 0, 0, 0f, 0f, false);
         }
 
         public unsafe void SetCursor([MarshalAs(UnmanagedType.U1)] bool bEnable, int iTextureCursor, int iHotSpotX) {
-            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, 0, ((float)(0)), ((float)(0)), false);
+            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, 0, 0f, 0f, false);
         }
 
         public unsafe void SetCursor([MarshalAs(UnmanagedType.U1)] bool bEnable, int iTextureCursor, int iHotSpotX, int iHotSpotY) {
-            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, iHotSpotY, ((float)(0)), ((float)(0)), false);
+            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, iHotSpotY, 0f, 0f, false);
         }
 
         /// <summary>
         /// The Y size stays 0 while the X size is supplied.
         /// </summary>
         public unsafe void SetCursor([MarshalAs(UnmanagedType.U1)] bool bEnable, int iTextureCursor, int iHotSpotX, int iHotSpotY, float fOptionalSizeX) {
-            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, iHotSpotY, fOptionalSizeX, ((float)(0)), false);
+            Module.CTVScene_SetCursor(this.pScene, bEnable, iTextureCursor, iHotSpotX, iHotSpotY, fOptionalSizeX, 0f, false);
         }
 
         public unsafe void SetCursor([MarshalAs(UnmanagedType.U1)] bool bEnable, int iTextureCursor, int iHotSpotX, int iHotSpotY, float fOptionalSizeX, float fOptionalSizeY) {
@@ -732,7 +732,7 @@ namespace RALVEVEX {
         public unsafe TVRenderSurface CreateRenderSurfaceEx(int iWidth, int iHeight, CONST_TV_RENDERSURFACEFORMAT eFormat, [MarshalAs(UnmanagedType.U1)] bool bUseDepth) {
             TVRenderSurface retModel;
             // The defaults are not sizing from the main buffer, a scale of 1.0, and no name.
-            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurfaceEx(this.pScene, iWidth, iHeight, ((int)(eFormat)), bUseDepth, false, ((float)(1)), null);
+            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurfaceEx(this.pScene, iWidth, iHeight, ((int)(eFormat)), bUseDepth, false, 1f, null);
             if (core_ptr == null) {
                 return null;
             }
@@ -744,7 +744,7 @@ namespace RALVEVEX {
         public unsafe TVRenderSurface CreateRenderSurfaceEx(int iWidth, int iHeight, CONST_TV_RENDERSURFACEFORMAT eFormat, [MarshalAs(UnmanagedType.U1)] bool bUseDepth, [MarshalAs(UnmanagedType.U1)] bool bUseMainBufferSize) {
             TVRenderSurface retModel;
             // The scale stays at 1.0 when only bUseMainBufferSize is given.
-            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurfaceEx(this.pScene, iWidth, iHeight, ((int)(eFormat)), bUseDepth, bUseMainBufferSize, ((float)(1)), null);
+            CTVRenderSurface* core_ptr = Module.CTVScene_CreateRenderSurfaceEx(this.pScene, iWidth, iHeight, ((int)(eFormat)), bUseDepth, bUseMainBufferSize, 1f, null);
             if (core_ptr == null) {
                 return null;
             }

@@ -28,7 +28,7 @@ namespace RALVEVEX
 				// constructed object owns it.
 				if (!constructed)
 				{
-					Module.delete((void*)memory);
+					Module.delete(memory);
 				}
 			}
 			this.pShader = shader;
@@ -44,7 +44,7 @@ namespace RALVEVEX
 			{
 				CTVShader* oldShader = this.pShader;
 				Module.CTVShader_Destruct(oldShader);
-				Module.delete((void*)oldShader);
+				Module.delete(oldShader);
 			}
 			// From here the wrapper owns pCore and will destroy it the same way on the next
 			// SetCorePointer call.
@@ -77,7 +77,7 @@ namespace RALVEVEX
 			bool flag = Module.CTVShader_CreateFromEffectFile(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return flag;
 		}
@@ -89,7 +89,7 @@ namespace RALVEVEX
 			bool flag = Module.CTVShader_CreateFromEffectString(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return flag;
 		}
@@ -100,7 +100,7 @@ namespace RALVEVEX
 			Module.CTVShader_SetEffectParamBoolean(this.pShader, intPtr, bBoolean);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace RALVEVEX
 			Module.CTVShader_SetEffectParamFloat(this.pShader, intPtr, fValue);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace RALVEVEX
 			Module.CTVShader_SetEffectParamTexture(this.pShader, intPtr, iTexture);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace RALVEVEX
 			bool flag = Module.CTVShader_SetTechnique(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return flag;
 		}
@@ -176,7 +176,7 @@ namespace RALVEVEX
 			int num = Module.CTVShader_GetTechniqueByName(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return num;
 		}
@@ -198,7 +198,7 @@ namespace RALVEVEX
 			bool flag = Module.CTVShader_GetEffectParamBoolean(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return flag;
 		}
@@ -209,7 +209,7 @@ namespace RALVEVEX
 			float single = Module.CTVShader_GetEffectParamFloat(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return single;
 		}
@@ -220,7 +220,7 @@ namespace RALVEVEX
 			int num = Module.CTVShader_GetEffectParamByName(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return num;
 		}
@@ -232,7 +232,7 @@ namespace RALVEVEX
 			Module.ConvertCharToString(Module.CTVShader_GetEffectParamNameBySemantic(this.pShader, intPtr), ref str);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return str;
 		}
@@ -243,7 +243,7 @@ namespace RALVEVEX
 			int num = Module.CTVShader_GetEffectParamBySemantic(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return num;
 		}
@@ -260,7 +260,7 @@ namespace RALVEVEX
 			Module.ConvertCharToString(Module.CTVShader_GetEffectParamString(this.pShader, intPtr), ref str);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return str;
 		}
@@ -276,7 +276,7 @@ namespace RALVEVEX
 			int num = Module.CTVShader_GetEffectParamTexture(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return num;
 		}
@@ -308,7 +308,7 @@ namespace RALVEVEX
 			int num = Module.CTVShader_GetEffectParamInteger(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return num;
 		}
@@ -319,7 +319,7 @@ namespace RALVEVEX
 			Module.CTVShader_SetEffectParamInteger(this.pShader, intPtr, iIntValue);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 
@@ -346,11 +346,11 @@ namespace RALVEVEX
 			Module.CTVShader_AddDefine(this.pShader, intPtr, intPtr2);
 			if (intPtr2 != null)
 			{
-				Module.delete((void*)intPtr2);
+				Module.delete(intPtr2);
 			}
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace RALVEVEX
 			bool flag = Module.CTVShader_LoadPrecompiledShader(this.pShader, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 			return flag;
 		}
@@ -401,7 +401,7 @@ namespace RALVEVEX
 			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)eObjectType, intPtr);
 			if (intPtr != null)
 			{
-				Module.delete((void*)intPtr);
+				Module.delete(intPtr);
 			}
 		}
 

@@ -35,7 +35,7 @@ namespace RALVEVEX
 			{
 				if (!flag)
 				{
-					Module.delete((void*)temp1);
+					Module.delete(temp1);
 				}
 			}
 		}
@@ -50,7 +50,7 @@ namespace RALVEVEX
 					// Destroys and frees the currently held viewport before taking pCore, so
 					// calling this twice with the same pointer would destroy it.
 					Module.CTVViewport_Destruct(temp2);
-					Module.delete((void*)temp2);
+					Module.delete(temp2);
 				}
 			}
 
