@@ -73,11 +73,11 @@ namespace RALVEVEX
 		{
 			// Each string goes through a temporary native copy that is freed after the call, so
 			// the native side must not keep the pointer.
-			sbyte* intPtr = Module.ConvertStringToChar(filename);
-			bool flag = Module.CTVShader_CreateFromEffectFile(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(filename);
+			bool flag = Module.CTVShader_CreateFromEffectFile(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return flag;
 		}
@@ -85,42 +85,42 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool CreateFromEffectString(string str)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(str);
-			bool flag = Module.CTVShader_CreateFromEffectString(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(str);
+			bool flag = Module.CTVShader_CreateFromEffectString(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return flag;
 		}
 
 		public unsafe void SetEffectParamBoolean(string param, [MarshalAs(UnmanagedType.U1)] bool bBoolean)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(param);
-			Module.CTVShader_SetEffectParamBoolean(this.pShader, intPtr, bBoolean);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamBoolean(this.pShader, pText, bBoolean);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 		}
 
 		public unsafe void SetEffectParamFloat(string param, float fValue)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(param);
-			Module.CTVShader_SetEffectParamFloat(this.pShader, intPtr, fValue);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamFloat(this.pShader, pText, fValue);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 		}
 
 		public unsafe void SetEffectParamTexture(string param, int iTexture)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(param);
-			Module.CTVShader_SetEffectParamTexture(this.pShader, intPtr, iTexture);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(param);
+			Module.CTVShader_SetEffectParamTexture(this.pShader, pText, iTexture);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SetTechnique(string hTechnique)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(hTechnique);
-			bool flag = Module.CTVShader_SetTechnique(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(hTechnique);
+			bool flag = Module.CTVShader_SetTechnique(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return flag;
 		}
@@ -172,11 +172,11 @@ namespace RALVEVEX
 
 		public unsafe int GetTechniqueByName(string Name)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(Name);
-			int num = Module.CTVShader_GetTechniqueByName(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(Name);
+			int num = Module.CTVShader_GetTechniqueByName(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return num;
 		}
@@ -194,33 +194,33 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool GetEffectParamBoolean(string sName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			bool flag = Module.CTVShader_GetEffectParamBoolean(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			bool flag = Module.CTVShader_GetEffectParamBoolean(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return flag;
 		}
 
 		public unsafe float GetEffectParamFloat(string sName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			float single = Module.CTVShader_GetEffectParamFloat(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			float single = Module.CTVShader_GetEffectParamFloat(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return single;
 		}
 
 		public unsafe int GetEffectParamByName(string sParamName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sParamName);
-			int num = Module.CTVShader_GetEffectParamByName(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sParamName);
+			int num = Module.CTVShader_GetEffectParamByName(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return num;
 		}
@@ -228,22 +228,22 @@ namespace RALVEVEX
 		public unsafe string GetEffectParamNameBySemantic(string sSemantic)
 		{
 			string str = null;
-			sbyte* intPtr = Module.ConvertStringToChar(sSemantic);
-			Module.ConvertCharToString(Module.CTVShader_GetEffectParamNameBySemantic(this.pShader, intPtr), ref str);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sSemantic);
+			Module.ConvertCharToString(Module.CTVShader_GetEffectParamNameBySemantic(this.pShader, pText), ref str);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return str;
 		}
 
 		public unsafe int GetEffectParamBySemantic(string sSemantic)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sSemantic);
-			int num = Module.CTVShader_GetEffectParamBySemantic(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sSemantic);
+			int num = Module.CTVShader_GetEffectParamBySemantic(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return num;
 		}
@@ -256,11 +256,11 @@ namespace RALVEVEX
 		public unsafe string GetEffectParamString(string sName)
 		{
 			string str = null;
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			Module.ConvertCharToString(Module.CTVShader_GetEffectParamString(this.pShader, intPtr), ref str);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			Module.ConvertCharToString(Module.CTVShader_GetEffectParamString(this.pShader, pText), ref str);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return str;
 		}
@@ -272,11 +272,11 @@ namespace RALVEVEX
 
 		public unsafe int GetEffectParamTexture(string sName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			int num = Module.CTVShader_GetEffectParamTexture(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			int num = Module.CTVShader_GetEffectParamTexture(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return num;
 		}
@@ -304,22 +304,22 @@ namespace RALVEVEX
 
 		public unsafe int GetEffectParamInteger(string sName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			int num = Module.CTVShader_GetEffectParamInteger(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			int num = Module.CTVShader_GetEffectParamInteger(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return num;
 		}
 
 		public unsafe void SetEffectParamInteger(string sName, int iIntValue)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sName);
-			Module.CTVShader_SetEffectParamInteger(this.pShader, intPtr, iIntValue);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sName);
+			Module.CTVShader_SetEffectParamInteger(this.pShader, pText, iIntValue);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 		}
 
@@ -341,16 +341,16 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void AddDefine(string sKey, string sValue)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sKey);
-			sbyte* intPtr2 = Module.ConvertStringToChar(sValue);
-			Module.CTVShader_AddDefine(this.pShader, intPtr, intPtr2);
-			if (intPtr2 != null)
+			sbyte* pKey = Module.ConvertStringToChar(sKey);
+			sbyte* pValue = Module.ConvertStringToChar(sValue);
+			Module.CTVShader_AddDefine(this.pShader, pKey, pValue);
+			if (pValue != null)
 			{
-				Module.delete(intPtr2);
+				Module.delete(pValue);
 			}
-			if (intPtr != null)
+			if (pKey != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pKey);
 			}
 		}
 
@@ -364,11 +364,11 @@ namespace RALVEVEX
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadPrecompiledShader(string sDataSource)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(sDataSource);
-			bool flag = Module.CTVShader_LoadPrecompiledShader(this.pShader, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(sDataSource);
+			bool flag = Module.CTVShader_LoadPrecompiledShader(this.pShader, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 			return flag;
 		}
@@ -397,11 +397,11 @@ namespace RALVEVEX
 		/// </summary>
 		public unsafe void SetAsGlobal([MarshalAs(UnmanagedType.U1)] bool bGlobal, CONST_TV_SHADEROBJECT_TYPE eObjectType, string TechniqueName)
 		{
-			sbyte* intPtr = Module.ConvertStringToChar(TechniqueName);
-			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)eObjectType, intPtr);
-			if (intPtr != null)
+			sbyte* pText = Module.ConvertStringToChar(TechniqueName);
+			Module.CTVShader_SetAsGlobal(this.pShader, bGlobal, (int)eObjectType, pText);
+			if (pText != null)
 			{
-				Module.delete(intPtr);
+				Module.delete(pText);
 			}
 		}
 
