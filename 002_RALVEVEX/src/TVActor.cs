@@ -80,7 +80,7 @@ namespace RALVEVEX
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Load(string datasource) {
-			// The buffer has to stay alive until dl returns, which is why the delete comes only
+			// The buffer has to stay alive until CTVActor_Load returns, which is why the delete comes only
 			// after the call and not before it.
 			sbyte* pSource = Module.ConvertStringToChar(datasource);
 			bool ret = Module.CTVActor_Load(pActor, pSource, true, true);
@@ -115,7 +115,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Same overload scheme as Load, but routed to dm instead of dl. Unspecified texture and
+		/// Same overload scheme as Load, but routed to CTVActor_LoadTVA instead of CTVActor_Load. Unspecified texture and
 		/// material flags default to true.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -149,7 +149,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Same overload scheme as Load, routed to dn. Unspecified flags default to true.
+		/// Same overload scheme as Load, routed to CTVActor_LoadXFile. Unspecified flags default to true.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool LoadXFile(string datasource) {
@@ -312,7 +312,7 @@ namespace RALVEVEX
 
 		/// <summary>
 		/// The lookup result is read before the name buffer is freed, so the native side only needs
-		/// the name for the duration of el.
+		/// the name for the duration of CTVActor_GetBoneID.
 		/// </summary>
 		public unsafe int GetBoneID(string sBoneName) {
 			sbyte* pBoneName = Module.ConvertStringToChar(sBoneName);
@@ -365,7 +365,7 @@ namespace RALVEVEX
 
 		/// <summary>
 		/// Enum values are cast to int before crossing to native code. The numeric values of
-		/// CONST_TV_ACTORMODE therefore have to match what ez expects.
+		/// CONST_TV_ACTORMODE therefore have to match what CTVActor_SetActorMode expects.
 		/// </summary>
 		public unsafe void SetActorMode(CONST_TV_ACTORMODE eActorMode) {
 			Module.CTVActor_SetActorMode(pActor, (int)eActorMode);
@@ -448,8 +448,8 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// The name buffer is freed before the result is checked, so fg must have finished with the
-		/// name by the time it returns. The result wrapper stays null when fg returns null.
+		/// The name buffer is freed before the result is checked, so CTVActor_Duplicate must have finished with the
+		/// name by the time it returns. The result wrapper stays null when CTVActor_Duplicate returns null.
 		/// </summary>
 		public unsafe TVActor Duplicate(string sNewActorName) {
 			sbyte* newActorName = Module.ConvertStringToChar(sNewActorName);
@@ -514,7 +514,7 @@ namespace RALVEVEX
 
 		/// <summary>
 		/// The native side must copy the name if it keeps it, because the buffer is deleted right
-		/// after fo returns.
+		/// after CTVActor_SetName returns.
 		/// </summary>
 		public unsafe void SetName(string sNewName) {
 			sbyte* newName = Module.ConvertStringToChar(sNewName);
@@ -609,7 +609,7 @@ namespace RALVEVEX
 
 		/// <summary>
 		/// A null mesh becomes a null native pointer. bReference defaults to false. The name buffer
-		/// is freed after gd, so the native side must copy the name if it stores it.
+		/// is freed after CTVActor_MorphTargetCompiler_AddMorphTargetMesh, so the native side must copy the name if it stores it.
 		/// </summary>
 		public unsafe void MorphTargetCompiler_AddMorphTargetMesh(string sName, TVMesh pMesh) {
 			sbyte* name = Module.ConvertStringToChar(sName);
@@ -697,7 +697,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// The ID is captured before the name buffer is freed. The value is whatever gp returns for
+		/// The ID is captured before the name buffer is freed. The value is whatever CTVActor_GetAnimationIDByName returns for
 		/// an unknown name; no managed-side check is done.
 		/// </summary>
 		public unsafe int GetAnimationIDByName(string sName) {
@@ -728,7 +728,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Passes a null name pointer, leaving naming to the native side. Returns the int that gr
+		/// Passes a null name pointer, leaving naming to the native side. Returns the int that CTVActor_AddAnimationRange
 		/// produces.
 		/// </summary>
 		public unsafe int AddAnimationRange(int iAnimationSource, float fStartFrame, float fEndFrame) {
@@ -912,7 +912,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// Unspecified axes are passed as 0. The argument order sent to hj is front, up, right.
+		/// Unspecified axes are passed as 0. The argument order sent to CTVActor_MoveRelative is front, up, right.
 		/// </summary>
 		public unsafe void MoveRelative(float fFront) {
 			Module.CTVActor_MoveRelative(pActor, fFront, 0f, 0f);
@@ -1036,7 +1036,7 @@ namespace RALVEVEX
 
 		/// <summary>
 		/// Same defaults as SetBlendedAnimationID: weight 1, layer 0. The name buffer is freed
-		/// after hz returns.
+		/// after CTVActor_SetBlendedAnimationByName returns.
 		/// </summary>
 		public unsafe void SetBlendedAnimationByName(string sAnimationName) {
 			sbyte* anim = Module.ConvertStringToChar(sAnimationName);
@@ -1171,7 +1171,7 @@ namespace RALVEVEX
 		/// <summary>
 		/// Wraps the native mesh in a new TVMesh on each call. Two calls therefore return different
 		/// wrapper objects even for the same native mesh, so compare results by their core pointer,
-		/// not by reference. Returns null when iy returns null.
+		/// not by reference. Returns null when CTVActor_GetDeformedMesh returns null.
 		/// </summary>
 		public unsafe TVMesh GetDeformedMesh() {
 			CTVMesh* ctvMesh = Module.CTVActor_GetDeformedMesh(pActor);
@@ -1269,7 +1269,7 @@ namespace RALVEVEX
 		}
 
 		/// <summary>
-		/// The fourth argument to jn stays 0 in every overload.
+		/// The fourth argument to CTVActor_SetCustomLights stays 0 in every overload.
 		/// </summary>
 		public unsafe void SetCustomLights([MarshalAs(UnmanagedType.U1)] bool bUseCustomManagedLights, int iNumLights) {
 			Module.CTVActor_SetCustomLights(pActor, bUseCustomManagedLights, iNumLights, 0);
