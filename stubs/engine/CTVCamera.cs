@@ -190,8 +190,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVCamera.SetProjectionClipPlane.</summary>
-    public static void CTVCamera_SetProjectionClipPlane(CTVCamera* pCamera, bool bEnable, float arg2, float arg3, float arg4, float arg5) {
-        Trace("CTVCamera_SetProjectionClipPlane", (IntPtr)pCamera, bEnable, arg2, arg3, arg4, arg5);
+    public static void CTVCamera_SetProjectionClipPlane(CTVCamera* pCamera, bool bEnable, float fNormalX, float fNormalY, float fNormalZ, float fDist) {
+        Trace("CTVCamera_SetProjectionClipPlane", (IntPtr)pCamera, bEnable, fNormalX, fNormalY, fNormalZ, fDist);
     }
 
     /// <summary>Called by TVCamera.SetRotation.</summary>

@@ -11,14 +11,14 @@ public unsafe struct CTVDeviceInfo
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVDeviceInfo..ctor.</summary>
-    public static CTVDeviceInfo* CTVDeviceInfo_Construct(CTVDeviceInfo* temp1) {
-        Trace("CTVDeviceInfo_Construct", (IntPtr)temp1);
-        return temp1;
+    public static CTVDeviceInfo* CTVDeviceInfo_Construct(CTVDeviceInfo* ptr) {
+        Trace("CTVDeviceInfo_Construct", (IntPtr)ptr);
+        return ptr;
     }
 
     /// <summary>Called by TVDeviceInfo.SetCorePointer.</summary>
-    public static void CTVDeviceInfo_Destruct(CTVDeviceInfo* temp2) {
-        Trace("CTVDeviceInfo_Destruct", (IntPtr)temp2);
+    public static void CTVDeviceInfo_Destruct(CTVDeviceInfo* ptr) {
+        Trace("CTVDeviceInfo_Destruct", (IntPtr)ptr);
     }
 
     /// <summary>Called by TVDeviceInfo.GetAdapterCount.</summary>

@@ -11,26 +11,26 @@ public unsafe struct CTVEngine
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVEngine..ctor.</summary>
-    public static CTVEngine* CTVEngine_Construct(CTVEngine* temp1) {
-        Trace("CTVEngine_Construct", (IntPtr)temp1);
-        return temp1;
+    public static CTVEngine* CTVEngine_Construct(CTVEngine* ptr) {
+        Trace("CTVEngine_Construct", (IntPtr)ptr);
+        return ptr;
     }
 
     /// <summary>Called by TVEngine.SetCorePointer.</summary>
-    public static void CTVEngine_Destruct(CTVEngine* temp2) {
-        Trace("CTVEngine_Destruct", (IntPtr)temp2);
+    public static void CTVEngine_Destruct(CTVEngine* ptr) {
+        Trace("CTVEngine_Destruct", (IntPtr)ptr);
     }
 
     /// <summary>Called by TVEngine.Init3DWindowed.</summary>
-    public static bool CTVEngine_Init3DWindowed(CTVEngine* pEngine, HWND__* arg1, bool bEnableTL) {
-        Trace("CTVEngine_Init3DWindowed", (IntPtr)pEngine, (IntPtr)arg1, bEnableTL);
-        Attach(arg1);
+    public static bool CTVEngine_Init3DWindowed(CTVEngine* pEngine, HWND__* hWnd, bool bEnableTL) {
+        Trace("CTVEngine_Init3DWindowed", (IntPtr)pEngine, (IntPtr)hWnd, bEnableTL);
+        Attach(hWnd);
         return true;
     }
 
     /// <summary>Called by TVEngine.Init3DFullscreen.</summary>
-    public static bool CTVEngine_Init3DFullscreen(CTVEngine* pEngine, int iWidth, int iHeight, int iBPP, bool bEnableTNL, bool bEnableVSync, int eDepthBufferFormat, float fGamma, HWND__* arg8) {
-        Trace("CTVEngine_Init3DFullscreen", (IntPtr)pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, eDepthBufferFormat, fGamma, (IntPtr)arg8);
+    public static bool CTVEngine_Init3DFullscreen(CTVEngine* pEngine, int iWidth, int iHeight, int iBPP, bool bEnableTNL, bool bEnableVSync, int eDepthBufferFormat, float fGamma, HWND__* hOptionalFormHandle) {
+        Trace("CTVEngine_Init3DFullscreen", (IntPtr)pEngine, iWidth, iHeight, iBPP, bEnableTNL, bEnableVSync, eDepthBufferFormat, fGamma, (IntPtr)hOptionalFormHandle);
         return true;
     }
 
@@ -54,13 +54,13 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.AddToLog.</summary>
-    public static void CTVEngine_AddToLog(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_AddToLog", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_AddToLog(CTVEngine* pEngine, sbyte* pText) {
+        Trace("CTVEngine_AddToLog", (IntPtr)pEngine, Text(pText));
     }
 
     /// <summary>Called by TVEngine.SetViewport.</summary>
-    public static void CTVEngine_SetViewport(CTVEngine* pEngine, CTVViewport* temp0) {
-        Trace("CTVEngine_SetViewport", (IntPtr)pEngine, (IntPtr)temp0);
+    public static void CTVEngine_SetViewport(CTVEngine* pEngine, CTVViewport* pViewport) {
+        Trace("CTVEngine_SetViewport", (IntPtr)pEngine, (IntPtr)pViewport);
     }
 
     /// <summary>Called by TVEngine.GetViewport.</summary>
@@ -70,8 +70,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.CreateViewport.</summary>
-    public static CTVViewport* CTVEngine_CreateViewport(CTVEngine* pEngine, HWND__* arg1, sbyte* temp2) {
-        Trace("CTVEngine_CreateViewport", (IntPtr)pEngine, (IntPtr)arg1, Text(temp2));
+    public static CTVViewport* CTVEngine_CreateViewport(CTVEngine* pEngine, HWND__* newHwnd, sbyte* pViewportName) {
+        Trace("CTVEngine_CreateViewport", (IntPtr)pEngine, (IntPtr)newHwnd, Text(pViewportName));
         return Make<CTVViewport>();
     }
 
@@ -82,8 +82,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.SetCamera.</summary>
-    public static void CTVEngine_SetCamera(CTVEngine* pEngine, CTVCamera* temp0) {
-        Trace("CTVEngine_SetCamera", (IntPtr)pEngine, (IntPtr)temp0);
+    public static void CTVEngine_SetCamera(CTVEngine* pEngine, CTVCamera* pCamera) {
+        Trace("CTVEngine_SetCamera", (IntPtr)pEngine, (IntPtr)pCamera);
     }
 
     /// <summary>Called by TVEngine.TimeElapsed.</summary>
@@ -99,8 +99,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.SetSearchDirectory.</summary>
-    public static void CTVEngine_SetSearchDirectory(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_SetSearchDirectory", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_SetSearchDirectory(CTVEngine* pEngine, sbyte* pSearchDirectory) {
+        Trace("CTVEngine_SetSearchDirectory", (IntPtr)pEngine, Text(pSearchDirectory));
     }
 
     /// <summary>Called by TVEngine.TickCount.</summary>
@@ -120,19 +120,19 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.Screenshot.</summary>
-    public static void CTVEngine_Screenshot(CTVEngine* pEngine, sbyte* temp0, int eImageFormat) {
-        Trace("CTVEngine_Screenshot", (IntPtr)pEngine, Text(temp0), eImageFormat);
+    public static void CTVEngine_Screenshot(CTVEngine* pEngine, sbyte* pFilename, int eImageFormat) {
+        Trace("CTVEngine_Screenshot", (IntPtr)pEngine, Text(pFilename), eImageFormat);
     }
 
     /// <summary>Called by TVEngine.SwitchFullscreen.</summary>
-    public static bool CTVEngine_SwitchFullscreen(CTVEngine* pEngine, int iWidth, int iHeight, int iBPP, int eDepthBufferFormat, HWND__* arg5) {
-        Trace("CTVEngine_SwitchFullscreen", (IntPtr)pEngine, iWidth, iHeight, iBPP, eDepthBufferFormat, (IntPtr)arg5);
+    public static bool CTVEngine_SwitchFullscreen(CTVEngine* pEngine, int iWidth, int iHeight, int iBPP, int eDepthBufferFormat, HWND__* hOptionalNewHandle) {
+        Trace("CTVEngine_SwitchFullscreen", (IntPtr)pEngine, iWidth, iHeight, iBPP, eDepthBufferFormat, (IntPtr)hOptionalNewHandle);
         return false;
     }
 
     /// <summary>Called by TVEngine.SwitchWindowed.</summary>
-    public static bool CTVEngine_SwitchWindowed(CTVEngine* pEngine, HWND__* arg1) {
-        Trace("CTVEngine_SwitchWindowed", (IntPtr)pEngine, (IntPtr)arg1);
+    public static bool CTVEngine_SwitchWindowed(CTVEngine* pEngine, HWND__* hOptionalNewHandle) {
+        Trace("CTVEngine_SwitchWindowed", (IntPtr)pEngine, (IntPtr)hOptionalNewHandle);
         return false;
     }
 
@@ -143,8 +143,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.SetDebugFile.</summary>
-    public static void CTVEngine_SetDebugFile(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_SetDebugFile", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_SetDebugFile(CTVEngine* pEngine, sbyte* pDebugFile) {
+        Trace("CTVEngine_SetDebugFile", (IntPtr)pEngine, Text(pDebugFile));
     }
 
     /// <summary>Called by TVEngine.SetDebugMode.</summary>
@@ -193,8 +193,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.RenderToOtherHWND.</summary>
-    public static int CTVEngine_RenderToOtherHWND(CTVEngine* pEngine, HWND__* arg1) {
-        Trace("CTVEngine_RenderToOtherHWND", (IntPtr)pEngine, (IntPtr)arg1);
+    public static int CTVEngine_RenderToOtherHWND(CTVEngine* pEngine, HWND__* hWnd) {
+        Trace("CTVEngine_RenderToOtherHWND", (IntPtr)pEngine, (IntPtr)hWnd);
         return 0;
     }
 
@@ -214,8 +214,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.SetWindowTitle.</summary>
-    public static void CTVEngine_SetWindowTitle(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_SetWindowTitle", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_SetWindowTitle(CTVEngine* pEngine, sbyte* pWindowName) {
+        Trace("CTVEngine_SetWindowTitle", (IntPtr)pEngine, Text(pWindowName));
     }
 
     /// <summary>Called by TVEngine.GetInternalShaderVersion.</summary>
@@ -225,8 +225,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.Init3DNoRender.</summary>
-    public static bool CTVEngine_Init3DNoRender(CTVEngine* pEngine, HWND__* arg1) {
-        Trace("CTVEngine_Init3DNoRender", (IntPtr)pEngine, (IntPtr)arg1);
+    public static bool CTVEngine_Init3DNoRender(CTVEngine* pEngine, HWND__* hWnd) {
+        Trace("CTVEngine_Init3DNoRender", (IntPtr)pEngine, (IntPtr)hWnd);
         return true;
     }
 
@@ -247,13 +247,13 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.RemoveSearchDirectory.</summary>
-    public static void CTVEngine_RemoveSearchDirectory(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_RemoveSearchDirectory", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_RemoveSearchDirectory(CTVEngine* pEngine, sbyte* pRemoveSearchDirectory) {
+        Trace("CTVEngine_RemoveSearchDirectory", (IntPtr)pEngine, Text(pRemoveSearchDirectory));
     }
 
     /// <summary>Called by TVEngine.AddSearchDirectory.</summary>
-    public static void CTVEngine_AddSearchDirectory(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_AddSearchDirectory", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_AddSearchDirectory(CTVEngine* pEngine, sbyte* pNewSearchDirectory) {
+        Trace("CTVEngine_AddSearchDirectory", (IntPtr)pEngine, Text(pNewSearchDirectory));
     }
 
     /// <summary>Called by TVEngine.SetREFMode.</summary>
@@ -262,8 +262,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVEngine.SetLicenseFile.</summary>
-    public static void CTVEngine_SetLicenseFile(CTVEngine* pEngine, sbyte* temp0) {
-        Trace("CTVEngine_SetLicenseFile", (IntPtr)pEngine, Text(temp0));
+    public static void CTVEngine_SetLicenseFile(CTVEngine* pEngine, sbyte* pLicenseFile) {
+        Trace("CTVEngine_SetLicenseFile", (IntPtr)pEngine, Text(pLicenseFile));
     }
 
     /// <summary>Called by TVEngine.ClearDepthBuffer.</summary>

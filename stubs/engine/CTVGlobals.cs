@@ -58,8 +58,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVGlobals.DestroyWindowHandle.</summary>
-    public static void CTVGlobals_DestroyWindowHandle(CTVGlobals* pGlobals, HWND__* arg1) {
-        Trace("CTVGlobals_DestroyWindowHandle", (IntPtr)pGlobals, (IntPtr)arg1);
+    public static void CTVGlobals_DestroyWindowHandle(CTVGlobals* pGlobals, HWND__* handle) {
+        Trace("CTVGlobals_DestroyWindowHandle", (IntPtr)pGlobals, (IntPtr)handle);
     }
 
     /// <summary>Called by TVGlobals.GetMesh.</summary>

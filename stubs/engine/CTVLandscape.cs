@@ -47,8 +47,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.SetCorePointer.</summary>
-    public static void CTVLandscape_Destruct(CTVLandscape* a) {
-        Trace("CTVLandscape_Destruct", (IntPtr)a);
+    public static void CTVLandscape_Destruct(CTVLandscape* ptr) {
+        Trace("CTVLandscape_Destruct", (IntPtr)ptr);
     }
 
     /// <summary>Called by TVLandscape.Enable.</summary>
@@ -87,8 +87,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.GenerateTerrain.</summary>
-    public static bool CTVLandscape_GenerateTerrain(CTVLandscape* pLandscape, sbyte* a, int ePrecision, int iWidthIn256SizedChunk, int iHeightIn256SizedChunk, float fPosX, float fPosY, float fPosZ, bool bSmoothTerrain) {
-        Trace("CTVLandscape_GenerateTerrain", (IntPtr)pLandscape, Text(a), ePrecision, iWidthIn256SizedChunk, iHeightIn256SizedChunk, fPosX, fPosY, fPosZ, bSmoothTerrain);
+    public static bool CTVLandscape_GenerateTerrain(CTVLandscape* pLandscape, sbyte* pDataSource, int ePrecision, int iWidthIn256SizedChunk, int iHeightIn256SizedChunk, float fPosX, float fPosY, float fPosZ, bool bSmoothTerrain) {
+        Trace("CTVLandscape_GenerateTerrain", (IntPtr)pLandscape, Text(pDataSource), ePrecision, iWidthIn256SizedChunk, iHeightIn256SizedChunk, fPosX, fPosY, fPosZ, bSmoothTerrain);
         return false;
     }
 
@@ -225,8 +225,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.LoadTerrainData.</summary>
-    public static int CTVLandscape_LoadTerrainData(CTVLandscape* pLandscape, sbyte* a) {
-        Trace("CTVLandscape_LoadTerrainData", (IntPtr)pLandscape, Text(a));
+    public static int CTVLandscape_LoadTerrainData(CTVLandscape* pLandscape, sbyte* pDataSource) {
+        Trace("CTVLandscape_LoadTerrainData", (IntPtr)pLandscape, Text(pDataSource));
         return NextId();
     }
 
@@ -272,8 +272,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.SaveTerrainData.</summary>
-    public static int CTVLandscape_SaveTerrainData(CTVLandscape* pLandscape, sbyte* a, int eSaveMode) {
-        Trace("CTVLandscape_SaveTerrainData", (IntPtr)pLandscape, Text(a), eSaveMode);
+    public static int CTVLandscape_SaveTerrainData(CTVLandscape* pLandscape, sbyte* pDataDestination, int eSaveMode) {
+        Trace("CTVLandscape_SaveTerrainData", (IntPtr)pLandscape, Text(pDataDestination), eSaveMode);
         return 0;
     }
 
@@ -338,8 +338,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.SetHeightArrayEx.</summary>
-    public static bool CTVLandscape_SetHeightArrayEx(CTVLandscape* pLandscape, int iX, int iY, int iWidth, int iHeight, sbyte* a) {
-        Trace("CTVLandscape_SetHeightArrayEx", (IntPtr)pLandscape, iX, iY, iWidth, iHeight, Text(a));
+    public static bool CTVLandscape_SetHeightArrayEx(CTVLandscape* pLandscape, int iX, int iY, int iWidth, int iHeight, sbyte* pDataSource) {
+        Trace("CTVLandscape_SetHeightArrayEx", (IntPtr)pLandscape, iX, iY, iWidth, iHeight, Text(pDataSource));
         return false;
     }
 
@@ -359,8 +359,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.SetName.</summary>
-    public static void CTVLandscape_SetName(CTVLandscape* pLandscape, sbyte* a) {
-        Trace("CTVLandscape_SetName", (IntPtr)pLandscape, Text(a));
+    public static void CTVLandscape_SetName(CTVLandscape* pLandscape, sbyte* pName) {
+        Trace("CTVLandscape_SetName", (IntPtr)pLandscape, Text(pName));
     }
 
     /// <summary>Called by TVLandscape.SetPagingSystem.</summary>
@@ -409,8 +409,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.SetTag.</summary>
-    public static void CTVLandscape_SetTag(CTVLandscape* pLandscape, sbyte* a) {
-        Trace("CTVLandscape_SetTag", (IntPtr)pLandscape, Text(a));
+    public static void CTVLandscape_SetTag(CTVLandscape* pLandscape, sbyte* pTag) {
+        Trace("CTVLandscape_SetTag", (IntPtr)pLandscape, Text(pTag));
     }
 
     /// <summary>Called by TVLandscape.SetTerrainChunkEnable.</summary>
@@ -444,8 +444,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVLandscape.TexGen_AddLayer.</summary>
-    public static int CTVLandscape_TexGen_AddLayer(CTVLandscape* pLandscape, sbyte* a, int iAltitudeStart, int iAltitudeEnd, float fBlendPower, float fTextureScaleX, float fTextureScaleY, float fRandomness, float fSlopeMin, float fSlopeMax) {
-        Trace("CTVLandscape_TexGen_AddLayer", (IntPtr)pLandscape, Text(a), iAltitudeStart, iAltitudeEnd, fBlendPower, fTextureScaleX, fTextureScaleY, fRandomness, fSlopeMin, fSlopeMax);
+    public static int CTVLandscape_TexGen_AddLayer(CTVLandscape* pLandscape, sbyte* pTextureDataSource, int iAltitudeStart, int iAltitudeEnd, float fBlendPower, float fTextureScaleX, float fTextureScaleY, float fRandomness, float fSlopeMin, float fSlopeMax) {
+        Trace("CTVLandscape_TexGen_AddLayer", (IntPtr)pLandscape, Text(pTextureDataSource), iAltitudeStart, iAltitudeEnd, fBlendPower, fTextureScaleX, fTextureScaleY, fRandomness, fSlopeMin, fSlopeMax);
         return 0;
     }
 

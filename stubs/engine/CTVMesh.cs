@@ -52,13 +52,13 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVMesh.RotateX.</summary>
-    public static void CTVMesh_RotateX(CTVMesh* pMesh, float fAngleX, bool arg2) {
-        Trace("CTVMesh_RotateX", (IntPtr)pMesh, fAngleX, arg2);
+    public static void CTVMesh_RotateX(CTVMesh* pMesh, float fAngleX, bool bRelative) {
+        Trace("CTVMesh_RotateX", (IntPtr)pMesh, fAngleX, bRelative);
     }
 
     /// <summary>Called by TVMesh.RotateY.</summary>
-    public static void CTVMesh_RotateY(CTVMesh* pMesh, float fAngleY, bool arg2) {
-        Trace("CTVMesh_RotateY", (IntPtr)pMesh, fAngleY, arg2);
+    public static void CTVMesh_RotateY(CTVMesh* pMesh, float fAngleY, bool bRelative) {
+        Trace("CTVMesh_RotateY", (IntPtr)pMesh, fAngleY, bRelative);
     }
 
     /// <summary>Called by TVMesh.SetAlphaTest.</summary>

@@ -555,7 +555,7 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVPhysics.SetBodyLinearVelocity.</summary>
-    public static void CTVPhysics_SetBodyLinearVelocity(CTVPhysics* pPhysics, int iBody, float arg2, float arg3, float arg4) {
-        Trace("CTVPhysics_SetBodyLinearVelocity", (IntPtr)pPhysics, iBody, arg2, arg3, arg4);
+    public static void CTVPhysics_SetBodyLinearVelocity(CTVPhysics* pPhysics, int iBody, float fVelocityX, float fVelocityY, float fVelocityZ) {
+        Trace("CTVPhysics_SetBodyLinearVelocity", (IntPtr)pPhysics, iBody, fVelocityX, fVelocityY, fVelocityZ);
     }
 }

@@ -42,14 +42,14 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVScreen2DText.NormalFont_Create.</summary>
-    public static int CTVScreen2DText_NormalFont_Create(CTVScreen2DText* pScreen2DText, sbyte* numPtr2, sbyte* numPtr1, int iSize, bool bBold, bool bUnderlined, bool bItalic) {
-        Trace("CTVScreen2DText_NormalFont_Create", (IntPtr)pScreen2DText, Text(numPtr2), Text(numPtr1), iSize, bBold, bUnderlined, bItalic);
+    public static int CTVScreen2DText_NormalFont_Create(CTVScreen2DText* pScreen2DText, sbyte* pUserFont, sbyte* pFontName, int iSize, bool bBold, bool bUnderlined, bool bItalic) {
+        Trace("CTVScreen2DText_NormalFont_Create", (IntPtr)pScreen2DText, Text(pUserFont), Text(pFontName), iSize, bBold, bUnderlined, bItalic);
         return 0;
     }
 
     /// <summary>Called by TVScreen2DText.NormalFont_DrawText.</summary>
-    public static void CTVScreen2DText_NormalFont_DrawText(CTVScreen2DText* pScreen2DText, sbyte* numPtr1, float x, float y, int iColor, int iNFont) {
-        Trace("CTVScreen2DText_NormalFont_DrawText", (IntPtr)pScreen2DText, Text(numPtr1), x, y, iColor, iNFont);
+    public static void CTVScreen2DText_NormalFont_DrawText(CTVScreen2DText* pScreen2DText, sbyte* pText, float x, float y, int iColor, int iNFont) {
+        Trace("CTVScreen2DText_NormalFont_DrawText", (IntPtr)pScreen2DText, Text(pText), x, y, iColor, iNFont);
     }
 
     /// <summary>Called by TVScreen2DText.NormalFont_DrawTextUnicode.</summary>
@@ -58,35 +58,35 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVScreen2DText.NormalFont_GetFontByName.</summary>
-    public static int CTVScreen2DText_NormalFont_GetFontByName(CTVScreen2DText* pScreen2DText, sbyte* numPtr1) {
-        Trace("CTVScreen2DText_NormalFont_GetFontByName", (IntPtr)pScreen2DText, Text(numPtr1));
+    public static int CTVScreen2DText_NormalFont_GetFontByName(CTVScreen2DText* pScreen2DText, sbyte* pFontName) {
+        Trace("CTVScreen2DText_NormalFont_GetFontByName", (IntPtr)pScreen2DText, Text(pFontName));
         return 0;
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_Create.</summary>
-    public static int CTVScreen2DText_TextureFont_Create(CTVScreen2DText* pScreen2DText, sbyte* numPtr2, sbyte* numPtr1, int iSize, bool bBold, bool bUnderlined, bool bItalic, bool bInternational, bool bUseClearTypeAntialiasing) {
-        Trace("CTVScreen2DText_TextureFont_Create", (IntPtr)pScreen2DText, Text(numPtr2), Text(numPtr1), iSize, bBold, bUnderlined, bItalic, bInternational, bUseClearTypeAntialiasing);
+    public static int CTVScreen2DText_TextureFont_Create(CTVScreen2DText* pScreen2DText, sbyte* pUserFont, sbyte* pFontName, int iSize, bool bBold, bool bUnderlined, bool bItalic, bool bInternational, bool bUseClearTypeAntialiasing) {
+        Trace("CTVScreen2DText_TextureFont_Create", (IntPtr)pScreen2DText, Text(pUserFont), Text(pFontName), iSize, bBold, bUnderlined, bItalic, bInternational, bUseClearTypeAntialiasing);
         return 0;
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_DrawBillboardText.</summary>
-    public static void CTVScreen2DText_TextureFont_DrawBillboardText(CTVScreen2DText* pScreen2DText, sbyte* numPtr1, float x, float y, float z, int iColor, int iFontID, float fBillboardScaleX, float fBillboardScaleY) {
-        Trace("CTVScreen2DText_TextureFont_DrawBillboardText", (IntPtr)pScreen2DText, Text(numPtr1), x, y, z, iColor, iFontID, fBillboardScaleX, fBillboardScaleY);
+    public static void CTVScreen2DText_TextureFont_DrawBillboardText(CTVScreen2DText* pScreen2DText, sbyte* pText, float x, float y, float z, int iColor, int iFontID, float fBillboardScaleX, float fBillboardScaleY) {
+        Trace("CTVScreen2DText_TextureFont_DrawBillboardText", (IntPtr)pScreen2DText, Text(pText), x, y, z, iColor, iFontID, fBillboardScaleX, fBillboardScaleY);
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_DrawText.</summary>
-    public static void CTVScreen2DText_TextureFont_DrawText(CTVScreen2DText* pScreen2DText, sbyte* numPtr1, float x, float y, int iColor, int iTFont) {
-        Trace("CTVScreen2DText_TextureFont_DrawText", (IntPtr)pScreen2DText, Text(numPtr1), x, y, iColor, iTFont);
+    public static void CTVScreen2DText_TextureFont_DrawText(CTVScreen2DText* pScreen2DText, sbyte* pText, float x, float y, int iColor, int iTFont) {
+        Trace("CTVScreen2DText_TextureFont_DrawText", (IntPtr)pScreen2DText, Text(pText), x, y, iColor, iTFont);
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_DrawTextScaled.</summary>
-    public static void CTVScreen2DText_TextureFont_DrawTextScaled(CTVScreen2DText* pScreen2DText, sbyte* numPtr1, float x, float y, int iColor, float fScaleX, float fScaleY, int iTFont) {
-        Trace("CTVScreen2DText_TextureFont_DrawTextScaled", (IntPtr)pScreen2DText, Text(numPtr1), x, y, iColor, fScaleX, fScaleY, iTFont);
+    public static void CTVScreen2DText_TextureFont_DrawTextScaled(CTVScreen2DText* pScreen2DText, sbyte* pText, float x, float y, int iColor, float fScaleX, float fScaleY, int iTFont) {
+        Trace("CTVScreen2DText_TextureFont_DrawTextScaled", (IntPtr)pScreen2DText, Text(pText), x, y, iColor, fScaleX, fScaleY, iTFont);
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_GetFontByName.</summary>
-    public static int CTVScreen2DText_TextureFont_GetFontByName(CTVScreen2DText* pScreen2DText, sbyte* numPtr1) {
-        Trace("CTVScreen2DText_TextureFont_GetFontByName", (IntPtr)pScreen2DText, Text(numPtr1));
+    public static int CTVScreen2DText_TextureFont_GetFontByName(CTVScreen2DText* pScreen2DText, sbyte* pFontName) {
+        Trace("CTVScreen2DText_TextureFont_GetFontByName", (IntPtr)pScreen2DText, Text(pFontName));
         return 0;
     }
 
@@ -97,14 +97,14 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_Load.</summary>
-    public static int CTVScreen2DText_TextureFont_Load(CTVScreen2DText* pScreen2DText, sbyte* numPtr1, bool bLoadTexture, int iDefaultTexture) {
-        Trace("CTVScreen2DText_TextureFont_Load", (IntPtr)pScreen2DText, Text(numPtr1), bLoadTexture, iDefaultTexture);
+    public static int CTVScreen2DText_TextureFont_Load(CTVScreen2DText* pScreen2DText, sbyte* pDataSource, bool bLoadTexture, int iDefaultTexture) {
+        Trace("CTVScreen2DText_TextureFont_Load", (IntPtr)pScreen2DText, Text(pDataSource), bLoadTexture, iDefaultTexture);
         return 0;
     }
 
     /// <summary>Called by TVScreen2DText.TextureFont_Save.</summary>
-    public static bool CTVScreen2DText_TextureFont_Save(CTVScreen2DText* pScreen2DText, int iTextureFontID, sbyte* numPtr1, bool bIncludeTexture) {
-        Trace("CTVScreen2DText_TextureFont_Save", (IntPtr)pScreen2DText, iTextureFontID, Text(numPtr1), bIncludeTexture);
+    public static bool CTVScreen2DText_TextureFont_Save(CTVScreen2DText* pScreen2DText, int iTextureFontID, sbyte* pDataSource, bool bIncludeTexture) {
+        Trace("CTVScreen2DText_TextureFont_Save", (IntPtr)pScreen2DText, iTextureFontID, Text(pDataSource), bIncludeTexture);
         return false;
     }
 

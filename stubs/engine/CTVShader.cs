@@ -11,8 +11,8 @@ public unsafe struct CTVShader
 unsafe partial class Module
 {
     /// <summary>Called by TVShader.AddDefine.</summary>
-    public static void CTVShader_AddDefine(CTVShader* pShader, sbyte* intPtr, sbyte* intPtr2) {
-        Trace("CTVShader_AddDefine", (IntPtr)pShader, Text(intPtr), Text(intPtr2));
+    public static void CTVShader_AddDefine(CTVShader* pShader, sbyte* pKey, sbyte* pValue) {
+        Trace("CTVShader_AddDefine", (IntPtr)pShader, Text(pKey), Text(pValue));
     }
 
     /// <summary>Constructor, called by TVShader..ctor.</summary>
@@ -22,14 +22,14 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.CreateFromEffectFile.</summary>
-    public static bool CTVShader_CreateFromEffectFile(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_CreateFromEffectFile", (IntPtr)pShader, Text(intPtr));
+    public static bool CTVShader_CreateFromEffectFile(CTVShader* pShader, sbyte* pFilename) {
+        Trace("CTVShader_CreateFromEffectFile", (IntPtr)pShader, Text(pFilename));
         return true;
     }
 
     /// <summary>Called by TVShader.CreateFromEffectString.</summary>
-    public static bool CTVShader_CreateFromEffectString(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_CreateFromEffectString", (IntPtr)pShader, Text(intPtr));
+    public static bool CTVShader_CreateFromEffectString(CTVShader* pShader, sbyte* pEffect) {
+        Trace("CTVShader_CreateFromEffectString", (IntPtr)pShader, Text(pEffect));
         return true;
     }
 
@@ -50,20 +50,20 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.GetEffectParamBoolean.</summary>
-    public static bool CTVShader_GetEffectParamBoolean(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamBoolean", (IntPtr)pShader, Text(intPtr));
+    public static bool CTVShader_GetEffectParamBoolean(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetEffectParamBoolean", (IntPtr)pShader, Text(pName));
         return false;
     }
 
     /// <summary>Called by TVShader.GetEffectParamByName.</summary>
-    public static int CTVShader_GetEffectParamByName(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamByName", (IntPtr)pShader, Text(intPtr));
+    public static int CTVShader_GetEffectParamByName(CTVShader* pShader, sbyte* pParamName) {
+        Trace("CTVShader_GetEffectParamByName", (IntPtr)pShader, Text(pParamName));
         return 0;
     }
 
     /// <summary>Called by TVShader.GetEffectParamBySemantic.</summary>
-    public static int CTVShader_GetEffectParamBySemantic(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamBySemantic", (IntPtr)pShader, Text(intPtr));
+    public static int CTVShader_GetEffectParamBySemantic(CTVShader* pShader, sbyte* pSemantic) {
+        Trace("CTVShader_GetEffectParamBySemantic", (IntPtr)pShader, Text(pSemantic));
         return 0;
     }
 
@@ -74,14 +74,14 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.GetEffectParamFloat.</summary>
-    public static float CTVShader_GetEffectParamFloat(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamFloat", (IntPtr)pShader, Text(intPtr));
+    public static float CTVShader_GetEffectParamFloat(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetEffectParamFloat", (IntPtr)pShader, Text(pName));
         return default;
     }
 
     /// <summary>Called by TVShader.GetEffectParamInteger.</summary>
-    public static int CTVShader_GetEffectParamInteger(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamInteger", (IntPtr)pShader, Text(intPtr));
+    public static int CTVShader_GetEffectParamInteger(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetEffectParamInteger", (IntPtr)pShader, Text(pName));
         return 0;
     }
 
@@ -92,20 +92,20 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.GetEffectParamNameBySemantic.</summary>
-    public static sbyte* CTVShader_GetEffectParamNameBySemantic(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamNameBySemantic", (IntPtr)pShader, Text(intPtr));
+    public static sbyte* CTVShader_GetEffectParamNameBySemantic(CTVShader* pShader, sbyte* pSemantic) {
+        Trace("CTVShader_GetEffectParamNameBySemantic", (IntPtr)pShader, Text(pSemantic));
         return EmptyText();
     }
 
     /// <summary>Called by TVShader.GetEffectParamString.</summary>
-    public static sbyte* CTVShader_GetEffectParamString(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamString", (IntPtr)pShader, Text(intPtr));
+    public static sbyte* CTVShader_GetEffectParamString(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetEffectParamString", (IntPtr)pShader, Text(pName));
         return EmptyText();
     }
 
     /// <summary>Called by TVShader.GetEffectParamTexture.</summary>
-    public static int CTVShader_GetEffectParamTexture(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetEffectParamTexture", (IntPtr)pShader, Text(intPtr));
+    public static int CTVShader_GetEffectParamTexture(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetEffectParamTexture", (IntPtr)pShader, Text(pName));
         return 0;
     }
 
@@ -134,8 +134,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.GetTechniqueByName.</summary>
-    public static int CTVShader_GetTechniqueByName(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_GetTechniqueByName", (IntPtr)pShader, Text(intPtr));
+    public static int CTVShader_GetTechniqueByName(CTVShader* pShader, sbyte* pName) {
+        Trace("CTVShader_GetTechniqueByName", (IntPtr)pShader, Text(pName));
         return 0;
     }
 
@@ -152,8 +152,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.LoadPrecompiledShader.</summary>
-    public static bool CTVShader_LoadPrecompiledShader(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_LoadPrecompiledShader", (IntPtr)pShader, Text(intPtr));
+    public static bool CTVShader_LoadPrecompiledShader(CTVShader* pShader, sbyte* pDataSource) {
+        Trace("CTVShader_LoadPrecompiledShader", (IntPtr)pShader, Text(pDataSource));
         return true;
     }
 
@@ -163,28 +163,28 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.SetAsGlobal.</summary>
-    public static void CTVShader_SetAsGlobal(CTVShader* pShader, bool bGlobal, int eObjectType, sbyte* intPtr) {
-        Trace("CTVShader_SetAsGlobal", (IntPtr)pShader, bGlobal, eObjectType, Text(intPtr));
+    public static void CTVShader_SetAsGlobal(CTVShader* pShader, bool bGlobal, int eObjectType, sbyte* pTechniqueName) {
+        Trace("CTVShader_SetAsGlobal", (IntPtr)pShader, bGlobal, eObjectType, Text(pTechniqueName));
     }
 
     /// <summary>Called by TVShader.SetEffectParamBoolean.</summary>
-    public static void CTVShader_SetEffectParamBoolean(CTVShader* pShader, sbyte* intPtr, bool bBoolean) {
-        Trace("CTVShader_SetEffectParamBoolean", (IntPtr)pShader, Text(intPtr), bBoolean);
+    public static void CTVShader_SetEffectParamBoolean(CTVShader* pShader, sbyte* pParam, bool bBoolean) {
+        Trace("CTVShader_SetEffectParamBoolean", (IntPtr)pShader, Text(pParam), bBoolean);
     }
 
     /// <summary>Called by TVShader.SetEffectParamFloat.</summary>
-    public static void CTVShader_SetEffectParamFloat(CTVShader* pShader, sbyte* intPtr, float fValue) {
-        Trace("CTVShader_SetEffectParamFloat", (IntPtr)pShader, Text(intPtr), fValue);
+    public static void CTVShader_SetEffectParamFloat(CTVShader* pShader, sbyte* pParam, float fValue) {
+        Trace("CTVShader_SetEffectParamFloat", (IntPtr)pShader, Text(pParam), fValue);
     }
 
     /// <summary>Called by TVShader.SetEffectParamInteger.</summary>
-    public static void CTVShader_SetEffectParamInteger(CTVShader* pShader, sbyte* intPtr, int iIntValue) {
-        Trace("CTVShader_SetEffectParamInteger", (IntPtr)pShader, Text(intPtr), iIntValue);
+    public static void CTVShader_SetEffectParamInteger(CTVShader* pShader, sbyte* pName, int iIntValue) {
+        Trace("CTVShader_SetEffectParamInteger", (IntPtr)pShader, Text(pName), iIntValue);
     }
 
     /// <summary>Called by TVShader.SetEffectParamTexture.</summary>
-    public static void CTVShader_SetEffectParamTexture(CTVShader* pShader, sbyte* intPtr, int iTexture) {
-        Trace("CTVShader_SetEffectParamTexture", (IntPtr)pShader, Text(intPtr), iTexture);
+    public static void CTVShader_SetEffectParamTexture(CTVShader* pShader, sbyte* pParam, int iTexture) {
+        Trace("CTVShader_SetEffectParamTexture", (IntPtr)pShader, Text(pParam), iTexture);
     }
 
     /// <summary>Called by TVShader.SetHalfPrecisionMode.</summary>
@@ -198,8 +198,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVShader.SetTechnique.</summary>
-    public static bool CTVShader_SetTechnique(CTVShader* pShader, sbyte* intPtr) {
-        Trace("CTVShader_SetTechnique", (IntPtr)pShader, Text(intPtr));
+    public static bool CTVShader_SetTechnique(CTVShader* pShader, sbyte* pTechnique) {
+        Trace("CTVShader_SetTechnique", (IntPtr)pShader, Text(pTechnique));
         return false;
     }
 

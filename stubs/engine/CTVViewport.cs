@@ -11,14 +11,14 @@ public unsafe struct CTVViewport
 unsafe partial class Module
 {
     /// <summary>Constructor, called by TVViewport..ctor.</summary>
-    public static CTVViewport* CTVViewport_Construct(CTVViewport* temp1) {
-        Trace("CTVViewport_Construct", (IntPtr)temp1);
-        return temp1;
+    public static CTVViewport* CTVViewport_Construct(CTVViewport* ptr) {
+        Trace("CTVViewport_Construct", (IntPtr)ptr);
+        return ptr;
     }
 
     /// <summary>Called by TVViewport.SetCorePointer.</summary>
-    public static void CTVViewport_Destruct(CTVViewport* temp2) {
-        Trace("CTVViewport_Destruct", (IntPtr)temp2);
+    public static void CTVViewport_Destruct(CTVViewport* ptr) {
+        Trace("CTVViewport_Destruct", (IntPtr)ptr);
     }
 
     /// <summary>Called by TVViewport.SetBackgroundColor.</summary>
@@ -38,8 +38,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVViewport.SetHWND.</summary>
-    public static void CTVViewport_SetHWND(CTVViewport* pViewport, HWND__* arg1) {
-        Trace("CTVViewport_SetHWND", (IntPtr)pViewport, (IntPtr)arg1);
+    public static void CTVViewport_SetHWND(CTVViewport* pViewport, HWND__* hWnd) {
+        Trace("CTVViewport_SetHWND", (IntPtr)pViewport, (IntPtr)hWnd);
     }
 
     /// <summary>Called by TVViewport.GetCamera.</summary>
@@ -59,8 +59,8 @@ unsafe partial class Module
     }
 
     /// <summary>Called by TVViewport.SetCamera.</summary>
-    public static void CTVViewport_SetCamera(CTVViewport* pViewport, CTVCamera* temp0) {
-        Trace("CTVViewport_SetCamera", (IntPtr)pViewport, (IntPtr)temp0);
+    public static void CTVViewport_SetCamera(CTVViewport* pViewport, CTVCamera* pCamera) {
+        Trace("CTVViewport_SetCamera", (IntPtr)pViewport, (IntPtr)pCamera);
     }
 
     /// <summary>Called by TVViewport.GetViewportIndex.</summary>
