@@ -51,8 +51,7 @@ public class TVPhysics
 
   public unsafe int CreateBody (float mass)
   {
-    int iRes = Module.CTVPhysics_CreateBody (pPhysics, mass);
-    return iRes;
+    return Module.CTVPhysics_CreateBody (pPhysics, mass);
   }
 
   public unsafe void SetBodyInertia (int rigidBodyIndex, float iX, float iY, float iZ)
@@ -92,8 +91,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, false, true);
-    return iRes;
+    return Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, false, true);
   }
 
   public unsafe int CreateStaticMeshBody (TVMesh pMesh, [MarshalAs(UnmanagedType.U1)] bool bGroupsAsFaceAttribute)
@@ -103,8 +101,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, true);
-    return iRes;
+    return Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, true);
   }
 
   public unsafe int CreateStaticMeshBody (TVMesh pMesh, [MarshalAs(UnmanagedType.U1)] bool bGroupsAsFaceAttribute, [MarshalAs(UnmanagedType.U1)] bool bOptimize)
@@ -114,26 +111,22 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, bOptimize);
-    return iRes;
+    return Module.CTVPhysics_CreateStaticMeshBody (pPhysics, pPMeshNative, bGroupsAsFaceAttribute, bOptimize);
   }
 
   public unsafe int GetActiveBodyCount ()
   {
-    int iRes = Module.CTVPhysics_GetActiveBodyCount (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_GetActiveBodyCount (pPhysics);
   }
 
   public unsafe int GetBodyCount ()
   {
-    int iRes = Module.CTVPhysics_GetBodyCount (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_GetBodyCount (pPhysics);
   }
 
   public unsafe int GetMemoryUsed ()
   {
-    int iRes = Module.CTVPhysics_GetMemoryUsed (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_GetMemoryUsed (pPhysics);
   }
 
   public unsafe void SetHingeJointLimits (int iHingeJoint, [MarshalAs(UnmanagedType.U1)] bool bLimitsEnable, float fMaxAngle, float fMinAngle)
@@ -173,8 +166,7 @@ public class TVPhysics
 
   public unsafe int CreateMaterialGroup ()
   {
-    int iRes = Module.CTVPhysics_CreateMaterialGroup (pPhysics, null);
-    return iRes;
+    return Module.CTVPhysics_CreateMaterialGroup (pPhysics, null);
   }
 
   public unsafe int CreateMaterialGroup (string sOptionalName)
@@ -190,8 +182,7 @@ public class TVPhysics
 
   public unsafe int GetDefaultMaterialGroup ()
   {
-    int iRes = Module.CTVPhysics_GetDefaultMaterialGroup (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_GetDefaultMaterialGroup (pPhysics);
   }
 
   public unsafe void SetMaterialInteractionSoftness (int iMaterialGroup1, int iMaterialGroup2, float fSoftness)
@@ -241,8 +232,7 @@ public class TVPhysics
 
   public unsafe int GetBodyMaterialGroup (int iBody)
   {
-    int iRes = Module.CTVPhysics_GetBodyMaterialGroup (pPhysics, iBody);
-    return iRes;
+    return Module.CTVPhysics_GetBodyMaterialGroup (pPhysics, iBody);
   }
 
   public unsafe int CreateAutoRagdoll (TVActor aActor)
@@ -252,8 +242,7 @@ public class TVPhysics
       pAActorNative = aActor.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateAutoRagdoll (pPhysics, pAActorNative);
-    return iRes;
+    return Module.CTVPhysics_CreateAutoRagdoll (pPhysics, pAActorNative);
   }
 
   public unsafe int CreateStaticTerrainBody (TVLandscape lLand)
@@ -263,8 +252,7 @@ public class TVPhysics
       pLLandNative = lLand.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateStaticTerrainBody (pPhysics, pLLandNative);
-    return iRes;
+    return Module.CTVPhysics_CreateStaticTerrainBody (pPhysics, pLLandNative);
   }
 
   public unsafe void SetAutoFreeze (int iBody)
@@ -295,15 +283,13 @@ public class TVPhysics
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsBodyFrozen (int iBody)
   {
-    bool bRes = Module.CTVPhysics_IsBodyFrozen (pPhysics, iBody);
-    return bRes;
+    return Module.CTVPhysics_IsBodyFrozen (pPhysics, iBody);
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsJointBroken (int iJoint)
   {
-    bool bRes = Module.CTVPhysics_IsJointBroken (pPhysics, iJoint);
-    return bRes;
+    return Module.CTVPhysics_IsJointBroken (pPhysics, iJoint);
   }
 
   public unsafe int GetMaterialGroupByName (string sMaterialGroupName)
@@ -329,8 +315,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)CONST_TV_PHYSICSBODY_BOUNDING.TV_BODY_BOX, true);
-    return iRes;
+    return Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)CONST_TV_PHYSICSBODY_BOUNDING.TV_BODY_BOX, true);
   }
 
   public unsafe int CreateMeshBody (float fMass, TVMesh pMesh, CONST_TV_PHYSICSBODY_BOUNDING eBoundingType)
@@ -340,8 +325,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), true);
-    return iRes;
+    return Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), true);
   }
 
   public unsafe int CreateMeshBody (float fMass, TVMesh pMesh, CONST_TV_PHYSICSBODY_BOUNDING eBoundingType, [MarshalAs(UnmanagedType.U1)] bool bRecenterMesh)
@@ -351,8 +335,7 @@ public class TVPhysics
       pPMeshNative = pMesh.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), bRecenterMesh);
-    return iRes;
+    return Module.CTVPhysics_CreateMeshBody (pPhysics, fMass, pPMeshNative, (int)(eBoundingType), bRecenterMesh);
   }
 
   public unsafe void AddMeshEx (int rigidBodyIndex, TVMesh pMesh, CONST_TV_PHYSICSBODY_BOUNDING eBoundingType, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY, float fRotationOffsetZ)
@@ -432,8 +415,7 @@ public class TVPhysics
 
   public unsafe int CreateVehicle (int iChassisBody)
   {
-    int iRes = Module.CTVPhysics_CreateVehicle (pPhysics, iChassisBody);
-    return iRes;
+    return Module.CTVPhysics_CreateVehicle (pPhysics, iChassisBody);
   }
 
   public unsafe void DestroyVehicle (int iVehicleIndex)
@@ -473,8 +455,7 @@ public class TVPhysics
 
   public unsafe float GetVehicleWheelLoad (int iVehicleIndex, int iWheelIndex)
   {
-    float fRes = Module.CTVPhysics_GetVehicleWheelLoad (pPhysics, iVehicleIndex, iWheelIndex);
-    return fRes;
+    return Module.CTVPhysics_GetVehicleWheelLoad (pPhysics, iVehicleIndex, iWheelIndex);
   }
 
   public unsafe void RenderDebugInfo ([MarshalAs(UnmanagedType.U1)] bool bWireFrame)
@@ -517,32 +498,27 @@ public class TVPhysics
 
   public unsafe int PollEvents ()
   {
-    int iRes = Module.CTVPhysics_PollEvents (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_PollEvents (pPhysics);
   }
 
   public unsafe int GetEventType (int iEventID)
   {
-    int iRes = Module.CTVPhysics_GetEventType (pPhysics, iEventID);
-    return iRes;
+    return Module.CTVPhysics_GetEventType (pPhysics, iEventID);
   }
 
   public unsafe float GetHingeJointAngle (int iHingeJoint)
   {
-    float fRes = Module.CTVPhysics_GetHingeJointAngle (pPhysics, iHingeJoint);
-    return fRes;
+    return Module.CTVPhysics_GetHingeJointAngle (pPhysics, iHingeJoint);
   }
 
   public unsafe float GetSliderJointPosition (int iSliderJoint)
   {
-    float fRes = Module.CTVPhysics_GetSliderJointPosition (pPhysics, iSliderJoint);
-    return fRes;
+    return Module.CTVPhysics_GetSliderJointPosition (pPhysics, iSliderJoint);
   }
 
   public unsafe float GetHingeJointRotationSpeed (int iHingeJoint)
   {
-    float fRes = Module.CTVPhysics_GetHingeJointRotationSpeed (pPhysics, iHingeJoint);
-    return fRes;
+    return Module.CTVPhysics_GetHingeJointRotationSpeed (pPhysics, iHingeJoint);
   }
 
   public unsafe void SetHingeTorque (int iHingeJoint, float fTorque)
@@ -552,8 +528,7 @@ public class TVPhysics
 
   public unsafe float GetVehicleWheelAngularVelocity (int iVehicleIndex, int iWheelIndex)
   {
-    float fRes = Module.CTVPhysics_GetVehicleWheelAngularVelocity (pPhysics, iVehicleIndex, iWheelIndex);
-    return fRes;
+    return Module.CTVPhysics_GetVehicleWheelAngularVelocity (pPhysics, iVehicleIndex, iWheelIndex);
   }
 
   public unsafe void SetVehicleWheelParameters (int iVehicleIndex, int iWheelIndex)
@@ -609,28 +584,24 @@ public class TVPhysics
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelColliding (int iVehicle, int iWheelIndex)
   {
-    bool bRes = Module.CTVPhysics_IsVehicleWheelColliding (pPhysics, iVehicle, iWheelIndex);
-    return bRes;
+    return Module.CTVPhysics_IsVehicleWheelColliding (pPhysics, iVehicle, iWheelIndex);
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelLosingTraction (int iVehicle, int iWheelIndex)
   {
-    bool bRes = Module.CTVPhysics_IsVehicleWheelLosingTraction (pPhysics, iVehicle, iWheelIndex);
-    return bRes;
+    return Module.CTVPhysics_IsVehicleWheelLosingTraction (pPhysics, iVehicle, iWheelIndex);
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool IsVehicleWheelLosingSideGrip (int iVehicle, int iWheelIndex)
   {
-    bool bRes = Module.CTVPhysics_IsVehicleWheelLosingSideGrip (pPhysics, iVehicle, iWheelIndex);
-    return bRes;
+    return Module.CTVPhysics_IsVehicleWheelLosingSideGrip (pPhysics, iVehicle, iWheelIndex);
   }
 
   public unsafe float VehicleWheelGetMaxBrakeAcceleration (int iVehicle, int iWheelIndex)
   {
-    float fRes = Module.CTVPhysics_VehicleWheelGetMaxBrakeAcceleration (pPhysics, iVehicle, iWheelIndex);
-    return fRes;
+    return Module.CTVPhysics_VehicleWheelGetMaxBrakeAcceleration (pPhysics, iVehicle, iWheelIndex);
   }
 
   public unsafe void SetBodyContinuousCollision (int iBody)
@@ -645,8 +616,7 @@ public class TVPhysics
 
   public unsafe float GetBodyTotalVolume (int iBody)
   {
-    float fRes = Module.CTVPhysics_GetBodyTotalVolume (pPhysics, iBody);
-    return fRes;
+    return Module.CTVPhysics_GetBodyTotalVolume (pPhysics, iBody);
   }
 
   public unsafe void SetBodyCoriolisForces (int iBody)
@@ -686,8 +656,7 @@ public class TVPhysics
 
   public unsafe float GetVehicleWheelSteering (int iVehicle, int iWheel)
   {
-    float fRes = Module.CTVPhysics_GetVehicleWheelSteering (pPhysics, iVehicle, iWheel);
-    return fRes;
+    return Module.CTVPhysics_GetVehicleWheelSteering (pPhysics, iVehicle, iWheel);
   }
 
   public unsafe void AddActorEx (int rigidBodyIndex, TVActor pActor, CONST_TV_PHYSICSBODY_BOUNDING eBoundingType, float fTranslationOffsetX, float fTranslationOffsetY, float fTranslationOffsetZ, float fRotationOffsetX, float fRotationOffsetY, float fRotationOffsetZ)
@@ -717,8 +686,7 @@ public class TVPhysics
       pPActorNative = pActor.GetCorePointer ();
     }
     
-    int iRes = Module.CTVPhysics_CreateActorBody (pPhysics, fMass, pPActorNative, (int)(eBoundingType));
-    return iRes;
+    return Module.CTVPhysics_CreateActorBody (pPhysics, fMass, pPActorNative, (int)(eBoundingType));
   }
 
   public unsafe void AddActorBone (int rigidBodyIndex, TVActor pActor, int iActorBone)
@@ -776,8 +744,7 @@ public class TVPhysics
 
   public unsafe float GetBodyMass (int iBody)
   {
-    float fRes = Module.CTVPhysics_GetBodyMass (pPhysics, iBody);
-    return fRes;
+    return Module.CTVPhysics_GetBodyMass (pPhysics, iBody);
   }
 
   public unsafe void SetUniversalJointLimits (int iUniversalJoint, [MarshalAs(UnmanagedType.U1)] bool bLimitEnable, float fMaxAngle1, float fMinAngle1, float fMaxAngle2, float fMinAngle2)
@@ -817,8 +784,7 @@ public class TVPhysics
 
   public unsafe int GetActiveSimulation ()
   {
-    int iRes = Module.CTVPhysics_GetActiveSimulation (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_GetActiveSimulation (pPhysics);
   }
 
   public unsafe void SetActiveSimulation (int iSimulationID)
@@ -828,15 +794,13 @@ public class TVPhysics
 
   public unsafe int CreateNewSimulation ()
   {
-    int iRes = Module.CTVPhysics_CreateNewSimulation (pPhysics);
-    return iRes;
+    return Module.CTVPhysics_CreateNewSimulation (pPhysics);
   }
 
   [return : MarshalAs(UnmanagedType.U1)]
   public unsafe bool TestCollision (int iBody1, int iBody2, [MarshalAs(UnmanagedType.U1)] bool bFillEvents)
   {
-    bool bRes = Module.CTVPhysics_TestCollision (pPhysics, iBody1, iBody2, bFillEvents);
-    return bRes;
+    return Module.CTVPhysics_TestCollision (pPhysics, iBody1, iBody2, bFillEvents);
   }
 
   public unsafe void SetMaxEventCount (int iMaxEventCount)
