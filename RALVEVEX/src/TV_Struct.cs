@@ -108,7 +108,7 @@ namespace RALVEVEX{
  /// Vector * vector is the dot product, returning a float, not a component-wise product. For
  /// example, (1,2,3)*(4,5,6) = 32.
  /// </summary>
- public static float operator *(TV_3DVECTOR a, TV_3DVECTOR b) { return ((float) a.z * b.z + a.y * b.y + a.x * b.x); }
+ public static float operator *(TV_3DVECTOR a, TV_3DVECTOR b) { return a.z * b.z + a.y * b.y + a.x * b.x; }
  public static TV_3DVECTOR operator *(float fScale, TV_3DVECTOR a) { TV_3DVECTOR vec = new TV_3DVECTOR(); vec = new TV_3DVECTOR(a.x * fScale, a.y * fScale, a.z * fScale); return vec; }
  public static TV_3DVECTOR operator *(TV_3DVECTOR a, float fScale) { TV_3DVECTOR vec = new TV_3DVECTOR(); vec = new TV_3DVECTOR(a.x * fScale, a.y * fScale, a.z * fScale); return vec; }
  /// <summary>
@@ -138,7 +138,7 @@ namespace RALVEVEX{
  /// <summary>
  /// The dot product for 2D vectors. For example, (1,2)*(3,4) = 11.
  /// </summary>
- public static float operator *(TV_2DVECTOR a, TV_2DVECTOR b) { return ((float) a.y * b.y + a.x * b.x); }
+ public static float operator *(TV_2DVECTOR a, TV_2DVECTOR b) { return a.y * b.y + a.x * b.x; }
  public static TV_2DVECTOR operator *(float fScale, TV_2DVECTOR a) { TV_2DVECTOR vec = new TV_2DVECTOR(); vec = new TV_2DVECTOR(a.x * fScale, a.y * fScale); return vec; }
  public static TV_2DVECTOR operator *(TV_2DVECTOR a, float fScale) { TV_2DVECTOR vec = new TV_2DVECTOR(); vec = new TV_2DVECTOR(a.x * fScale, a.y * fScale); return vec; }
  /// <summary>
@@ -214,7 +214,7 @@ namespace RALVEVEX{
  /// <summary>
  /// A four-component dot product that includes w. For example, (1,1,1,1)*(1,2,3,4) = 10.
  /// </summary>
- public static float operator *(TV_4DVECTOR a, TV_4DVECTOR b) { return ((float) a.w * b.w + a.z * b.z + a.y * b.y + a.x * b.x); }
+ public static float operator *(TV_4DVECTOR a, TV_4DVECTOR b) { return a.w * b.w + a.z * b.z + a.y * b.y + a.x * b.x; }
  public static TV_4DVECTOR operator *(float fScale, TV_4DVECTOR a) { TV_4DVECTOR vec = new TV_4DVECTOR(); vec = new TV_4DVECTOR(a.x * fScale, a.y * fScale, a.z * fScale, a.w * fScale); return vec; }
  public static TV_4DVECTOR operator *(TV_4DVECTOR a, float fScale) { TV_4DVECTOR vec = new TV_4DVECTOR(); vec = new TV_4DVECTOR(a.x * fScale, a.y * fScale, a.z * fScale, a.w * fScale); return vec; }
  /// <summary>
